@@ -1,0 +1,21 @@
+namespace ixvetec.S_LadderArena_FightRecordList {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public class data : global::ProtoBuf.IExtensible {
+    private core.ProtoEnum.GeneralErrorResult _ret;
+    private global::ProtoBuf.IExtension extensionObject;
+    private readonly global::System.Collections.Generic.List<core.LadderArenaReview.data> _reviewList = new global::System.Collections.Generic.List<core.LadderArenaReview.data>();
+    public data() {}
+
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public core.ProtoEnum.GeneralErrorResult ret {
+      get { return _ret; }
+      set { _ret = value; }
+    }
+    [global::ProtoBuf.ProtoMember(2, Name=@"reviewList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<core.LadderArenaReview.data> reviewList {
+      get { return _reviewList; }
+    }
+  }
+  
+}

@@ -1,0 +1,9 @@
+public enum DialogueType
+{
+	None,
+	Leader,
+	Self,
+	Other,
+	Reserve,
+	PrimaryRole
+}

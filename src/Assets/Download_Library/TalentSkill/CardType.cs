@@ -1,0 +1,6 @@
+public enum CardType
+{
+	None,
+	Gold,
+	Experience
+}

@@ -1,0 +1,22 @@
+#pragma warning disable CS1591, CS0612, CS3021
+namespace ixvetec.S_JinBiaoSaiNotifyReward
+{
+    [global::ProtoBuf.ProtoContract(Name = @"data")]
+    [global::System.Serializable]
+    public class data : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"newStatus", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int newStatus
+        {
+          get { return _newStatus; }
+          set { _newStatus = value; }
+        }
+        private int _newStatus;
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+}

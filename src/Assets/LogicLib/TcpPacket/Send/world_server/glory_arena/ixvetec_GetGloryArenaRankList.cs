@@ -1,0 +1,28 @@
+using ixvetec;
+using CrystalNetClient;
+using MarsTask;
+
+public class make_C1702_GetGloryArenaRankList : NetworkPacket
+{
+    public static CrystalNetClient.NetworkPacket Make()
+    {
+
+
+        var send_data = new ixvetec.C_GetGloryArenaRankList.data();
+        var packet = new make_C1702_GetGloryArenaRankList();
+
+        packet.Opcode = (ushort)23;
+        packet.Subcode = (ushort)2;
+        packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_GetGloryArenaRankList.data");
+
+        try
+        {
+            ProtoBuf.Serializer.Serialize(packet.RawDataStream, send_data);
+        }
+        catch
+        {
+        }
+
+        return packet;
+    }
+}

@@ -1,0 +1,30 @@
+using ixvetec;
+using CrystalNetClient;
+using MarsTask;
+
+public class make_C1703_GetGloryArenaTeamInfo : NetworkPacket
+{
+    public static CrystalNetClient.NetworkPacket Make(int serverid, long cid, int teamIndex)
+    {
+
+        var send_data = new ixvetec.C_GetGloryArenaTeamInfo.data();
+        send_data.serverid = serverid;
+        send_data.cid = cid;
+        send_data.teamIndex = teamIndex;
+        var packet = new make_C1703_GetGloryArenaTeamInfo();
+
+        packet.Opcode = (ushort)23;
+        packet.Subcode = (ushort)3;
+        packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_GetGloryArenaTeamInfo.data");
+
+        try
+        {
+            ProtoBuf.Serializer.Serialize(packet.RawDataStream, send_data);
+        }
+        catch
+        {
+        }
+
+        return packet;
+    }
+}

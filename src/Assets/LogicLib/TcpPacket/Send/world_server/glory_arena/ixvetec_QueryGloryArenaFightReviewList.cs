@@ -1,0 +1,27 @@
+using ixvetec;
+using CrystalNetClient;
+using MarsTask;
+
+public class make_C1708_QueryGloryArenaFightReviewList : NetworkPacket
+{
+    public static CrystalNetClient.NetworkPacket Make()
+    {
+
+        var send_data = new ixvetec.C_QueryGloryArenaFightReviewList.data();
+        var packet = new make_C1708_QueryGloryArenaFightReviewList();
+
+        packet.Opcode = (ushort)23;
+        packet.Subcode = (ushort)8;
+        packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_QueryGloryArenaFightReviewList.data");
+
+        try
+        {
+            ProtoBuf.Serializer.Serialize(packet.RawDataStream, send_data);
+        }
+        catch
+        {
+        }
+
+        return packet;
+    }
+}

@@ -1,0 +1,27 @@
+using ixvetec;
+using CrystalNetClient;
+using MarsTask;
+
+public class make_C170e_ResetGloryArenaFightCDs : NetworkPacket
+{
+    public static CrystalNetClient.NetworkPacket Make()
+    {
+
+        var send_data = new ixvetec.C_ResetGloryArenaFightCDs.data();
+        var packet = new make_C170e_ResetGloryArenaFightCDs();
+
+        packet.Opcode = (ushort)23;
+        packet.Subcode = (ushort)14;
+        packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_ResetGloryArenaFightCDs.data");
+
+        try
+        {
+            ProtoBuf.Serializer.Serialize(packet.RawDataStream, send_data);
+        }
+        catch
+        {
+        }
+
+        return packet;
+    }
+}

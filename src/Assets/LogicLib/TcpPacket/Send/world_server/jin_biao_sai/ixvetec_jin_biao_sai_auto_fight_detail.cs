@@ -1,0 +1,27 @@
+using ixvetec;
+using CrystalNetClient;
+using MarsTask;
+
+public class make_C1524_JinBiaoSaiAutoFightDetail : NetworkPacket
+{
+    public static CrystalNetClient.NetworkPacket Make()
+    {
+        var send_data = new ixvetec.C_JinBiaoSaiAutoFightDetail.data();
+        var packet = new make_C1524_JinBiaoSaiAutoFightDetail();
+
+        packet.Opcode = (ushort)21;
+        packet.Subcode = (ushort)36;
+        packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_JinBiaoSaiAutoFightDetail.data");
+
+        try
+        {
+            ProtoBuf.Serializer.Serialize(packet.RawDataStream, send_data);
+        }
+        catch
+        {
+        }
+
+        return packet;
+    }
+
+}

@@ -1,0 +1,29 @@
+using ixvetec;
+using CrystalNetClient;
+using MarsTask;
+
+public class make_C1514_JinBiaoSaiFetchReward : NetworkPacket
+{
+
+    public static CrystalNetClient.NetworkPacket Make()
+    {
+
+        var send_data = new ixvetec.C_JinBiaoSaiFetchReward.data();
+        var packet = new make_C1514_JinBiaoSaiFetchReward();
+
+        packet.Opcode = (ushort)21;
+        packet.Subcode = (ushort)20;
+        packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_JinBiaoSaiFetchReward.data");
+
+        try
+        {
+            ProtoBuf.Serializer.Serialize(packet.RawDataStream, send_data);
+        }
+        catch
+        {
+        }
+
+        return packet;
+    }
+
+}

@@ -1,0 +1,29 @@
+using ixvetec;
+using CrystalNetClient;
+using MarsTask;
+
+public class make_C1509_JinBiaoSaiNotifyGroupStatus : NetworkPacket
+{
+
+    public static CrystalNetClient.NetworkPacket Make()
+    {
+
+        var send_data = new ixvetec.C_JinBiaoSaiNotifyGroupStatus.data();
+        var packet = new make_C1509_JinBiaoSaiNotifyGroupStatus();
+
+        packet.Opcode = (ushort)21;
+        packet.Subcode = (ushort)9;
+        packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_JinBiaoSaiNotifyGroupStatus.data");
+
+        try
+        {
+            ProtoBuf.Serializer.Serialize(packet.RawDataStream, send_data);
+        }
+        catch
+        {
+        }
+
+        return packet;
+    }
+
+}

@@ -1,0 +1,16 @@
+namespace ixvetec.S_QueryCommissionInfo {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public class data : global::ProtoBuf.IExtensible {
+
+    private readonly global::System.Collections.Generic.List<core.CommissionInfo.data> _commissions = new global::System.Collections.Generic.List<core.CommissionInfo.data>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"commissions", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<core.CommissionInfo.data> commissions {
+      get { return _commissions; }
+    }
+  
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

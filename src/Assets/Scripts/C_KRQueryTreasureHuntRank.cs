@@ -1,0 +1,14 @@
+using System;
+using ProtoBuf;
+
+namespace ixvetec.C_KRQueryTreasureHuntRank
+{
+  [Serializable, ProtoContract(Name="data")]
+  public class data : IExtensible
+  {
+    private IExtension extensionObject;
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

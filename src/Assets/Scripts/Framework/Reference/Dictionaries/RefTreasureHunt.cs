@@ -1,0 +1,30 @@
+using UnityEngine;
+using System.Collections.Generic;
+using WXB;
+
+public class RefTreasureHunt : RefBase
+{
+    public int ID;
+    public List<int> ItemIDList;
+    public List<int> ItemCountList;
+    public int ShowItemID;
+    public string Title;
+    public bool UseClick;
+    public static Dictionary<int, RefTreasureHunt> treasurehunt = new Dictionary<int, RefTreasureHunt>();
+
+    public override string GetFirstKeyName()
+    {
+        return "ID";
+    }
+
+    public override void LoadByLine(Dictionary<string, string> _value, int _line)
+    {
+        base.LoadByLine(_value, _line);
+        ID = GetInt("ID");
+        ItemIDList = GetList<int>("ItemIDList", typeof(int));
+        ItemCountList = GetList<int>("ItemCountList", typeof(int));
+        ShowItemID = GetInt("ShowItemID");
+        Title = GetString("Title");
+        UseClick = GetBool("UseClick");
+    }
+}

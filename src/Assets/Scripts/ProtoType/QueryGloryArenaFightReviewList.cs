@@ -1,0 +1,15 @@
+namespace ixvetec.S_QueryGloryArenaFightReviewList {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public class data : global::ProtoBuf.IExtensible {
+    private readonly global::System.Collections.Generic.List<core.FightReviewInfo.summary> _reviews = new global::System.Collections.Generic.List<core.FightReviewInfo.summary>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"reviews", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<core.FightReviewInfo.summary> reviews {
+      get { return _reviews; }
+    }
+  
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

@@ -1,0 +1,24 @@
+namespace ixvetec.S_QueryGuildInfo {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public class data : global::ProtoBuf.IExtensible {
+    private core.GuildInfo.data _guildInfo;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"guildInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public core.GuildInfo.data guildInfo {
+      get { return _guildInfo; }
+      set { _guildInfo = value; }
+    }
+
+    private int _joinGuildCoolDown = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"joinGuildCoolDown", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int joinGuildCoolDown {
+      get { return _joinGuildCoolDown; }
+      set { _joinGuildCoolDown = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

@@ -1,0 +1,23 @@
+namespace ixvetec.S_QueryGuildLevelList {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public class data : global::ProtoBuf.IExtensible {
+    private int _dungeonId = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"dungeonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int dungeonId {
+      get { return _dungeonId; }
+      set { _dungeonId = value; }
+    }
+
+    private readonly global::System.Collections.Generic.List<core.GuildLevelInfo.data> _levelList = new global::System.Collections.Generic.List<core.GuildLevelInfo.data>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"levelList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<core.GuildLevelInfo.data> levelList {
+      get { return _levelList; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

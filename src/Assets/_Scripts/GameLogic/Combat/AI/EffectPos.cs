@@ -1,0 +1,7 @@
+public enum EffectPos
+{
+	None,
+	Head,
+	Body,
+	Foot
+}

@@ -1,0 +1,6 @@
+public enum BloodType
+{
+	Small,
+	Medium,
+	Large
+}

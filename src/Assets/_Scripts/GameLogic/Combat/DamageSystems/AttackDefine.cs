@@ -1,0 +1,13 @@
+public enum AttackResult
+{
+	Fail,
+	Normal,
+	Critical,
+	Miss,
+	ImmuneDamage,
+	ImmuneBuff,
+	Parry,
+	ParryBack,
+	Heal,
+	NotShow
+}

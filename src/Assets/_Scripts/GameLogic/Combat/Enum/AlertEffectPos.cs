@@ -1,0 +1,5 @@
+public enum AlertEffectPos
+{
+	Self,
+	PrePos
+}

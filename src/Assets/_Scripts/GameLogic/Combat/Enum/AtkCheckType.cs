@@ -1,0 +1,7 @@
+public enum AtkCheckType
+{
+	BuffType,
+	HpSelfPer,
+	HpTargetPer,
+	HpCompare
+}

@@ -1,0 +1,9 @@
+public enum AttributeType
+{
+	MaxHp,
+	CurHp,
+	CurHpPer,
+	Energy,
+	Attack,
+	Defend
+}

@@ -1,0 +1,8 @@
+public enum CampType
+{
+	None,
+	ThreeKingdoms,
+	Eastern,
+	Western,
+	Blizzard
+}

@@ -1,0 +1,9 @@
+public enum CastTarget
+{
+	None,
+	Enemy,
+	Friend,
+	FriendNotSelf,
+	Owner,
+	All
+}

@@ -1,0 +1,8 @@
+public enum CombatType
+{
+	None,
+	Attack,
+	Defense,
+	Treater,
+	Support
+}

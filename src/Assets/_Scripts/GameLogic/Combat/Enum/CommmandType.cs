@@ -1,0 +1,7 @@
+public enum CommmandType
+{
+	Stop = 1,
+	Attack,
+	PreAttack,
+	KillPlayer
+}

@@ -1,0 +1,8 @@
+public enum EchoFilter
+{
+	LINEAR,
+	SINE,
+	SQUARED,
+	CUBED,
+	SQRT
+}

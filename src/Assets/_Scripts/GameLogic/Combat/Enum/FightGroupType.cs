@@ -1,0 +1,6 @@
+public enum FightGroupType
+{
+	Unknow,
+	Attacker,
+	Defender
+}

@@ -1,0 +1,5 @@
+public enum AdditionBuffType
+{
+	GoldAddition,
+	ExpAddition
+}

@@ -1,0 +1,11 @@
+public enum CardQuality_Type
+{
+	None,
+	Quality_White,
+	Quality_Green,
+	Quality_Blue,
+	Quality_Purple,
+	Quality_Orange,
+	Quality_Red,
+	Quality_Max
+}

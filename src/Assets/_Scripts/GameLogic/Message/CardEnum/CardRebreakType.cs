@@ -1,0 +1,9 @@
+public enum CardRebreakType
+{
+	NONE,
+	Normal,
+	Advance,
+	Extreme,
+	Scroll,
+	ExtremeScroll
+}

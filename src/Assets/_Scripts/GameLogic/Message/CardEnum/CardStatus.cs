@@ -1,0 +1,5 @@
+public enum CardStatus
+{
+	Normal,
+	Garrison
+}

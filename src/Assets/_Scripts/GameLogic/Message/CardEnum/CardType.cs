@@ -1,0 +1,7 @@
+public enum CardDetailType
+{
+	Hero,
+	Detail,
+	Skill,
+	WakeUp
+}

@@ -1,0 +1,6 @@
+public enum ChatMailType
+{
+	None,
+	P2PMail,
+	G2PMail
+}

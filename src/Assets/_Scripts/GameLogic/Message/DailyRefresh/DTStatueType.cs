@@ -1,0 +1,7 @@
+public enum DTStatueType
+{
+	NormalArena,
+	HornorArena,
+	Ladder,
+	Guild
+}

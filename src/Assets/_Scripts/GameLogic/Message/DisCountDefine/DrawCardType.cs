@@ -1,0 +1,7 @@
+public enum DrawCardType
+{
+	None,
+	DrawWithGold,
+	DrawWithCrystal,
+	Others
+}

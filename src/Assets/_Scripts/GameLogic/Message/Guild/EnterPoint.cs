@@ -1,0 +1,6 @@
+public enum EnterPoint
+{
+	NONE,
+	FromShop,
+	FromMainWnd
+}

@@ -1,0 +1,9 @@
+public enum EquipType
+{
+	None,
+	Weapon,
+	Armor,
+	Helmet,
+	Trousers,
+	Special
+}

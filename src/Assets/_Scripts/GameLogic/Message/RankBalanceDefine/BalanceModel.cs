@@ -1,0 +1,5 @@
+public enum BalanceModel
+{
+	BalanceCommon,
+	BalanceAllHero
+}

@@ -1,0 +1,5 @@
+public enum BalanceNotifyType
+{
+	BalanceDaily,
+	BalanceWeek
+}

@@ -1,0 +1,5 @@
+public enum BalanceOpponentType
+{
+	Random,
+	Revenge
+}

@@ -1,0 +1,5 @@
+public enum BalanceStatus
+{
+	BalanceOpen,
+	Balanceclose
+}

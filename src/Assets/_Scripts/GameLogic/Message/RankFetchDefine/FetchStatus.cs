@@ -1,0 +1,8 @@
+public enum FetchStatus
+{
+	None,
+	Cannot,
+	Can,
+	Fetched,
+	NeverFetched
+}

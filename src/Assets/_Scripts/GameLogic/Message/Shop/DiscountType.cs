@@ -1,0 +1,12 @@
+public enum DiscountType
+{
+	None,
+	Item,
+	ItemBox,
+	Cardchip,
+	Card,
+	Equip,
+	Equipchip,
+	Rune,
+	Gem
+}

@@ -1,0 +1,6 @@
+public enum FirstBtnInfo
+{
+	NONE,
+	FirstBuyWnd,
+	RechargeWnd
+}

@@ -1,0 +1,4 @@
+public enum DBConstCenterType
+{
+	None
+}

@@ -1,0 +1,11 @@
+public enum DBConstGameType
+{
+	None,
+	ForbiddenProcessList,
+	ForbiddenRechargePlatformList,
+	MaxHeroLevel,
+	MaxOnlinePlayer,
+	FightCheatBanOpen,
+	OnlineAwardOpen,
+	IosPushCerDisOpen
+}

@@ -1,0 +1,15 @@
+public enum EURMonth
+{
+	Jan = 1,
+	Feb,
+	Mar,
+	Apr,
+	May,
+	Jun,
+	Jul,
+	Aug,
+	Sept,
+	Oct,
+	Nov,
+	Dec
+}

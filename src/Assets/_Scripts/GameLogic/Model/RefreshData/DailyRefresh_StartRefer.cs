@@ -1,0 +1,9 @@
+public enum DailyRefresh_StartRefer
+{
+	None,
+	NowWeek,
+	NowDay,
+	NowHour,
+	NowSec,
+	StartServerDay
+}

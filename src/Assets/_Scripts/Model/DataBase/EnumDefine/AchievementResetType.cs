@@ -1,0 +1,6 @@
+public enum AchievementResetType
+{
+	None,
+	DailyReset,
+	WeeklyReset
+}

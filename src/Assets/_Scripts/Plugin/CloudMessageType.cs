@@ -1,0 +1,9 @@
+public enum CloudMessageType
+{
+	Invalid,
+	SYSTEM,
+	PUSH,
+	P2P,
+	GROUP,
+	Max
+}

@@ -1,0 +1,8 @@
+public enum EndlessType
+{
+	Curse = 1,
+	Hunt,
+	Gender,
+	Protect,
+	Combination
+}

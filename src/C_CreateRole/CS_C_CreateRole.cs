@@ -1,0 +1,33 @@
+#pragma warning disable 1591, 0612, 3021
+using ixvetec;
+
+#region Designer generated code
+
+using pb = global::ProtoBuf;
+using pbd = global::ProtoBuf.Meta;
+using scg = global::System.Collections.Generic;
+namespace ixvetec.C_CreateRole {
+  #region Messages
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public partial class data : pb::IExtensible {
+    private string _roleName = string.Empty;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"roleName", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue("")]
+    public string roleName {
+      get { return _roleName; }
+      set { _roleName = value; }
+    }
+    private int _selectedCardId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"selectedCardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
+    public int selectedCardId {
+      get { return _selectedCardId; }
+      set { _selectedCardId = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  #endregion
+}
+#pragma warning restore 1591, 0612, 3021
+#endregion

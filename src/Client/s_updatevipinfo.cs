@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+namespace ixvetec.S_UpdateVipInfo
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+    public partial class data : global::ProtoBuf.IExtensible
+    {
+        private readonly global::System.Collections.Generic.List<bool> _buyGiftStatus = new global::System.Collections.Generic.List<bool>();
+        [global::ProtoBuf.ProtoMember(3, Name=@"buyGiftStatus", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<bool> buyGiftStatus
+        {
+            get { return _buyGiftStatus; }
+        }
+  
+        private int _vipLevel;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"vipLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int vipLevel
+        {
+            get { return _vipLevel; }
+            set { _vipLevel = value; }
+        }
+        private int _totalRecharge;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"totalRecharge", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int totalRecharge
+        {
+            get { return _totalRecharge; }
+            set { _totalRecharge = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+  
+}

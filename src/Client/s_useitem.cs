@@ -1,0 +1,37 @@
+using core;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+namespace ixvetec.S_UseItem
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+    public partial class data : global::ProtoBuf.IExtensible
+    {
+        private readonly global::System.Collections.Generic.List<core.FightPrize.data> _prizeList = new global::System.Collections.Generic.List<core.FightPrize.data>();
+        [global::ProtoBuf.ProtoMember(3, Name=@"prizeList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<core.FightPrize.data> prizeList
+        {
+            get { return _prizeList; }
+        }
+  
+        private core.ProtoEnum.GeneralErrorResult _res;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public core.ProtoEnum.GeneralErrorResult res
+        {
+            get { return _res; }
+            set { _res = value; }
+        }
+        private int _itemId;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int itemId
+        {
+            get { return _itemId; }
+            set { _itemId = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+  
+}

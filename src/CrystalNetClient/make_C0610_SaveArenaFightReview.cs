@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using core;
+using ixvetec;
+using CrystalNetClient;
+
+public class make_C0610_SaveArenaFightReview : NetworkPacket
+{
+	public make_C0610_SaveArenaFightReview(){}
+	public static NetworkPacket Make(long fightId, FightReviewInfo.data fightReview, List<FightCheck.data> checks){
+		C_SaveArenaFightReview.data msg = new C_SaveArenaFightReview.data();
+		msg.fightId = fightId;
+		msg.fightReview = fightReview;
+		msg.checks.AddRange(checks);
+		NetworkPacket packet = new make_C0610_SaveArenaFightReview();
+		packet.Opcode = 6;
+		packet.Subcode = 16;
+		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_SaveArenaFightReview.data");
+		try{
+			ProtoBuf.Serializer.Serialize<C_SaveArenaFightReview.data>(packet.RawDataStream, msg);
+		}catch( Exception ){}
+		return packet;
+	}
+}

@@ -1,0 +1,22 @@
+namespace ixvetec.S_CardchipList
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+    public class data : global::ProtoBuf.IExtensible
+    {
+        private readonly global::System.Collections.Generic.List<core.CardchipInfo.data> _list = new global::System.Collections.Generic.List<core.CardchipInfo.data>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<core.CardchipInfo.data> list
+        {
+            get { return _list; }
+        }
+    
+        private global::ProtoBuf.IExtension extensionObject;
+
+        public data() {}
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}

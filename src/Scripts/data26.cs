@@ -1,0 +1,23 @@
+namespace ixvetec.C_EnhanceEquip {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"data")]
+  public partial class data : global::ProtoBuf.IExtensible {
+    private long _sId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"sId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long sId {
+      get { return _sId; }
+      set { _sId = value; }
+    }
+
+    private int _enhanceTimes;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"enhanceTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int enhanceTimes {
+      get { return _enhanceTimes; }
+      set { _enhanceTimes = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+}

@@ -1,0 +1,7 @@
+public enum AdventureType
+{
+	None,
+	Normal,
+	Elite,
+	Hell
+}

@@ -1,0 +1,10 @@
+public enum EGiftBondleLogResultType
+{
+	None,
+	SUCCEED,
+	RETFAILED,
+	NOGIFTID,
+	CANTREPEAT,
+	SQLFAILED,
+	SENDTOPLATFORM
+}

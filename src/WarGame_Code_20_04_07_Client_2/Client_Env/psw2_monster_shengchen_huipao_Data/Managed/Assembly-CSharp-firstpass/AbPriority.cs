@@ -1,0 +1,6 @@
+public enum AbPriority
+{
+	None,
+	Basic,
+	EnterGame
+}

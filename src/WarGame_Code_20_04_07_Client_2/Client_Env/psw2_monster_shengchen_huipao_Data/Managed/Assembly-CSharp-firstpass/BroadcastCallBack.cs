@@ -1,0 +1,1 @@
+public delegate void BroadcastCallBack(params object[] _objs);

@@ -1,0 +1,6 @@
+public enum ChallengeType
+{
+  Endless,
+  Trial,
+  WorldBoss,
+}

@@ -1,0 +1,12 @@
+public enum ElementType
+{
+	None,
+	Wind,
+	Earth,
+	Water,
+	Fire,
+	SuperWind,
+	SuperEarth,
+	SuperWater,
+	SuperFire
+}

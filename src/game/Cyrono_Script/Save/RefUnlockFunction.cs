@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+
+public class RefUnlockFunction : RefBase
+{
+    public static Dictionary<UnlockType, RefUnlockFunction> unlockFunction = new Dictionary<UnlockType, RefUnlockFunction>();
+
+    public UnlockType UnlockType;
+    public int UnlockLevel;
+    public string UnlockName;
+    public string UnlockIcon;
+    public bool NeedFunction;
+
+    public override string GetFirstKeyName()
+    {
+        return "UnlockType";
+    }
+
+    public override void LoadByLine(Dictionary<string, string> _value, int _line)
+    {
+        base.LoadByLine(_value, _line);
+        this.UnlockType = (UnlockType)this.GetEnum("UnlockType", typeof(UnlockType));
+        this.UnlockLevel = this.GetInt("UnlockLevel");
+        this.UnlockName = this.GetString("UnlockName");
+        this.UnlockIcon = this.GetString("UnlockIcon");
+        this.NeedFunction = this.GetBool("NeedFunction");
+    }
+
+    public static RefUnlockFunction GetUnlockData(UnlockType _type)
+    {
+        RefUnlockFunction unlockData = null;
+        if (!unlockFunction.TryGetValue(_type, out unlockData))
+        {
+            return null;
+        }
+        return unlockData;
+    }
+}

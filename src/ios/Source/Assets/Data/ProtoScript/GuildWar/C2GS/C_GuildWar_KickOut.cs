@@ -1,0 +1,33 @@
+using System;
+using ProtoBuf;
+
+namespace ixvetec.C_GuildWar_KickOut
+{
+	[Serializable, ProtoContract(Name = @"data")]
+	public partial class data : IExtensible
+	{
+		public data() {}
+
+		private int _id;
+		[ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValueAttribute(default(int))]
+		public int id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		private long _cid;
+		[ProtoMember(2, IsRequired = false, Name = @"cid", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValueAttribute(default(long))]
+		public long cid
+		{
+			get { return _cid; }
+			set { _cid = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

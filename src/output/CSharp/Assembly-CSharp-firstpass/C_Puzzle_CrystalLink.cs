@@ -1,0 +1,13 @@
+using System;
+using ProtoBuf;
+namespace ixvetec.C_Puzzle_CrystalLink
+{  
+    [Serializable, ProtoContract(Name=@"data")]
+    public class data : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+    
+}
