@@ -35,7 +35,7 @@ public class RefRandomCard : RefBase
 
     public override string GetFirstKeyName()
     {
-        return "ID";
+        return "Type";
     }
 
     public override void LoadByLine(Dictionary<string, string> _value, int _line)

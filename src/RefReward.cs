@@ -201,7 +201,7 @@ public class RefReward : RefBase
         return new List<RewardStruct>(_totalDic.Values);
     }
 
-    public static List<RewardStruct> GetCombineRewardList(List<FightPrize.data> _prizeList)
+    public static List<RewardStruct> GetCombineRewardList(List<core.FightPrize.data> _prizeList)
     {
         Dictionary<int, RewardStruct> _totalDic = new Dictionary<int, RewardStruct>();
         for (int i = 0, icnt = _prizeList.Count; i < icnt; i++)
@@ -222,7 +222,7 @@ public class RefReward : RefBase
         return new List<RewardStruct>(_totalDic.Values);
     }
 
-    public static List<RewardStruct> GetRewardList(List<FightPrize.data> _prizeList)
+    public static List<RewardStruct> GetRewardList(List<core.FightPrize.data> _prizeList)
     {
         List<RewardStruct> _rstructList  = new List<RewardStruct>();
         for (int i = 0, icnt = _prizeList.Count; i < icnt; i++)
@@ -236,7 +236,7 @@ public class RefReward : RefBase
         return _rstructList;
     }
 
-    public static List<RewardStruct> GetRewardList(List<UniformItem.data> _itemList)
+    public static List<RewardStruct> GetRewardList(List<core.UniformItem.data> _itemList)
     {
         Dictionary<int, RewardStruct> _dictRStruct = new Dictionary<int, RewardStruct>();
         for (int i = 0; i < _itemList.Count; i++)
@@ -267,7 +267,7 @@ public class RefReward : RefBase
     /// <summary>
     /// 获取奖励
     /// </summary>
-    public static List<RewardStruct> GetNoStackRewardList(List<UniformItem.data> _itemList)
+    public static List<RewardStruct> GetNoStackRewardList(List<core.UniformItem.data> _itemList)
     {
         List<RewardStruct> _rstructList = new List<RewardStruct>();
         for (int i = 0, icnt = _itemList.Count; i < icnt; i++)
@@ -281,12 +281,12 @@ public class RefReward : RefBase
         return _rstructList;
     }
 
-    public static List<RewardStruct> GetRewardList(List<PrizeItem.data> _prizeList)
+    public static List<RewardStruct> GetRewardList(List<core.PrizeItem.data> _prizeList)
     {
-        List<UniformItem.data> _itemList = new List<UniformItem.data>();
-        foreach (PrizeItem.data _prize in _prizeList)
+        List<core.UniformItem.data> _itemList = new List<core.UniformItem.data>();
+        foreach (core.PrizeItem.data _prize in _prizeList)
         {
-            UniformItem.data _item = new UniformItem.data();
+            core.UniformItem.data _item = new core.UniformItem.data();
             _item.itemID = _prize.uniformId;
             _item.count = _prize.number;
             _itemList.Add(_item);

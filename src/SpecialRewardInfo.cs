@@ -7,7 +7,7 @@ public class SpecialRewardInfo
 
 	public List<RewardStruct> reward;
 
-	public SpecialRewardInfo(FGActivityAward.data _data)
+	public SpecialRewardInfo(core.FGActivityAward.data _data)
 	{
 		this.luckyValue = _data.awardID;
 		this.reward = RefReward.GetRewardList(_data.itemList);

@@ -16,7 +16,7 @@ namespace Championship
 		public Int64 ext1;
 		public JBSGroupNo groupNo;
 		public JBSRoomRound round;
-		public RoomEvent (JinBiaoSai.roomEvent _info)
+		public RoomEvent (core.JinBiaoSai.roomEvent _info)
 		{
 			eventTime = TimeUtil.FromUTCByTimeZone(_info.eventTime);
 			eventType = (JBSGroupEvent)_info.eventType;
@@ -40,7 +40,7 @@ namespace Championship
 		public List<RewardItem> rewards =new List<RewardItem>();
 		public List<PlayerID> playerCids =new List<PlayerID>();
 		
-		public void SetData(JinBiaoSai.roomInfo _room)
+		public void SetData(core.JinBiaoSai.roomInfo _room)
 		{
 			if (_room == null)
 			{

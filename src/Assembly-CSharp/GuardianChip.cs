@@ -2,7 +2,6 @@ using System;
 using core;
 using core.ProtoEnum;
 using UnityEngine;
-using will.mogo;
 public class GuardianChip
 {
     public RefGuardianchip guardiaChip;

@@ -1,6 +1,5 @@
 using System;
 using core;
-using CSProtocol;
 using System.Collections.Generic;
 
 public class GuardianInfo

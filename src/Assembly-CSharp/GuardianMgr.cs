@@ -2,12 +2,7 @@ using System.Collections.Generic;
 using core;
 using core.ProtoEnum;
 using UnityEngine;
-using will.mogo;
 using CrystalNetClient;
-using StageSpace;
-using msg_error_battle;
-using base_info;
-using CSProtocol;
 
 public class GuardianMgr : PluginSingleton<GuardianMgr>
 {

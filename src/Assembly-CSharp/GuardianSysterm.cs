@@ -2,7 +2,6 @@ using core;
 using System.Collections.Generic;
 using System;
 
-using CSProtocol;
 
 public class GuardianSysterm
 {

@@ -8,7 +8,7 @@ public class make_C0550_EnterTrialLevel : NetworkPacket
 {
 	public make_C0550_EnterTrialLevel(){}
 	public static NetworkPacket Make(int trialTypeId, int difficulty){
-		C_EnterTrialLevel.data msg = new C_EnterTrialLevel.data();
+		ixvetec.C_EnterTrialLevel.data msg = new ixvetec.C_EnterTrialLevel.data();
 		msg.trialTypeId = trialTypeId;
 		msg.difficulty = difficulty;
 		NetworkPacket packet = new make_C0550_EnterTrialLevel();
@@ -16,7 +16,7 @@ public class make_C0550_EnterTrialLevel : NetworkPacket
 		packet.Subcode = 80;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_EnterTrialLevel.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_EnterTrialLevel.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_EnterTrialLevel.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

@@ -8,8 +8,8 @@ using CrystalNetClient;
 public class make_C0551_CommitTrialFight : NetworkPacket
 {
 	public make_C0551_CommitTrialFight(){}
-	public static NetworkPacket Make(int trialTypeId, int difficulty, int res, int useTime, int score, List<FightCheck.data> checks){
-		C_CommitTrialFight.data msg = new C_CommitTrialFight.data();
+	public static NetworkPacket Make(int trialTypeId, int difficulty, int res, int useTime, int score, List<core.FightCheck.data> checks){
+		ixvetec.C_CommitTrialFight.data msg = new ixvetec.C_CommitTrialFight.data();
 		msg.trialTypeId = trialTypeId;
 		msg.difficulty = difficulty;
 		msg.res = res;
@@ -21,7 +21,7 @@ public class make_C0551_CommitTrialFight : NetworkPacket
 		packet.Subcode = 81;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_CommitTrialFight.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_CommitTrialFight.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_CommitTrialFight.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

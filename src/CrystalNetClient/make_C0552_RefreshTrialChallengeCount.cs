@@ -8,7 +8,7 @@ public class make_C0552_RefreshTrialChallengeCount : NetworkPacket
 {
 	public make_C0552_RefreshTrialChallengeCount(){}
 	public static NetworkPacket Make(int trialTypeId, int difficulty){
-		C_RefreshTrialChallengeCount.data msg = new C_RefreshTrialChallengeCount.data();
+		ixvetec.C_RefreshTrialChallengeCount.data msg = new ixvetec.C_RefreshTrialChallengeCount.data();
 		msg.trialTypeId = trialTypeId;
 		msg.difficulty = difficulty;
 		NetworkPacket packet = new make_C0552_RefreshTrialChallengeCount();
@@ -16,7 +16,7 @@ public class make_C0552_RefreshTrialChallengeCount : NetworkPacket
 		packet.Subcode = 82;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_RefreshTrialChallengeCount.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_RefreshTrialChallengeCount.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_RefreshTrialChallengeCount.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

@@ -9,7 +9,7 @@ public class make_C0553_PickUpTrialScorePrize : NetworkPacket
 {
 	public make_C0553_PickUpTrialScorePrize(){}
 	public static NetworkPacket Make(int trialTypeId, List<int> trialScoreId){
-		C_PickUpTrialScorePrize.data msg = new C_PickUpTrialScorePrize.data();
+		ixvetec.C_PickUpTrialScorePrize.data msg = new ixvetec.C_PickUpTrialScorePrize.data();
 		msg.trialTypeId = trialTypeId;
 		msg.trialScoreId.AddRange(trialScoreId);
 		NetworkPacket packet = new make_C0553_PickUpTrialScorePrize();
@@ -17,7 +17,7 @@ public class make_C0553_PickUpTrialScorePrize : NetworkPacket
 		packet.Subcode = 83;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_PickUpTrialScorePrize.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_PickUpTrialScorePrize.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_PickUpTrialScorePrize.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

@@ -8,7 +8,7 @@ public class make_C0555_SweepTrialLevel : NetworkPacket
 {
 	public make_C0555_SweepTrialLevel(){}
 	public static NetworkPacket Make(int trialTypeId, int difficulty){
-		C_SweepTrialLevel.data msg = new C_SweepTrialLevel.data();
+		ixvetec.C_SweepTrialLevel.data msg = new ixvetec.C_SweepTrialLevel.data();
 		msg.trialTypeId = trialTypeId;
 		msg.difficulty = difficulty;
 		NetworkPacket packet = new make_C0555_SweepTrialLevel();
@@ -16,7 +16,7 @@ public class make_C0555_SweepTrialLevel : NetworkPacket
 		packet.Subcode = 85;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_SweepTrialLevel.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_SweepTrialLevel.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_SweepTrialLevel.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

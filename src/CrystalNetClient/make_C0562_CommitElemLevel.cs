@@ -8,8 +8,8 @@ using CrystalNetClient;
 public class make_C0562_CommitElemLevel : NetworkPacket
 {
 	public make_C0562_CommitElemLevel(){}
-	public static NetworkPacket Make(int id, bool success, List<FightCheck.data> checks, int time, float bloodPercent){
-		C_CommitElemLevel.data msg = new C_CommitElemLevel.data();
+	public static NetworkPacket Make(int id, bool success, List<core.FightCheck.data> checks, int time, float bloodPercent){
+		ixvetec.C_CommitElemLevel.data msg = new ixvetec.C_CommitElemLevel.data();
 		msg.id = id;
 		msg.success = success;
 		msg.checks.AddRange(checks);
@@ -20,7 +20,7 @@ public class make_C0562_CommitElemLevel : NetworkPacket
 		packet.Subcode = 98;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_CommitElemLevel.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_CommitElemLevel.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_CommitElemLevel.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

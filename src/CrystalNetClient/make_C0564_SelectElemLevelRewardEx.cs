@@ -8,7 +8,7 @@ public class make_C0564_SelectElemLevelRewardEx : NetworkPacket
 {
 	public make_C0564_SelectElemLevelRewardEx(){}
 	public static NetworkPacket Make(int itemID, int amount){
-		C_SelectElemLevelRewardEx.data msg = new C_SelectElemLevelRewardEx.data();
+		ixvetec.C_SelectElemLevelRewardEx.data msg = new ixvetec.C_SelectElemLevelRewardEx.data();
 		msg.itemID = itemID;
 		msg.amount = amount;
 		NetworkPacket packet = new make_C0564_SelectElemLevelRewardEx();
@@ -16,7 +16,7 @@ public class make_C0564_SelectElemLevelRewardEx : NetworkPacket
 		packet.Subcode = 100;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_SelectElemLevelRewardEx.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_SelectElemLevelRewardEx.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_SelectElemLevelRewardEx.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

@@ -8,14 +8,14 @@ public class make_C0565_ElemLevelSweepBtn : NetworkPacket
 {
 	public make_C0565_ElemLevelSweepBtn(){}
 	public static NetworkPacket Make(int id){
-		C_ElemLevelSweepBtn.data msg = new C_ElemLevelSweepBtn.data();
+		ixvetec.C_ElemLevelSweepBtn.data msg = new ixvetec.C_ElemLevelSweepBtn.data();
 		msg.id = id;
 		NetworkPacket packet = new make_C0565_ElemLevelSweepBtn();
 		packet.Opcode = 5;
 		packet.Subcode = 101;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_ElemLevelSweepBtn.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_ElemLevelSweepBtn.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_ElemLevelSweepBtn.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

@@ -8,14 +8,14 @@ public class make_C0568_ElemLevelRankAwardPanel : NetworkPacket
 {
 	public make_C0568_ElemLevelRankAwardPanel(){}
 	public static NetworkPacket Make(int id){
-		C_ElemLevelRankAwardPanel.data msg = new C_ElemLevelRankAwardPanel.data();
+		ixvetec.C_ElemLevelRankAwardPanel.data msg = new ixvetec.C_ElemLevelRankAwardPanel.data();
 		msg.id = id;
 		NetworkPacket packet = new make_C0568_ElemLevelRankAwardPanel();
 		packet.Opcode = 5;
 		packet.Subcode = 104;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_ElemLevelRankAwardPanel.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_ElemLevelRankAwardPanel.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_ElemLevelRankAwardPanel.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

@@ -8,8 +8,8 @@ using CrystalNetClient;
 public class make_C0572_CommitEquipeLevel : NetworkPacket
 {
 	public make_C0572_CommitEquipeLevel(){}
-	public static NetworkPacket Make(int id, ProtoEnum.FightResult fightResult, List<FightCheck.data> checks){
-		C_CommitEquipeLevel.data msg = new C_CommitEquipeLevel.data();
+	public static NetworkPacket Make(int id, core.ProtoEnum.FightResult fightResult, List<core.FightCheck.data> checks){
+		ixvetec.C_CommitEquipeLevel.data msg = new ixvetec.C_CommitEquipeLevel.data();
 		msg.id = id;
 		msg.fightResult = fightResult;
 		msg.checks.AddRange(checks);
@@ -18,7 +18,7 @@ public class make_C0572_CommitEquipeLevel : NetworkPacket
 		packet.Subcode = 114;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_CommitEquipeLevel.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_CommitEquipeLevel.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_CommitEquipeLevel.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

@@ -9,7 +9,7 @@ public class make_C0581_ChangeLevelTowerCardTeam : NetworkPacket
 {
 	public make_C0581_ChangeLevelTowerCardTeam(){}
 	public static NetworkPacket Make(List<long> battleTeam, List<long> reserveTeam){
-		C_ChangeLevelTowerCardTeam.data msg = new C_ChangeLevelTowerCardTeam.data();
+		ixvetec.C_ChangeLevelTowerCardTeam.data msg = new ixvetec.C_ChangeLevelTowerCardTeam.data();
 		msg.battleTeam.AddRange(battleTeam);
 		msg.reserveTeam.AddRange(reserveTeam);
 		NetworkPacket packet = new make_C0581_ChangeLevelTowerCardTeam();
@@ -17,7 +17,7 @@ public class make_C0581_ChangeLevelTowerCardTeam : NetworkPacket
 		packet.Subcode = 129;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_ChangeLevelTowerCardTeam.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_ChangeLevelTowerCardTeam.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_ChangeLevelTowerCardTeam.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

@@ -8,8 +8,8 @@ using CrystalNetClient;
 public class make_C0584_CommitLevelTowerFight : NetworkPacket
 {
 	public make_C0584_CommitLevelTowerFight(){}
-	public static NetworkPacket Make(int res, int level, int useTime, List<long> sidList, List<int> hpList, List<int> rageList, List<int> isDeadList, int star, List<FightCheck.data> checks, int bossId, int bossHp){
-		C_CommitLevelTowerFight.data msg = new C_CommitLevelTowerFight.data();
+	public static NetworkPacket Make(int res, int level, int useTime, List<long> sidList, List<int> hpList, List<int> rageList, List<int> isDeadList, int star, List<core.FightCheck.data> checks, int bossId, int bossHp){
+		ixvetec.C_CommitLevelTowerFight.data msg = new ixvetec.C_CommitLevelTowerFight.data();
 		msg.res = res;
 		msg.level = level;
 		msg.useTime = useTime;
@@ -26,7 +26,7 @@ public class make_C0584_CommitLevelTowerFight : NetworkPacket
 		packet.Subcode = 132;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_CommitLevelTowerFight.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_CommitLevelTowerFight.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_CommitLevelTowerFight.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

@@ -8,7 +8,7 @@ public class make_C0585_SelectLevelTowerReward : NetworkPacket
 {
 	public make_C0585_SelectLevelTowerReward(){}
 	public static NetworkPacket Make(int levelId, int buffId){
-		C_SelectLevelTowerReward.data msg = new C_SelectLevelTowerReward.data();
+		ixvetec.C_SelectLevelTowerReward.data msg = new ixvetec.C_SelectLevelTowerReward.data();
 		msg.levelId = levelId;
 		msg.buffId = buffId;
 		NetworkPacket packet = new make_C0585_SelectLevelTowerReward();
@@ -16,7 +16,7 @@ public class make_C0585_SelectLevelTowerReward : NetworkPacket
 		packet.Subcode = 133;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_SelectLevelTowerReward.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_SelectLevelTowerReward.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_SelectLevelTowerReward.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

@@ -8,8 +8,8 @@ using CrystalNetClient;
 public class make_C0610_SaveArenaFightReview : NetworkPacket
 {
 	public make_C0610_SaveArenaFightReview(){}
-	public static NetworkPacket Make(long fightId, FightReviewInfo.data fightReview, List<FightCheck.data> checks){
-		C_SaveArenaFightReview.data msg = new C_SaveArenaFightReview.data();
+	public static NetworkPacket Make(long fightId, core.FightReviewInfo.data fightReview, List<core.FightCheck.data> checks){
+		ixvetec.C_SaveArenaFightReview.data msg = new ixvetec.C_SaveArenaFightReview.data();
 		msg.fightId = fightId;
 		msg.fightReview = fightReview;
 		msg.checks.AddRange(checks);
@@ -18,7 +18,7 @@ public class make_C0610_SaveArenaFightReview : NetworkPacket
 		packet.Subcode = 16;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_SaveArenaFightReview.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_SaveArenaFightReview.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_SaveArenaFightReview.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

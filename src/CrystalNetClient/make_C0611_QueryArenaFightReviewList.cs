@@ -8,14 +8,14 @@ public class make_C0611_QueryArenaFightReviewList : NetworkPacket
 {
 	public make_C0611_QueryArenaFightReviewList(){}
 	public static NetworkPacket Make(long cId){
-		C_QueryArenaFightReviewList.data msg = new C_QueryArenaFightReviewList.data();
+		ixvetec.C_QueryArenaFightReviewList.data msg = new ixvetec.C_QueryArenaFightReviewList.data();
 		msg.cId = cId;
 		NetworkPacket packet = new make_C0611_QueryArenaFightReviewList();
 		packet.Opcode = 6;
 		packet.Subcode = 17;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_QueryArenaFightReviewList.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_QueryArenaFightReviewList.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_QueryArenaFightReviewList.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

@@ -8,7 +8,7 @@ public class make_C0612_ReadArenaFightReview : NetworkPacket
 {
 	public make_C0612_ReadArenaFightReview(){}
 	public static NetworkPacket Make(long cId, long fightId){
-		C_ReadArenaFightReview.data msg = new C_ReadArenaFightReview.data();
+		ixvetec.C_ReadArenaFightReview.data msg = new ixvetec.C_ReadArenaFightReview.data();
 		msg.cId = cId;
 		msg.fightId = fightId;
 		NetworkPacket packet = new make_C0612_ReadArenaFightReview();
@@ -16,7 +16,7 @@ public class make_C0612_ReadArenaFightReview : NetworkPacket
 		packet.Subcode = 18;
 		packet.SetDebugStr(CommonUtility.GetInfoPropertys(msg), "ixvetec.C_ReadArenaFightReview.data");
 		try{
-			ProtoBuf.Serializer.Serialize<C_ReadArenaFightReview.data>(packet.RawDataStream, msg);
+			ProtoBuf.Serializer.Serialize<ixvetec.C_ReadArenaFightReview.data>(packet.RawDataStream, msg);
 		}catch( Exception ){}
 		return packet;
 	}

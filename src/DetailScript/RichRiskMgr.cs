@@ -128,8 +128,8 @@ public class RichRiskMgr : PluginSingleton<RichRiskMgr>
     #region 协议处理 
     void S1740_GetRichRiskMap(NetworkPacket _msg)
     {
-        S_RichRiskMap.data data = _msg.GetPacketData<S_RichRiskMap.data>();
-        if (data.rslt == RetCode.RC_OK)
+        ixvetec.S_RichRiskMap.data data = _msg.GetPacketData<ixvetec.S_RichRiskMap.data>();
+        if (data.rslt == RichRiskResult.RichRisk_Success)
         {
             mapInfo.SetData(data.map);
             mapIndex = data.chapter;
@@ -144,8 +144,8 @@ public class RichRiskMgr : PluginSingleton<RichRiskMgr>
 
     void S1741_RichRiskDiceResult(NetworkPacket _msg)
     {
-        S_RichRiskDice.data data = _msg.GetPacketData<S_RichRiskDice.data>();
-        if (data.rslt == RetCode.RC_OK)
+        ixvetec.S_RichRiskDice.data data = _msg.GetPacketData<ixvetec.S_RichRiskDice.data>();
+        if (data.rslt == RichRiskResult.RichRisk_Success)
         {
             moveNumber = data.number;
         }
@@ -154,8 +154,8 @@ public class RichRiskMgr : PluginSingleton<RichRiskMgr>
 
     void S1742_RichRiskSelectNode(NetworkPacket _msg)
     {
-        S_RichRiskSelectDest.data data = _msg.GetPacketData<S_RichRiskSelectDest.data>();
-        if (data.rslt == RetCode.RC_OK)
+        ixvetec.S_RichRiskSelectDest.data data = _msg.GetPacketData<ixvetec.S_RichRiskSelectDest.data>();
+        if (data.rslt == RichRiskResult.RichRisk_Success)
         {
             selectNode = mapInfo.nodeMap[data.selected.y][data.selected.x];
 
@@ -165,8 +165,8 @@ public class RichRiskMgr : PluginSingleton<RichRiskMgr>
 
     void S1743_GetMoveInfo(NetworkPacket _msg)
     {
-        S_RichRiskPlayerInfo.data data = _msg.GetPacketData<S_RichRiskPlayerInfo.data>();
-        if (data.rslt == RetCode.RC_OK)
+        ixvetec.S_RichRiskPlayerInfo.data data = _msg.GetPacketData<ixvetec.S_RichRiskPlayerInfo.data>();
+        if (data.rslt == RichRiskResult.RichRisk_Success)
         {
             buffLastMove = buff;
             buff = data.buff;
@@ -186,17 +186,17 @@ public class RichRiskMgr : PluginSingleton<RichRiskMgr>
 
     void S1746_OnNodeChanged(NetworkPacket _msg)
     {
-        S_RichRiskNotifyNodeChanged.data data = _msg.GetPacketData<S_RichRiskNotifyNodeChanged.data>();
+        ixvetec.S_RichRiskNotifyNodeChanged.data data = _msg.GetPacketData<ixvetec.S_RichRiskNotifyNodeChanged.data>();
         mapInfo.nodeMap[data.node.y][data.node.x].SetData(data.node);
     }
 
     void S1747_RichRiskExchangeGoods(NetworkPacket _msg)
     {
-        S_RichRiskExchangeGoods.data data = _msg.GetPacketData<S_RichRiskExchangeGoods.data>();
-        if (data.rslt == RetCode.RC_OK)
+        ixvetec.S_RichRiskExchangeGoods.data data = _msg.GetPacketData<ixvetec.S_RichRiskExchangeGoods.data>();
+        if (data.rslt == RichRiskResult.RichRisk_Success)
         {
             List<RewardStruct> rewardList = new List<RewardStruct>();
-            foreach (UniformItem.data item in data.goods)
+            foreach (core.UniformItem.data item in data.goods)
             {
                 rewardList.Add(new RewardStruct(RefUniformItem.GetRef(item.itemID), item.count));
             }
@@ -248,12 +248,12 @@ public class RichRiskNode
     public int y;
     public RefRichRiskEvent nodeEvent;
     public RichRiskNodeType eventType;
-    public RichRisk.Avatar avatar;
+    public core.RichRisk.Avatar avatar;
     public List<RichRiskExchange> goods = new List<RichRiskExchange>();
     public List<RichRiskNode> childList = new List<RichRiskNode>();
     public List<RichRiskNode> parentList = new List<RichRiskNode>();
 
-    public void SetData(RichRisk.Node _nodeData)
+    public void SetData(core.RichRisk.Node _nodeData)
     {
         avatar = _nodeData.avatar;
         goods.Clear();
@@ -276,7 +276,7 @@ public class RichRiskExchange
     public RewardStruct rewardScore;
     public int surplus;
 
-    public void SetData(RichRisk.Goods _goods)
+    public void SetData(core.RichRisk.Goods _goods)
     {
         exchangeID = _goods.exchangeID;
         condition = new RewardStruct(RefUniformItem.GetRef(_goods.conditionID), _goods.conditionAmount);
@@ -299,7 +299,7 @@ public class RichRiskMap
     public List<RichRiskNode> transferNodeList = new List<RichRiskNode>();
     public List<RichRiskNode> emptyNodeList = new List<RichRiskNode>();
 
-    public void SetData(RichRisk.Map _map)
+    public void SetData(core.RichRisk.Map _map)
     {
         nodeMap.Clear();
         luckyNodeList.Clear();
@@ -322,7 +322,7 @@ public class RichRiskMap
         }
         for(int i = 0;i < _map.nodes.Count;i++)
         {
-            RichRisk.Node node = _map.nodes[i];
+            core.RichRisk.Node node = _map.nodes[i];
             RichRiskNode nodeInfo = nodeMap[node.y][node.x];
             nodeInfo.SetData(node);
             switch(node.type)

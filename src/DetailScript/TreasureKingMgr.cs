@@ -18,11 +18,11 @@ public class TreasureKingMgr : PluginSingleton<TreasureKingMgr>
     public bool needRefreshSelectCard;
     public string titleName = "ActName_eAT_TreasureActivity";
 
-    public List<TreasureCardInfo.data> showCardList = new List<TreasureCardInfo.data>();
+    public List<core.TreasureCardInfo.data> showCardList = new List<core.TreasureCardInfo.data>();
 
     public List<int> selectCardList = new List<int>();
 
-    public List<UniformItem.data> rewardList = new List<UniformItem.data>();
+    public List<core.UniformItem.data> rewardList = new List<core.UniformItem.data>();
 
     public void Init()
     {
@@ -47,7 +47,7 @@ public class TreasureKingMgr : PluginSingleton<TreasureKingMgr>
 
     void OnTreasureActivityPanel(NetworkPacket _msg)
     {
-        S_TreasureActivityPanel.data data = _msg.GetPacketData<S_TreasureActivityPanel.data>();
+        ixvetec.S_TreasureActivityPanel.data data = _msg.GetPacketData<ixvetec.S_TreasureActivityPanel.data>();
 
         curScore = data.progressValue;
 
@@ -78,7 +78,7 @@ public class TreasureKingMgr : PluginSingleton<TreasureKingMgr>
         }
     }
 
-    int SortReward(UniformItem.data itemA, UniformItem.data itemB)
+    int SortReward(core.UniformItem.data itemA, core.UniformItem.data itemB)
     {
         return itemA.score.CompareTo(itemB.score);
     }
@@ -94,7 +94,7 @@ public class TreasureKingMgr : PluginSingleton<TreasureKingMgr>
 
     void OnTreasureSelectCard(NetworkPacket _msg)
     {
-        S_TreasureSelectCard.data data = _msg.GetPacketData<S_TreasureSelectCard.data>();
+        ixvetec.S_TreasureSelectCard.data data = _msg.GetPacketData<ixvetec.S_TreasureSelectCard.data>();
         if (!data.success)
         {
             GameMessage.ShowSystemNotice(GameMessage.GetLang("TreasureKingSelectFail"), MessageWindowType.SystemPrompt);
@@ -109,7 +109,7 @@ public class TreasureKingMgr : PluginSingleton<TreasureKingMgr>
 
     void OnTreasureRefreshCard(NetworkPacket _msg)
     { 
-        S_TreasureRefreshCard.data data = _msg.GetPacketData<S_TreasureRefreshCard.data>();
+        ixvetec.S_TreasureRefreshCard.data data = _msg.GetPacketData<ixvetec.S_TreasureRefreshCard.data>();
         if (!data.success)
         {
             GameMessage.ShowSystemNotice(GameMessage.GetLang("TreasureKingRefreshFail"), MessageWindowType.SystemPrompt);
@@ -123,7 +123,7 @@ public class TreasureKingMgr : PluginSingleton<TreasureKingMgr>
 
     void OnTreasureGetReward(NetworkPacket _msg)
     {
-        S_TreasureGetReward.data data = _msg.GetPacketData<S_TreasureGetReward.data>();
+        ixvetec.S_TreasureGetReward.data data = _msg.GetPacketData<ixvetec.S_TreasureGetReward.data>();
         if (!data.success)
         {
             GameMessage.ShowSystemNotice(GameMessage.GetLang("TreasureKingGetRewardFail"), MessageWindowType.SystemPrompt);
@@ -144,11 +144,11 @@ public class TreasureKingMgr : PluginSingleton<TreasureKingMgr>
         return GetCurReward() != null; 
     }
 
-    public UniformItem.data GetCurReward()
+    public core.UniformItem.data GetCurReward()
     {
         for(int i = rewardList.Count - 1; i >= 0; i --)
         {
-            UniformItem.data reward = rewardList[i];
+            core.UniformItem.data reward = rewardList[i];
 
             if (curScore >= reward.score && reward.state == 0)
             {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using CrystalNetClient;
 using ProtoBuf;
-using ClientService;
 #if MJ_DEBUG
 using fogs.proto.msg;
 #endif

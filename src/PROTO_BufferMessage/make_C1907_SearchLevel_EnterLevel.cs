@@ -1,6 +1,5 @@
 using CrystalNetClient;
 using ProtoBuf;
-using ClientService;
 #if MJ_DEBUG
 using fogs.proto.msg;
 #endif

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System;
 using ixvetec;
 using core;
-using Data;
 using CrystalNetClient;
 
 public  class GuildFinalMgr : PluginSingleton<GuildFinalMgr>
@@ -65,7 +64,7 @@ public  class GuildFinalMgr : PluginSingleton<GuildFinalMgr>
         {
             case GuildMatchType.Semifinals14:
             case GuildMatchType.Semifinals23:
-                return matchInfo.matchState == GuildFinalState.Prepare || matchInfo.matchState == GuildFinalState.Semifinals || matchInfo.matchState == GuildFinalState.WaitFinals;
+                return matchInfo.matchState == GuildFinalState.WaitSemifinals || matchInfo.matchState == GuildFinalState.Semifinals || matchInfo.matchState == GuildFinalState.WaitFinals;
             case GuildMatchType.FinalsMatch:
             case GuildMatchType.ThirdMatch:
                 return matchInfo.matchState == GuildFinalState.Finals || matchInfo.matchState == GuildFinalState.WaitFinals || matchInfo.matchState == GuildFinalState.Close;
@@ -78,14 +77,14 @@ public  class GuildFinalMgr : PluginSingleton<GuildFinalMgr>
         {
             case GuildMatchType.Semifinals14:
             case GuildMatchType.Semifinals23:
-                if (matchInfo.matchState == GuildFinalState.Prepare)
+                if (matchInfo.matchState == GuildFinalState.WaitSemifinals)
                     return 0;
                 if (matchInfo.matchState == GuildFinalState.Semifinals)
                     return 1;
                 return 2;
             case GuildMatchType.FinalsMatch:
             case GuildMatchType.ThirdMatch:
-                if (matchInfo.matchState == GuildFinalState.Prepare
+                if (matchInfo.matchState == GuildFinalState.WaitSemifinals
                || matchInfo.matchState == GuildFinalState.Semifinals
                || matchInfo.matchState == GuildFinalState.WaitFinals)
                     return 0;
@@ -147,8 +146,8 @@ public  class GuildFinalMgr : PluginSingleton<GuildFinalMgr>
     #region 通知
     private void S0a50_FinalMatchInfo(NetworkPacket _msg)
     {
-        S_GuildFinals_QueryMatchInfo.data packet = _msg.GetPacketData<S_GuildFinals_QueryMatchInfo.data>();
-        if (packet.res == ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_GuildFinals_QueryMatchInfo.data packet = _msg.GetPacketData<ixvetec.S_GuildFinals_QueryMatchInfo.data>();
+        if (packet.res == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             matchInfo.SetData(packet.finalMatchInfo);
             if (matchInfo.dueTime > PluginSingleton<VersionMgr>.Instance.Now)
@@ -159,9 +158,9 @@ public  class GuildFinalMgr : PluginSingleton<GuildFinalMgr>
     }
     private void S0a51_BattlefieldInfo(NetworkPacket _msg)
     {
-        S_GuildFinals_BattlefieldInfo.data packet = _msg.GetPacketData<S_GuildFinals_BattlefieldInfo.data>();
+        ixvetec.S_GuildFinals_BattlefieldInfo.data packet = _msg.GetPacketData<ixvetec.S_GuildFinals_BattlefieldInfo.data>();
 
-        if (packet.res == ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        if (packet.res == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             GuildBattlefield data = null;
             GuildMatchType type = (GuildMatchType)packet.matchType;
@@ -181,9 +180,9 @@ public  class GuildFinalMgr : PluginSingleton<GuildFinalMgr>
 
     private void S0a52_ChallengeInfo(NetworkPacket _msg)
     {
-        S_GuildFinals_ChallengeInfo.data packet = _msg.GetPacketData<S_GuildFinals_ChallengeInfo.data>();
+        ixvetec.S_GuildFinals_ChallengeInfo.data packet = _msg.GetPacketData<ixvetec.S_GuildFinals_ChallengeInfo.data>();
 
-        if (packet.res == ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        if (packet.res == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             winTimes = packet.winTimes;
             pvpCDTime = PluginSingleton<VersionMgr>.Instance.Now.AddSeconds(packet.pvpCD);
@@ -199,9 +198,9 @@ public  class GuildFinalMgr : PluginSingleton<GuildFinalMgr>
 
     private void S0a52_OnResetLoseCD(NetworkPacket _msg)
     {
-        S_GuildFinals_ResetLoseCD.data packet = _msg.GetPacketData<S_GuildFinals_ResetLoseCD.data>();
+        ixvetec.S_GuildFinals_ResetLoseCD.data packet = _msg.GetPacketData<ixvetec.S_GuildFinals_ResetLoseCD.data>();
 
-        if (packet.res == ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        if (packet.res == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             //重置CD成功刷新挑战界面信息
             Send_QueryChallengeInfo();
@@ -210,9 +209,9 @@ public  class GuildFinalMgr : PluginSingleton<GuildFinalMgr>
 
     private void S0a5a_FightRecordList(NetworkPacket _msg)
     {
-        S_GuildFinals_PointFightRecords.data packet = _msg.GetPacketData<S_GuildFinals_PointFightRecords.data>();
+        ixvetec.S_GuildFinals_PointFightRecords.data packet = _msg.GetPacketData<ixvetec.S_GuildFinals_PointFightRecords.data>();
 
-        if (packet.res == ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        if (packet.res == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             fightRecordList.Clear();
 
@@ -267,7 +266,7 @@ public class FinalMatchInfo
     public MatchTeamInfo finalMatch = new MatchTeamInfo();
     public MatchTeamInfo thirdMatch = new MatchTeamInfo();
 
-    public void SetData(GWFinalMatchInfo.data _data)
+    public void SetData(core.GWFinalMatchInfo.data _data)
     {
         matchState = (GuildFinalState)_data.state;
         dueTime = PluginSingleton<VersionMgr>.Instance.Now.AddSeconds(_data.remainTime);
@@ -302,7 +301,7 @@ public class MatchTeamInfo
     public long attackGuild;
     public long defendGuild;
     public long winner;
-    public void SetData(GWFinalMatchInfo.matchTeam _data, GuildMatchType _matchType)
+    public void SetData(core.GWFinalMatchInfo.matchTeam _data, GuildMatchType _matchType)
     {
         if (_data == null)
             return;
@@ -325,7 +324,7 @@ public class GuildBattlefield
     public GuildBattleInfo attackGuild = new GuildBattleInfo();
     public GuildBattleInfo defendGuild = new GuildBattleInfo();
 
-    public void SetDate(MatchTeamInfo _matchInfo, List<GWBattlefieldInfo.data> _guildBattleInfo)
+    public void SetDate(MatchTeamInfo _matchInfo, List<core.GWBattlefieldInfo.data> _guildBattleInfo)
     {
         for (int i = 0; i < _guildBattleInfo.Count; i++)
         {
@@ -363,14 +362,14 @@ public class GuildBattleInfo
     public int multiTrialCount = 5;
     //pvp次数
     public int pvpCount = 6;
-    public void SetData(GWBattlefieldInfo.data _data)
+    public void SetData(core.GWBattlefieldInfo.data _data)
     {
         guildId = _data.guildID;
         memberList.Clear();
         for (int i = 0; i < _data.memberList.Count; i++)
         {
             ArenaOpponentInfo info = new ArenaOpponentInfo();
-            PlayerRankInfo.data packetInfo = _data.memberList[i];
+            core.PlayerRankInfo.data packetInfo = _data.memberList[i];
             info.SetData(packetInfo);
             memberList.Add(info);
         }

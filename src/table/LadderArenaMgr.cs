@@ -58,12 +58,12 @@ public class LadderArenaMgr : PluginSingleton<LadderArenaMgr>
 		PluginSingleton<ProtolHandler>.Instance.UnregisterHandler(11, 193, S0bc1_OtherPlayerTeamList);
 	}
 
-	public void RefreshLadderTeamInfo(LadderArenaTeam.data _data)
+	public void RefreshLadderTeamInfo(core.LadderArenaTeam.data _data)
 	{
 		CardTeamData team = ladderTeamList[_data.teamIndex - 1];
 		for (int i = 0; i < _data.battleCards.Count; i++)
 		{
-			LadderArenaTeam.cardType cardType = _data.battleCards[i];
+			core.LadderArenaTeam.cardType cardType = _data.battleCards[i];
 			CardInfo card = null;
 			if (cardType.type == 1 && cardType.cardSid > 0)
 			{
@@ -83,7 +83,7 @@ public class LadderArenaMgr : PluginSingleton<LadderArenaMgr>
 		}
 		for (int i = 0; i < _data.reserveCards.Count; i++)
 		{
-			LadderArenaTeam.cardType cardType = _data.reserveCards[i];
+			core.LadderArenaTeam.cardType cardType = _data.reserveCards[i];
 			CardInfo card = null;
 			if (cardType.type == 1 && cardType.cardSid > 0)
 			{
@@ -103,7 +103,7 @@ public class LadderArenaMgr : PluginSingleton<LadderArenaMgr>
 		}
 	}
 
-	public void RefreshOtherTeamDetail(List<LadderArenaTeam.data> _teamList, List<core.CardInfo.data> _cardList, List<core.EquipInfo.data> _equipList, List<int> _campList, int _guildPVPLv, core.GuardianInfo.data _guardianInfo, ArenaInfo _player)
+	public void RefreshOtherTeamDetail(List<core.LadderArenaTeam.data> _teamList, List<core.CardInfo.data> _cardList, List<core.EquipInfo.data> _equipList, List<int> _campList, int _guildPVPLv, core.GuardianInfo.data _guardianInfo, ArenaInfo _player)
 	{
 		for (int i = 0; i < otherTeamList.Length; i++)
 		{
@@ -125,11 +125,11 @@ public class LadderArenaMgr : PluginSingleton<LadderArenaMgr>
 		}
 		for (int i = 0; i < _teamList.Count; i++)
 		{
-			LadderArenaTeam.data _data = _teamList[i];
+			core.LadderArenaTeam.data _data = _teamList[i];
 			CardTeamData team = otherTeamList[_data.teamIndex - 1];
 			for (int j = 0; j < team.recordBattle.Count; j++)
 			{
-				LadderArenaTeam.cardType cardType = _data.battleCards[j];
+				core.LadderArenaTeam.cardType cardType = _data.battleCards[j];
 				CardInfo card = null;
 				if (cardType.type == 1 && cardType.cardSid > 0)
 				{
@@ -151,7 +151,7 @@ public class LadderArenaMgr : PluginSingleton<LadderArenaMgr>
 			}
 			for (int j = 0; j < team.recordReserve.Count; j++)
 			{
-				LadderArenaTeam.cardType cardType = _data.reserveCards[j];
+				core.LadderArenaTeam.cardType cardType = _data.reserveCards[j];
 				CardInfo card = null;
 				if (cardType.type == 1 && cardType.cardSid > 0)
 				{
@@ -408,15 +408,15 @@ public class LadderArenaMgr : PluginSingleton<LadderArenaMgr>
 
 	public void Send_SaveLadderTeamList()
 	{
-		List<LadderArenaTeam.data> teams = new List<LadderArenaTeam.data>();
+		List<core.LadderArenaTeam.data> teams = new List<core.LadderArenaTeam.data>();
 		for (int i = 0; i < ladderTeamList.Length; i++)
 		{
-			LadderArenaTeam.data data = new LadderArenaTeam.data();
+			core.LadderArenaTeam.data data = new core.LadderArenaTeam.data();
 			data.teamIndex = i+1;
 			CardTeamData team = ladderTeamList[i];
 			for (int j = 0; j < team.recordBattle.Count; j++)
 			{
-				LadderArenaTeam.cardType type = new LadderArenaTeam.cardType();
+				core.LadderArenaTeam.cardType type = new core.LadderArenaTeam.cardType();
 				if (team.recordBattle[j] == null)
 				{
 					type.cardSid = 0;
@@ -431,7 +431,7 @@ public class LadderArenaMgr : PluginSingleton<LadderArenaMgr>
 			}
 			for (int j = 0; j < team.recordReserve.Count; j++)
 			{
-				LadderArenaTeam.cardType type = new LadderArenaTeam.cardType();
+				core.LadderArenaTeam.cardType type = new core.LadderArenaTeam.cardType();
 				if (team.recordReserve[j] == null)
 				{
 					type.cardSid = 0;

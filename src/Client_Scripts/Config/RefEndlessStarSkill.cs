@@ -67,7 +67,7 @@ public class RefEndlessStarSkill : RefBase
         {
             return string.Empty;
         }
-        return refSkill.GetSkillDesc();
+        return refSkill.GetSkillDesc(1);
     }
 
     public string GetBgIconId()

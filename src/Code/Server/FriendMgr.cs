@@ -26,25 +26,25 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// <summary>
     /// 好友列表
     /// </summary>
-    public List<FriendInfo.data> friendList = new List<FriendInfo.data>();
+    public List<core.FriendInfo.data> friendList = new List<core.FriendInfo.data>();
 
     /// <summary>
     /// 请求好友列表
     /// </summary>
-    public List<FriendInfo.data> friendReqList = new List<FriendInfo.data>();
+    public List<core.FriendInfo.data> friendReqList = new List<core.FriendInfo.data>();
 
     /// <summary>
     /// 推荐好友列表
     /// </summary>
-    public List<FriendInfo.data> recommendedFriendList = new List<FriendInfo.data>();
+    public List<core.FriendInfo.data> recommendedFriendList = new List<core.FriendInfo.data>();
 
 
     /// <summary>
     /// 黑名单列表
     /// </summary>
-    public List<FriendInfo.data> blackList = new List<FriendInfo.data>();
+    public List<core.FriendInfo.data> blackList = new List<core.FriendInfo.data>();
 
-    public FriendInfo.data delFriendInfo;
+    public core.FriendInfo.data delFriendInfo;
     public KaKaoInviteInfo kakaoInviteInfo;
 
     /// <summary>
@@ -321,7 +321,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     #region Rec
     private void OnFriendList(CrystalNetClient.NetworkPacket _packet)
     {
-        S_FriendList.data data = _packet.GetPacketData<S_FriendList.data>();
+        ixvetec.S_FriendList.data data = _packet.GetPacketData<ixvetec.S_FriendList.data>();
         friendList.Clear();
         blackList.Clear();
         /// 分开好友列表和黑名单列表
@@ -341,7 +341,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void OnDelFriend(CrystalNetClient.NetworkPacket _packet)
     {
-        S_DelFriend.data data = _packet.GetPacketData<S_DelFriend.data>();
+        ixvetec.S_DelFriend.data data = _packet.GetPacketData<ixvetec.S_DelFriend.data>();
         if (!data.success)
         {
             return;
@@ -360,7 +360,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void OnFriendRequestList(CrystalNetClient.NetworkPacket _packet)
     {
-        S_FriendRequestList.data data = _packet.GetPacketData<S_FriendRequestList.data>();
+        ixvetec.S_FriendRequestList.data data = _packet.GetPacketData<ixvetec.S_FriendRequestList.data>();
         friendReqList.Clear();
         friendReqList = data.friendlist;
 
@@ -371,7 +371,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void OnDelFriendRequest(CrystalNetClient.NetworkPacket _packet)
     {
-        S_DelFriendRequest.data data = _packet.GetPacketData<S_DelFriendRequest.data>();
+        ixvetec.S_DelFriendRequest.data data = _packet.GetPacketData<ixvetec.S_DelFriendRequest.data>();
 
         foreach (var item in friendReqList)
         {
@@ -390,7 +390,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// <param name="_packet"></param>
     private void OnRequestAddFriend(CrystalNetClient.NetworkPacket _packet)
     {
-        S_RequestAddFriend.data data = _packet.GetPacketData<S_RequestAddFriend.data>();
+        ixvetec.S_RequestAddFriend.data data = _packet.GetPacketData<ixvetec.S_RequestAddFriend.data>();
         ShowAddFriendTip(data.res, data.name, 0);
 
         foreach (var item in recommendedFriendList)
@@ -401,7 +401,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
                 break;
             }
         }
-        if (data.res == ProtoEnum.FriendResult.FRIENDRESULT_SUCCESS)
+        if (data.res == core.ProtoEnum.FriendResult.FRIENDRESULT_SUCCESS)
         {
             GameMessage.ShowSystemNotice(GameMessage.GetLang("SendAddFriendSuccess"), MessageWindowType.FlyUp);
         }
@@ -411,10 +411,10 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void OnResponseAddFriend(CrystalNetClient.NetworkPacket _packet)
     {
-        S_ResponseAddFriend.data data = _packet.GetPacketData<S_ResponseAddFriend.data>();
+        ixvetec.S_ResponseAddFriend.data data = _packet.GetPacketData<ixvetec.S_ResponseAddFriend.data>();
         if (data.type == 0)
         {
-            if (data.res == ProtoEnum.FriendResult.FRIENDRESULT_SUCCESS)
+            if (data.res == core.ProtoEnum.FriendResult.FRIENDRESULT_SUCCESS)
             {
                 GameMessage.ShowMessage("AddFriendSuccess");
 
@@ -428,14 +428,14 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void OnRefreshRecommendedFriends(CrystalNetClient.NetworkPacket _packet)
     {
-        S_RefreshRecommendedFriends.data data = _packet.GetPacketData<S_RefreshRecommendedFriends.data>();
+        ixvetec.S_RefreshRecommendedFriends.data data = _packet.GetPacketData<ixvetec.S_RefreshRecommendedFriends.data>();
         recommendedFriendList.Clear();
         recommendedFriendList = data.friendlist;
     }
 
     private void OnGiveFriendshipTo(CrystalNetClient.NetworkPacket _packet)
     {
-        S_GiveFriendshipTo.data data = _packet.GetPacketData<S_GiveFriendshipTo.data>();
+        ixvetec.S_GiveFriendshipTo.data data = _packet.GetPacketData<ixvetec.S_GiveFriendshipTo.data>();
         if (!data.success)
         {
             GameMessage.ShowMessage("GiveFriendShipFail");
@@ -451,13 +451,13 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void OnAddToBlacklist(CrystalNetClient.NetworkPacket _packet)
     {
-        S_AddToBlacklist.data data = _packet.GetPacketData<S_AddToBlacklist.data>();
+        ixvetec.S_AddToBlacklist.data data = _packet.GetPacketData<ixvetec.S_AddToBlacklist.data>();
         switch (data.res)
         {
-            case ProtoEnum.FriendResult.FRIENDRESULT_SUCCESS:
+            case core.ProtoEnum.FriendResult.FRIENDRESULT_SUCCESS:
                 GameMessage.ShowMessage("AddBlackSuccess", data.name);
                 break;
-            case ProtoEnum.FriendResult.PLAYER_NOT_EXISTS:
+            case core.ProtoEnum.FriendResult.PLAYER_NOT_EXISTS:
                 GameMessage.ShowMessage("ReqFriendNotFind");
                 break;
             default:
@@ -468,19 +468,19 @@ public class FriendMgr : PluginSingleton<FriendMgr>
         WinMsg.SendMsg(WinMsgType.UpdateFriendGive);
     }
 
-    private void ShowAddFriendTip(ProtoEnum.FriendResult res, string _name, long _cid)
+    private void ShowAddFriendTip(core.ProtoEnum.FriendResult res, string _name, long _cid)
     {
         switch (res)
         {
-            case ProtoEnum.FriendResult.FRIENDRESULT_NONE:
+            case core.ProtoEnum.FriendResult.FRIENDRESULT_NONE:
                 Debug.LogError("OnRequestAddFriend FRIENDRESULT_NONE");
                 break;
-            case ProtoEnum.FriendResult.FRIENDRESULT_SUCCESS:
+            case core.ProtoEnum.FriendResult.FRIENDRESULT_SUCCESS:
                 break;
-            case ProtoEnum.FriendResult.PLAYER_NOT_EXISTS:
+            case core.ProtoEnum.FriendResult.PLAYER_NOT_EXISTS:
                 GameMessage.ShowMessage("ReqFriendNotFind");
                 break;
-            case ProtoEnum.FriendResult.PLAYER_IN_BLACKLIST:
+            case core.ProtoEnum.FriendResult.PLAYER_IN_BLACKLIST:
 
                 if (InBlack(_name) || InBlack(_cid))
                 {
@@ -491,13 +491,13 @@ public class FriendMgr : PluginSingleton<FriendMgr>
                     GameMessage.ShowMessage("ReqFriendInOtherBlack");
                 }
                 break;
-            case ProtoEnum.FriendResult.PLAYER_ALREADY_FRIEND:
+            case core.ProtoEnum.FriendResult.PLAYER_ALREADY_FRIEND:
                 GameMessage.ShowMessage("ReqFriendAlready");
                 break;
-            case ProtoEnum.FriendResult.SELF_FRIENDS_FULL:
+            case core.ProtoEnum.FriendResult.SELF_FRIENDS_FULL:
                 GameMessage.ShowMessage("ReqFriendSelfFull");
                 break;
-            case ProtoEnum.FriendResult.PLAYER_FRIENDS_FULL:
+            case core.ProtoEnum.FriendResult.PLAYER_FRIENDS_FULL:
                 GameMessage.ShowMessage("ReqFriendOtherFull");
                 break;
         }
@@ -505,7 +505,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void OnDelFromBlacklist(CrystalNetClient.NetworkPacket _packet)
     {
-        S_DelFromBlacklist.data data = _packet.GetPacketData<S_DelFromBlacklist.data>();
+        ixvetec.S_DelFromBlacklist.data data = _packet.GetPacketData<ixvetec.S_DelFromBlacklist.data>();
         if (!data.success)
         {
             GameMessage.ShowMessage("RemoveBlackFail");
@@ -514,7 +514,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void OnAddFriendInfo(CrystalNetClient.NetworkPacket _packet)
     {
-        S_AddFriendInfo.data data = _packet.GetPacketData<S_AddFriendInfo.data>();
+        ixvetec.S_AddFriendInfo.data data = _packet.GetPacketData<ixvetec.S_AddFriendInfo.data>();
         friendList.Add(data.info);
 
         if (delFriendInfo != null && delFriendInfo.cid == data.info.cid)
@@ -525,7 +525,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void OnDelFriendInfo(CrystalNetClient.NetworkPacket _packet)
     {
-        S_DelFriendInfo.data data = _packet.GetPacketData<S_DelFriendInfo.data>();
+        ixvetec.S_DelFriendInfo.data data = _packet.GetPacketData<ixvetec.S_DelFriendInfo.data>();
         foreach (var item in friendList)
         {
             if (item.cid == data.cid)
@@ -539,12 +539,12 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void OnUpdateFriendInfo(CrystalNetClient.NetworkPacket _packet)
     {
-        S_UpdateFriendInfo.data data = _packet.GetPacketData<S_UpdateFriendInfo.data>();
+        ixvetec.S_UpdateFriendInfo.data data = _packet.GetPacketData<ixvetec.S_UpdateFriendInfo.data>();
 
         int l = friendList.Count;
         for (int i = 0; i < l; i++)
         {
-            FriendInfo.data item = friendList[i];
+            core.FriendInfo.data item = friendList[i];
             if (item.cid == data.info.cid)
             {
                 friendList[i] = data.info;
@@ -555,13 +555,13 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void OnAddBlackFriendInfo(CrystalNetClient.NetworkPacket _packet)
     {
-        S_AddBlackFriendInfo.data data = _packet.GetPacketData<S_AddBlackFriendInfo.data>();
+        ixvetec.S_AddBlackFriendInfo.data data = _packet.GetPacketData<ixvetec.S_AddBlackFriendInfo.data>();
         blackList.Add(data.info);
     }
 
     private void OnDelBlackFriendInfo(CrystalNetClient.NetworkPacket _packet)
     {
-        S_DelBlackFriendInfo.data data = _packet.GetPacketData<S_DelBlackFriendInfo.data>();
+        ixvetec.S_DelBlackFriendInfo.data data = _packet.GetPacketData<ixvetec.S_DelBlackFriendInfo.data>();
 
         foreach (var item in blackList)
         {
@@ -575,7 +575,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void OnAddFriendRequstInfo(CrystalNetClient.NetworkPacket _packet)
     {
-        S_AddFriendRequstInfo.data data = _packet.GetPacketData<S_AddFriendRequstInfo.data>();
+        ixvetec.S_AddFriendRequstInfo.data data = _packet.GetPacketData<ixvetec.S_AddFriendRequstInfo.data>();
         friendReqList.Add(data.info);
 
         WinMsg.SendMsg(WinMsgType.UpdateFriendReq);
@@ -583,7 +583,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void OnDelFriendRequestInfo(CrystalNetClient.NetworkPacket _packet)
     {
-        S_DelFriendRequestInfo.data data = _packet.GetPacketData<S_DelFriendRequestInfo.data>();
+        ixvetec.S_DelFriendRequestInfo.data data = _packet.GetPacketData<ixvetec.S_DelFriendRequestInfo.data>();
         foreach (var item in friendReqList)
         {
             if (item.cid == data.cid)
@@ -597,7 +597,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void OnS_UpdateFriendSendGiftInfo(CrystalNetClient.NetworkPacket _msg)
     {
-        S_UpdateFriendSendGiftInfo.data data = _msg.GetPacketData<S_UpdateFriendSendGiftInfo.data>();
+        ixvetec.S_UpdateFriendSendGiftInfo.data data = _msg.GetPacketData<ixvetec.S_UpdateFriendSendGiftInfo.data>();
         this.todayTotalSend = data.todayTotalSend;
         this.todayActivity = data.receiveActivity;
         this.todayFriendShip = data.receiveFriendship;
@@ -610,7 +610,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     private void S1315_KaKaoFriendList(CrystalNetClient.NetworkPacket _packet)
     {
 
-        S_KaKaoFriendList.data data = _packet.GetPacketData<S_KaKaoFriendList.data>();
+        ixvetec.S_KaKaoFriendList.data data = _packet.GetPacketData<ixvetec.S_KaKaoFriendList.data>();
 
         foreach (var item in data.friendList)
         {
@@ -634,7 +634,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void S1313_KaKaoUpdateFriendInfo(CrystalNetClient.NetworkPacket _packet)
     {
-        S_KaKaoUpdateFriendInfo.data data = _packet.GetPacketData<S_KaKaoUpdateFriendInfo.data>();
+        ixvetec.S_KaKaoUpdateFriendInfo.data data = _packet.GetPacketData<ixvetec.S_KaKaoUpdateFriendInfo.data>();
 
         for (int i = 0; i < kakaoInviteInfo.kakaoGamePlayerList.Count; i++)
         {
@@ -649,17 +649,17 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void S1314_KaKaoGiveFriendshipTo(CrystalNetClient.NetworkPacket _packet)
     {
-        S_KaKaoGiveFriendshipTo.data data = _packet.GetPacketData<S_KaKaoGiveFriendshipTo.data>();
-        if (data.result == ProtoEnum.KaKaoInviteResult.Invite_Success)
+        ixvetec.S_KaKaoGiveFriendshipTo.data data = _packet.GetPacketData<ixvetec.S_KaKaoGiveFriendshipTo.data>();
+        if (data.result == core.ProtoEnum.KaKaoInviteResult.Invite_Success)
         {
             WinMsg.SendMsg(WinMsgType.UpdataKaKaoOneKeySendButton);
             GameMessage.ShowSystemNotice(GameMessage.GetLang("FriendGiveHealthSuccess"), MessageWindowType.FlyUp);
         }
-        else if (data.result == ProtoEnum.KaKaoInviteResult.Invite_notFound)
+        else if (data.result == core.ProtoEnum.KaKaoInviteResult.Invite_notFound)
         {
             GameMessage.ShowSystemNotice(GameMessage.GetLang("GiveFriendShipFail"), MessageWindowType.FlyUp);
         }
-        else if (data.result == ProtoEnum.KaKaoInviteResult.Invite_HasInvite)
+        else if (data.result == core.ProtoEnum.KaKaoInviteResult.Invite_HasInvite)
         {
             GameMessage.ShowSystemNotice(GameMessage.GetLang("kakaoInviteAgain"), MessageWindowType.FlyUp);
         }
@@ -671,7 +671,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void S1311_KaKaoReceiveAllFriendGift(CrystalNetClient.NetworkPacket _packet)
     {
-        S_KaKaoReceiveAllFriendGift.data data = _packet.GetPacketData<S_KaKaoReceiveAllFriendGift.data>();
+        ixvetec.S_KaKaoReceiveAllFriendGift.data data = _packet.GetPacketData<ixvetec.S_KaKaoReceiveAllFriendGift.data>();
         if (data.success)
         {
             WinMsg.SendMsg(WinMsgType.UpdataKakaoOnReceiveAllFriendGift, data.receiveActivity);
@@ -680,7 +680,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void S1312_KaKaoReceiveFriendGift(CrystalNetClient.NetworkPacket _packet)
     {
-        S_KaKaoReceiveFriendGift.data data = _packet.GetPacketData<S_KaKaoReceiveFriendGift.data>();
+        ixvetec.S_KaKaoReceiveFriendGift.data data = _packet.GetPacketData<ixvetec.S_KaKaoReceiveFriendGift.data>();
         if (data.success)
         {
             WinMsg.SendMsg(WinMsgType.UpdataKakaoOnReceiveAllFriendGift);
@@ -689,7 +689,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void S1316_KaKaoFriendInvite(CrystalNetClient.NetworkPacket _packet)
     {
-        S_KaKaoFriendInvite.data data = _packet.GetPacketData<S_KaKaoFriendInvite.data>();
+        ixvetec.S_KaKaoFriendInvite.data data = _packet.GetPacketData<ixvetec.S_KaKaoFriendInvite.data>();
         if (data.success)
         {
             for (int i = 0; i < kakaoInviteInfo.kakaoGameInviteInfoList.Count; i++)
@@ -709,7 +709,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void S1317_KaKaoFriendInviteRewardList(CrystalNetClient.NetworkPacket _packet)
     {
-        S_KaKaoFriendInviteRewardList.data data = _packet.GetPacketData<S_KaKaoFriendInviteRewardList.data>();
+        ixvetec.S_KaKaoFriendInviteRewardList.data data = _packet.GetPacketData<ixvetec.S_KaKaoFriendInviteRewardList.data>();
         if (data.success)
         {
             GameMessage.ShowMessage("KaKaoInviteSuccess");
@@ -718,7 +718,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void S1318_UpdateKaKaoFriendSendGiftInfo(CrystalNetClient.NetworkPacket _packet)
     {
-        S_UpdateKaKaoFriendSendGiftInfo.data data = _packet.GetPacketData<S_UpdateKaKaoFriendSendGiftInfo.data>();
+        ixvetec.S_UpdateKaKaoFriendSendGiftInfo.data data = _packet.GetPacketData<ixvetec.S_UpdateKaKaoFriendSendGiftInfo.data>();
         kakaoInviteInfo.todayKaKaoTotalSend = data.todayTotalSend;
         kakaoInviteInfo.todayKaKaoActivity = data.receiveActivity;
         WinMsg.SendMsg(WinMsgType.UpdataKakaoOnRefreshGivePhysicalNum);
@@ -726,7 +726,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void S1320_KaKaoDelFriend(CrystalNetClient.NetworkPacket _packet)
     {
-        S_KaKaoDelFriend.data data = _packet.GetPacketData<S_KaKaoDelFriend.data>();
+        ixvetec.S_KaKaoDelFriend.data data = _packet.GetPacketData<ixvetec.S_KaKaoDelFriend.data>();
         if (data.success)
         {
             for (int i = 0; i < kakaoInviteInfo.kakaoGamePlayerList.Count; i++)
@@ -742,7 +742,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void C1321_UpLoadingKaKaoInviteList(CrystalNetClient.NetworkPacket _packet)
     {
-        S_UpLoadingKaKaoInviteList.data data = _packet.GetPacketData<S_UpLoadingKaKaoInviteList.data>();
+        ixvetec.S_UpLoadingKaKaoInviteList.data data = _packet.GetPacketData<ixvetec.S_UpLoadingKaKaoInviteList.data>();
         for (int i = 0; i < data.ID.Count; i++)
         {
             kakaoInviteInfo.kakaoHadInvteList.Add(data.ID[i]);
@@ -755,7 +755,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     private void S1322_RefreshButtonStatus(CrystalNetClient.NetworkPacket _packet)
     {
-        S_RefreshButtonStatus.data data = _packet.GetPacketData<S_RefreshButtonStatus.data>();
+        ixvetec.S_RefreshButtonStatus.data data = _packet.GetPacketData<ixvetec.S_RefreshButtonStatus.data>();
         kakaoInviteInfo.invitedRewardList = data.buttonStatus;
 
         WinMsg.SendMsg(WinMsgType.UpdataKakaoOnRefreshReward);
@@ -771,7 +771,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// </summary>
     public void Send_FriendList()
     {
-        CMessage packet = make_C0250_FriendList.Make();
+        CrystalNetClient.NetworkPacket packet = make_C0250_FriendList.Make();
         Session.session.Send(packet);
     }
 
@@ -780,7 +780,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// </summary>
     public void Send_DelFriend(long _cid)
     {
-        CMessage packet = make_C0251_DelFriend.Make(_cid);
+        CrystalNetClient.NetworkPacket packet = make_C0251_DelFriend.Make(_cid);
         Session.session.Send(packet);
     }
 
@@ -789,7 +789,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// </summary>
     public void Send_FriendRequestList()
     {
-        CMessage packet = make_C0252_FriendRequestList.Make();
+        CrystalNetClient.NetworkPacket packet = make_C0252_FriendRequestList.Make();
         Session.session.Send(packet);
     }
 
@@ -798,7 +798,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// </summary>
     public void Send_DelFriendRequest(long _cid)
     {
-        CMessage packet = make_C0253_DelFriendRequest.Make(_cid);
+        CrystalNetClient.NetworkPacket packet = make_C0253_DelFriendRequest.Make(_cid);
         Session.session.Send(packet);
     }
 
@@ -807,7 +807,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// </summary>
     public void Send_RequestAddFriend(string _name)
     {
-        CMessage packet = make_C0254_RequestAddFriend.Make(_name);
+        CrystalNetClient.NetworkPacket packet = make_C0254_RequestAddFriend.Make(_name);
         Session.session.Send(packet);
     }
 
@@ -816,7 +816,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// </summary>
     public void Send_ResponseAddFriend(long _cid, int _type)
     {
-        CMessage packet = make_C0255_ResponseAddFriend.Make(_cid, _type);
+        CrystalNetClient.NetworkPacket packet = make_C0255_ResponseAddFriend.Make(_cid, _type);
         Session.session.Send(packet);
     }
 
@@ -825,7 +825,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// </summary>
     public void Send_RequireRecommendedList()
     {
-        CMessage packet = make_C0256_RefreshRecommendedFriends.Make();
+        CrystalNetClient.NetworkPacket packet = make_C0256_RefreshRecommendedFriends.Make();
         Session.session.Send(packet);
     }
 
@@ -834,7 +834,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// </summary>
     public void Send_GiveFriendshipTo(List<long> cids)
     {
-        CMessage packet = make_C0257_GiveFriendshipTo.Make(cids);
+        CrystalNetClient.NetworkPacket packet = make_C0257_GiveFriendshipTo.Make(cids);
         Session.session.Send(packet);
     }
 
@@ -843,7 +843,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// </summary>
     public void Send_AddToBlacklist(string _name)
     {
-        CMessage packet = make_C0258_AddToBlacklist.Make(_name);
+        CrystalNetClient.NetworkPacket packet = make_C0258_AddToBlacklist.Make(_name);
         Session.session.Send(packet);
     }
 
@@ -853,7 +853,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// <param name="_cid"></param>
     public void Send_ReceiveActivity(long _cid)
     {
-        CMessage packet = make_C0268_ReceiveFriendGift.Make(_cid);
+        CrystalNetClient.NetworkPacket packet = make_C0268_ReceiveFriendGift.Make(_cid);
         Session.session.Send(packet);
     }
 
@@ -862,7 +862,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// </summary>
     public void SendDelFromBlacklist(long _cid)
     {
-        CMessage packet = make_C0259_DelFromBlacklist.Make(_cid);
+        CrystalNetClient.NetworkPacket packet = make_C0259_DelFromBlacklist.Make(_cid);
         Session.session.Send(packet);
     }
 
@@ -871,7 +871,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// </summary>
     public void Sned_ReceiveAllActivity()
     {
-        CMessage packet = make_C0269_ReceiveAllFriendGift.Make();
+        CrystalNetClient.NetworkPacket packet = make_C0269_ReceiveAllFriendGift.Make();
         Session.session.Send(packet);
     }
 
@@ -880,7 +880,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// </summary>
     public void Send_KakaoReceiveAllActivity()
     {
-        CMessage packet = make_C1311_KaKaoReceiveAllFriendGift.Make();
+        CrystalNetClient.NetworkPacket packet = make_C1311_KaKaoReceiveAllFriendGift.Make();
         Session.session.Send(packet);
     }
     /// <summary>
@@ -888,7 +888,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// </summary>
     public void Send_KaKaoReceiveActivity(string _friendName)
     {
-        CMessage packet = make_C1312_KaKaoReceiveFriendGift.Make(_friendName);
+        CrystalNetClient.NetworkPacket packet = make_C1312_KaKaoReceiveFriendGift.Make(_friendName);
         Session.session.Send(packet);
     }
 
@@ -897,7 +897,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// </summary>
     public void Send_KaKaoGiveFriendshipTo(List<string> name)
     {
-        CMessage packet = make_C1314_KaKaoGiveFriendshipTo.Make(name);
+        CrystalNetClient.NetworkPacket packet = make_C1314_KaKaoGiveFriendshipTo.Make(name);
         Session.session.Send(packet);
     }
 
@@ -906,13 +906,13 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     /// </summary>
     public void Send_KaKaoDelFriend(string name)
     {
-        CMessage packet = make_C1320_KaKaoDelFriend.Make(name);
+        CrystalNetClient.NetworkPacket packet = make_C1320_KaKaoDelFriend.Make(name);
         Session.session.Send(packet);
     }
 
     public void Send_KaKaoRequestAddFriend(string name)
     {
-        CMessage packet = make_C0254_RequestAddFriend.Make(name);
+        CrystalNetClient.NetworkPacket packet = make_C0254_RequestAddFriend.Make(name);
         Session.session.Send(packet);
     }
     #endregion

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using common;
-using d2l;
 using ixvetec;
-using StringUtil = common.StringUtil;
 using UnityEngine;
 
 

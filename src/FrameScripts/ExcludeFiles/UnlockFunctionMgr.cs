@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using common;
 using ixvetec;
-using d2l;
 
 public class UnlockFunctionMgr : PluginSingleton<UnlockFunctionMgr>//玩法解锁系統管理類
 {

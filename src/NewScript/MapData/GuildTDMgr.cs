@@ -276,8 +276,8 @@ public class GuildTDMgr : PluginSingleton<GuildTDMgr>
 
     private void S1210_GuildTDInfo(CrystalNetClient.NetworkPacket _msg)
 	{
-		S_GuildTDInfo.data data = _msg.GetPacketData<S_GuildTDInfo.data>();
-		if(data.result != ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+		ixvetec.S_GuildTDInfo.data data = _msg.GetPacketData<ixvetec.S_GuildTDInfo.data>();
+		if(data.result != core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
 		{
 			GameMessage.ShowMessage(data.result.ToString());
 			return ;
@@ -297,16 +297,16 @@ public class GuildTDMgr : PluginSingleton<GuildTDMgr>
 
 	private void S1211_GuildTD_UpdateFightTimes(CrystalNetClient.NetworkPacket _msg)
 	{
-        S_GuildTD_UpdateFightTimes.data data = _msg.GetPacketData<S_GuildTD_UpdateFightTimes.data>();
+        ixvetec.S_GuildTD_UpdateFightTimes.data data = _msg.GetPacketData<ixvetec.S_GuildTD_UpdateFightTimes.data>();
         useTdActivityTimes = data.usedTimes;
 	}
 
     private void S1216_GuildTD_SearchAtkMine(CrystalNetClient.NetworkPacket _msg)
     {
-        S_GuildTD_SearchAtkMine.data data = _msg.GetPacketData<S_GuildTD_SearchAtkMine.data>();
+        ixvetec.S_GuildTD_SearchAtkMine.data data = _msg.GetPacketData<ixvetec.S_GuildTD_SearchAtkMine.data>();
         switch (data.result)
         {
-            case ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS:
+            case core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS:
                 currentPlunder.SetData(data.info);
                 break;
 
@@ -318,10 +318,10 @@ public class GuildTDMgr : PluginSingleton<GuildTDMgr>
 
     private void S1217_GuildTD_SearchOpenMine(CrystalNetClient.NetworkPacket _msg)
 	{
-        S_GuildTD_SearchOpenMine.data data = _msg.GetPacketData<S_GuildTD_SearchOpenMine.data>();
+        ixvetec.S_GuildTD_SearchOpenMine.data data = _msg.GetPacketData<ixvetec.S_GuildTD_SearchOpenMine.data>();
         switch (data.result)
         {
-            case ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS:
+            case core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS:
                 currentCollect.SetData(data.info);
 				currentCollect.isSearch = true;
                 break;
@@ -334,8 +334,8 @@ public class GuildTDMgr : PluginSingleton<GuildTDMgr>
 
     private void S1218_GuildTD_AcceptMinePrize(CrystalNetClient.NetworkPacket _msg)
     {
-        S_GuildTD_AcceptMinePrize.data data = _msg.GetPacketData<S_GuildTD_AcceptMinePrize.data>();
-        if (data.result != ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_GuildTD_AcceptMinePrize.data data = _msg.GetPacketData<ixvetec.S_GuildTD_AcceptMinePrize.data>();
+        if (data.result != core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowMessage(data.result.ToString());
             return;
@@ -344,13 +344,13 @@ public class GuildTDMgr : PluginSingleton<GuildTDMgr>
 
 	private void S121a_GuildTD_AddOrUpdateMine(CrystalNetClient.NetworkPacket _msg)
 	{
-        S_GuildTD_AddOrUpdateMine.data data = _msg.GetPacketData<S_GuildTD_AddOrUpdateMine.data>();
+        ixvetec.S_GuildTD_AddOrUpdateMine.data data = _msg.GetPacketData<ixvetec.S_GuildTD_AddOrUpdateMine.data>();
         RefreshMineInfo(data.info);
 	}
 
     private void S121b_GuildTD_RemoveMine(CrystalNetClient.NetworkPacket _msg)
 	{
-        S_GuildTD_RemoveMine.data data = _msg.GetPacketData<S_GuildTD_RemoveMine.data>();
+        ixvetec.S_GuildTD_RemoveMine.data data = _msg.GetPacketData<ixvetec.S_GuildTD_RemoveMine.data>();
         tdMineInfos.Remove(GetMineInfo(data.mineID));
 	}
 
@@ -361,14 +361,14 @@ public class GuildTDMgr : PluginSingleton<GuildTDMgr>
 
     private void S121d_GuildTD_GarrisonCards(CrystalNetClient.NetworkPacket _msg)
 	{
-        S_GuildTD_GarrisonCards.data data = _msg.GetPacketData<S_GuildTD_GarrisonCards.data>();
+        ixvetec.S_GuildTD_GarrisonCards.data data = _msg.GetPacketData<ixvetec.S_GuildTD_GarrisonCards.data>();
 		garrisonCards.Clear();
 		garrisonCards.AddRange(data.cards);
 	}
 
     private void S121e_GuildTD_GarrisonCards_Add(CrystalNetClient.NetworkPacket _msg)
 	{
-        S_GuildTD_GarrisonCards_Add.data data = _msg.GetPacketData<S_GuildTD_GarrisonCards_Add.data>();
+        ixvetec.S_GuildTD_GarrisonCards_Add.data data = _msg.GetPacketData<ixvetec.S_GuildTD_GarrisonCards_Add.data>();
 		for(Int32 i = 0;i < data.cards.Count;++i)
 		{
 			if(!garrisonCards.Contains(data.cards[i]))
@@ -380,7 +380,7 @@ public class GuildTDMgr : PluginSingleton<GuildTDMgr>
 
     private void S121f_GuildTD_GarrisonCards_Remove(CrystalNetClient.NetworkPacket _msg)
 	{
-        S_GuildTD_GarrisonCards_Remove.data data = _msg.GetPacketData<S_GuildTD_GarrisonCards_Remove.data>();
+        ixvetec.S_GuildTD_GarrisonCards_Remove.data data = _msg.GetPacketData<ixvetec.S_GuildTD_GarrisonCards_Remove.data>();
 		for(Int32 i = 0;i < data.cards.Count;++i)
 		{
 			if(garrisonCards.Contains(data.cards[i]))
@@ -392,7 +392,7 @@ public class GuildTDMgr : PluginSingleton<GuildTDMgr>
 
     private void S1223_QueryDefenceRecordList(CrystalNetClient.NetworkPacket _msg)
 	{
-        S_GuildTD_QueryDefenceRecordList.data data = _msg.GetPacketData<S_GuildTD_QueryDefenceRecordList.data>();
+        ixvetec.S_GuildTD_QueryDefenceRecordList.data data = _msg.GetPacketData<ixvetec.S_GuildTD_QueryDefenceRecordList.data>();
 
         string localSaveKey = PluginSingleton<PlayerInforMgr>.Instance.playerInfo.id + "TDRecordFinalTime";
         recordList.Clear();
@@ -401,7 +401,7 @@ public class GuildTDMgr : PluginSingleton<GuildTDMgr>
         long localSaveTime = LocalSave.HasKey(localSaveKey) ? long.Parse(LocalSave.GetString(localSaveKey)) : 0;
         long finalSaveTime = localSaveTime;
 
-		foreach (FightReviewInfo.summary summary in data.summaryList)
+		foreach (core.FightReviewInfo.summary summary in data.summaryList)
 		{
             ArenaRecordInfo record = new ArenaRecordInfo();
             record.SetData(summary);
@@ -421,10 +421,10 @@ public class GuildTDMgr : PluginSingleton<GuildTDMgr>
 	
 	private void S1228_GuildTD_SweepMine(CrystalNetClient.NetworkPacket _msg)
 	{
-		S_GuildTD_SweepMine.data data = _msg.GetPacketData<S_GuildTD_SweepMine.data>();
+		ixvetec.S_GuildTD_SweepMine.data data = _msg.GetPacketData<ixvetec.S_GuildTD_SweepMine.data>();
         switch (data.result)
         {
-            case ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS:
+            case core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS:
                
                 break;
 
@@ -436,7 +436,7 @@ public class GuildTDMgr : PluginSingleton<GuildTDMgr>
 
 	private void S1229_GuildTD_MineInfo(CrystalNetClient.NetworkPacket _msg)
 	{
-		S_GuildTD_MineInfo.data data = _msg.GetPacketData<S_GuildTD_MineInfo.data>();
+		ixvetec.S_GuildTD_MineInfo.data data = _msg.GetPacketData<ixvetec.S_GuildTD_MineInfo.data>();
 		for(Int32 i = 0;i < data.refIds.Count;++i)
 		{
 			sweepStatus[data.refIds[i]] = data.status[i] == 1;

@@ -144,7 +144,7 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S2010_MineCave_QueryCaveList(NetworkPacket _msg)
     {
-        S_MineCave_QueryCaveList.data data = _msg.GetPacketData<S_MineCave_QueryCaveList.data>();
+        ixvetec.S_MineCave_QueryCaveList.data data = _msg.GetPacketData<ixvetec.S_MineCave_QueryCaveList.data>();
         mineCaves.Clear();
         for (int i = 0; i < data.caves.Count; i++)
         {
@@ -159,8 +159,8 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S2011_MineCave_QueryCaveInfo(NetworkPacket _msg)
     {
-        S_MineCave_QueryCaveInfo.data data = _msg.GetPacketData<S_MineCave_QueryCaveInfo.data>();
-        if (data.result == ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_MineCave_QueryCaveInfo.data data = _msg.GetPacketData<ixvetec.S_MineCave_QueryCaveInfo.data>();
+        if (data.result == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
 
         }
@@ -175,14 +175,14 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S2012_MineCave_DigMine(NetworkPacket _msg)
     {
-        S_MineCave_DigMine.data data = _msg.GetPacketData<S_MineCave_DigMine.data>();
-        if (data.result == ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_MineCave_DigMine.data data = _msg.GetPacketData<ixvetec.S_MineCave_DigMine.data>();
+        if (data.result == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             mineSlots[data.slot.slotId].SetData(data.slot);
         }
         else
         {
-            if (data.result == ProtoEnum.GeneralErrorResult.Mine_DigMine_NotEnoughtDigger)
+            if (data.result == core.ProtoEnum.GeneralErrorResult.Mine_DigMine_NotEnoughtDigger)
             {
                 return;
             }
@@ -195,8 +195,8 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S2013_MineCave_ResetCave(NetworkPacket _msg)
     {
-        S_MineCave_ResetCave.data data = _msg.GetPacketData<S_MineCave_ResetCave.data>();
-        if (data.result == ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_MineCave_ResetCave.data data = _msg.GetPacketData<ixvetec.S_MineCave_ResetCave.data>();
+        if (data.result == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
 
         }
@@ -211,7 +211,7 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S2014_MineCave_DigPenalUpdate(NetworkPacket _msg)
     {
-        S_MineCave_DigPenalUpdate.data data = _msg.GetPacketData<S_MineCave_DigPenalUpdate.data>();
+        ixvetec.S_MineCave_DigPenalUpdate.data data = _msg.GetPacketData<ixvetec.S_MineCave_DigPenalUpdate.data>();
         mineSlots.Clear();
         for (int i = 0; i < data.slots.Count; i++)
         {
@@ -227,7 +227,7 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S2015_MineCave_ResetNumUpdate(NetworkPacket _msg)
     {
-        S_MineCave_ResetNumUpdate.data data = _msg.GetPacketData<S_MineCave_ResetNumUpdate.data>();
+        ixvetec.S_MineCave_ResetNumUpdate.data data = _msg.GetPacketData<ixvetec.S_MineCave_ResetNumUpdate.data>();
 
         resetNum = data.num;
     }
@@ -237,7 +237,7 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S2016_MineCave_DigNumUpdate(NetworkPacket _msg)
     {
-        S_MineCave_DigNumUpdate.data data = _msg.GetPacketData<S_MineCave_DigNumUpdate.data>();
+        ixvetec.S_MineCave_DigNumUpdate.data data = _msg.GetPacketData<ixvetec.S_MineCave_DigNumUpdate.data>();
 
         digNum = data.num;
     }
@@ -247,8 +247,8 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S2017_MineCave_QuerySecretCaveMiniInfo(NetworkPacket _msg)
     {
-        S_MineCave_QuerySecretCaveMiniInfo.data data = _msg.GetPacketData<S_MineCave_QuerySecretCaveMiniInfo.data>();
-        if (data.result == ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_MineCave_QuerySecretCaveMiniInfo.data data = _msg.GetPacketData<ixvetec.S_MineCave_QuerySecretCaveMiniInfo.data>();
+        if (data.result == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             secretMineIsOpen = data.isOpen != 0;
             secretMineDigNum = data.digNum;
@@ -265,8 +265,8 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S2018_MineCave_QuerySecretCaveFullInfo(NetworkPacket _msg)
     {
-        S_MineCave_QuerySecretCaveFullInfo.data data = _msg.GetPacketData<S_MineCave_QuerySecretCaveFullInfo.data>();
-        if (data.result == ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_MineCave_QuerySecretCaveFullInfo.data data = _msg.GetPacketData<ixvetec.S_MineCave_QuerySecretCaveFullInfo.data>();
+        if (data.result == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             secretSlots.Clear();
             for (int i = 0; i < data.slots.Count; i++)
@@ -296,8 +296,8 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S2019_MineCave_OpenRewardBox(NetworkPacket _msg)
     {
-        S_MineCave_OpenRewardBox.data data = _msg.GetPacketData<S_MineCave_OpenRewardBox.data>();
-        if (data.result == ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_MineCave_OpenRewardBox.data data = _msg.GetPacketData<ixvetec.S_MineCave_OpenRewardBox.data>();
+        if (data.result == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
 
         }
@@ -312,8 +312,8 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S201a_MineCave_OpenRewardSlot(NetworkPacket _msg)
     {
-        S_MineCave_OpenRewardSlot.data data = _msg.GetPacketData<S_MineCave_OpenRewardSlot.data>();
-        if (data.result == ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_MineCave_OpenRewardSlot.data data = _msg.GetPacketData<ixvetec.S_MineCave_OpenRewardSlot.data>();
+        if (data.result == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             secretSlots[data.slot.slotId].SetData(data.slot);
         }
@@ -328,7 +328,7 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S201b_MineCave_TreasureBoxUpdate(NetworkPacket _msg)
     {
-        S_MineCave_TreasureBoxUpdate.data data = _msg.GetPacketData<S_MineCave_TreasureBoxUpdate.data>();
+        ixvetec.S_MineCave_TreasureBoxUpdate.data data = _msg.GetPacketData<ixvetec.S_MineCave_TreasureBoxUpdate.data>();
         secretRewards[data.box.boxId/3-1].SetData(data.box);
     }
 
@@ -337,7 +337,7 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S201c_MineCave_OpenFriendRewardSlotNumUpdate(NetworkPacket _msg)
     {
-        S_MineCave_OpenFriendRewardSlotNumUpdate.data data = _msg.GetPacketData<S_MineCave_OpenFriendRewardSlotNumUpdate.data>();
+        ixvetec.S_MineCave_OpenFriendRewardSlotNumUpdate.data data = _msg.GetPacketData<ixvetec.S_MineCave_OpenFriendRewardSlotNumUpdate.data>();
         canExploreTimes = data.num;
     }
 
@@ -346,7 +346,7 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S201d_MineCave_SecretOpenPrizeUpdate(NetworkPacket _msg)
     {
-        S_MineCave_SecretOpenPrizeUpdate.data data = _msg.GetPacketData<S_MineCave_SecretOpenPrizeUpdate.data>();
+        ixvetec.S_MineCave_SecretOpenPrizeUpdate.data data = _msg.GetPacketData<ixvetec.S_MineCave_SecretOpenPrizeUpdate.data>();
         secretPrice = data.num;
     }
 
@@ -355,7 +355,7 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S201e_MineCave_FriendListe(NetworkPacket _msg)
     {
-        S_MineCave_FriendListe.data data = _msg.GetPacketData<S_MineCave_FriendListe.data>();
+        ixvetec.S_MineCave_FriendListe.data data = _msg.GetPacketData<ixvetec.S_MineCave_FriendListe.data>();
         mineFriends.Clear();
         for (int i = 0; i < data.friends.Count; i++)
         {
@@ -368,7 +368,7 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S201f_MineCave_buyDiggerNumUpdate(NetworkPacket _msg)
     {
-        S_MineCave_buyDiggerNumUpdate.data data = _msg.GetPacketData<S_MineCave_buyDiggerNumUpdate.data>();
+        ixvetec.S_MineCave_buyDiggerNumUpdate.data data = _msg.GetPacketData<ixvetec.S_MineCave_buyDiggerNumUpdate.data>();
         mineBuyTimes = data.num;
     }
 
@@ -377,8 +377,8 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     //--------------------------------------------------------
     private void S2020_MineCave_BuyDigger(NetworkPacket _msg)
     {
-        S_MineCave_BuyDigger.data data = _msg.GetPacketData<S_MineCave_BuyDigger.data>();
-        if (data.result == ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_MineCave_BuyDigger.data data = _msg.GetPacketData<ixvetec.S_MineCave_BuyDigger.data>();
+        if (data.result == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
 
         }

@@ -87,7 +87,7 @@ public class MazeMgr : PluginSingleton<MazeMgr>
 
     private void S1903_SearchLevel_FetchBigTreasure(NetworkPacket _msg)
     {
-        S_SearchLevel_FetchBigTreasure.data data = _msg.GetPacketData<S_SearchLevel_FetchBigTreasure.data>();
+        ixvetec.S_SearchLevel_FetchBigTreasure.data data = _msg.GetPacketData<ixvetec.S_SearchLevel_FetchBigTreasure.data>();
         if (data.result == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             bigRewardList.Clear();
@@ -103,7 +103,7 @@ public class MazeMgr : PluginSingleton<MazeMgr>
 
     private void S1904_SearchLevel_FetchSmallTreasure(NetworkPacket _msg)
     {
-        S_SearchLevel_FetchSmallTreasure.data data = _msg.GetPacketData<S_SearchLevel_FetchSmallTreasure.data>();
+        ixvetec.S_SearchLevel_FetchSmallTreasure.data data = _msg.GetPacketData<ixvetec.S_SearchLevel_FetchSmallTreasure.data>();
         if (data.result == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             smallRewardList.Clear();
@@ -119,14 +119,14 @@ public class MazeMgr : PluginSingleton<MazeMgr>
 
     private void S1905_SearchLevel_PlayerInfo(NetworkPacket _msg)
     {
-        S_SearchLevel_PlayerInfo.data data = _msg.GetPacketData<S_SearchLevel_PlayerInfo.data>();
+        ixvetec.S_SearchLevel_PlayerInfo.data data = _msg.GetPacketData<ixvetec.S_SearchLevel_PlayerInfo.data>();
         mazeInfo = data.info;
     }
     //获取地宫关卡信息返回
 
     private void S1906_SearchLevel_LevelInfo(NetworkPacket _msg)
     {
-        S_SearchLevel_LevelInfo.data data = _msg.GetPacketData<S_SearchLevel_LevelInfo.data>();
+        ixvetec.S_SearchLevel_LevelInfo.data data = _msg.GetPacketData<ixvetec.S_SearchLevel_LevelInfo.data>();
         levelInfos.Clear();
         for (int i = 0; i < data.levelInfo.Count; i++)
         {
@@ -140,7 +140,7 @@ public class MazeMgr : PluginSingleton<MazeMgr>
 
     private void S1907_SearchLevel_EnterLevel(NetworkPacket _msg)
     {
-        S_SearchLevel_EnterLevel.data data = _msg.GetPacketData<S_SearchLevel_EnterLevel.data>();
+        ixvetec.S_SearchLevel_EnterLevel.data data = _msg.GetPacketData<ixvetec.S_SearchLevel_EnterLevel.data>();
 
     }
 

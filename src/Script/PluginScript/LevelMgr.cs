@@ -113,7 +113,7 @@ public class LevelMgr : PluginSingleton<LevelMgr>
         return s1.SceneID.CompareTo(s2.SceneID);
     }
 
-    void RefreshLevelProgress(LevelInfo.data _levelProgress)
+    void RefreshLevelProgress(core.LevelInfo.data _levelProgress)
     {
         LevelProgressInfo _info = null;
         if (!levelProgress.TryGetValue(_levelProgress.refId, out _info))
@@ -132,7 +132,7 @@ public class LevelMgr : PluginSingleton<LevelMgr>
         return _info;
     }
 
-    void RefreshSceneProgress(TripleStarAwardInfo.data _sceneReward)
+    void RefreshSceneProgress(core.TripleStarAwardInfo.data _sceneReward)
     {
         for (int i = 0, icnt = sceneProgress.Count; i < icnt; ++i)
         {
@@ -397,7 +397,7 @@ public class LevelMgr : PluginSingleton<LevelMgr>
     /// </summary>
     protected void OnGetLevelProgressList(CrystalNetClient.NetworkPacket _packet)
     {
-        S_LevelProgressList.data _progressListData = _packet.GetPacketData<S_LevelProgressList.data>();
+        ixvetec.S_LevelProgressList.data _progressListData = _packet.GetPacketData<ixvetec.S_LevelProgressList.data>();
         levelProgress.Clear();
         for (int i = 0, icnt = _progressListData.infos.Count; i != icnt; ++i)
         {
@@ -417,7 +417,7 @@ public class LevelMgr : PluginSingleton<LevelMgr>
     /// </summary>
     protected void OnLevelProgressUpdate(CrystalNetClient.NetworkPacket _packet)
     {
-        S_LevelProgressUpdate.data _updateData = _packet.GetPacketData<S_LevelProgressUpdate.data>();
+        ixvetec.S_LevelProgressUpdate.data _updateData = _packet.GetPacketData<ixvetec.S_LevelProgressUpdate.data>();
 
         RefreshLevelProgress(_updateData.info);
 
@@ -440,7 +440,7 @@ public class LevelMgr : PluginSingleton<LevelMgr>
 
     public void OnGetStarRewardList(CrystalNetClient.NetworkPacket _packet)
     {
-        S_TripleStarAwardList.data _starListData = _packet.GetPacketData<S_TripleStarAwardList.data>();
+        ixvetec.S_TripleStarAwardList.data _starListData = _packet.GetPacketData<ixvetec.S_TripleStarAwardList.data>();
         sceneProgress.Clear();
         for (int i = 0, icnt = sceneList.Count; i < icnt; ++i)
         {
@@ -457,7 +457,7 @@ public class LevelMgr : PluginSingleton<LevelMgr>
 
     public void OnGetStarRewardInfo(CrystalNetClient.NetworkPacket _packet)
     {
-        S_TripleStarAwardUpdate.data _starData = _packet.GetPacketData<S_TripleStarAwardUpdate.data>();
+        ixvetec.S_TripleStarAwardUpdate.data _starData = _packet.GetPacketData<ixvetec.S_TripleStarAwardUpdate.data>();
         RefreshSceneProgress(_starData.info);
     }
 
@@ -472,7 +472,7 @@ public class LevelMgr : PluginSingleton<LevelMgr>
 	/// </summary>
 	private void S1721_QueryLevelNoteList(CrystalNetClient.NetworkPacket _msg)
 	{
-		S_QueryLevelNoteList.data _data = _msg.GetPacketData<S_QueryLevelNoteList.data>();
+		ixvetec.S_QueryLevelNoteList.data _data = _msg.GetPacketData<ixvetec.S_QueryLevelNoteList.data>();
 		hellLevelComments[_data.levelId] = new List<LevelCommentInfo>();
 		for(int i = 0; i < _data.vNoteList.Count; ++i)
 		{
@@ -487,10 +487,10 @@ public class LevelMgr : PluginSingleton<LevelMgr>
 	/// </summary>
 	private void S1722_WriteLevelNote(CrystalNetClient.NetworkPacket _msg)
 	{
-		S_WriteLevelNote.data _data = _msg.GetPacketData<S_WriteLevelNote.data>();
+		ixvetec.S_WriteLevelNote.data _data = _msg.GetPacketData<ixvetec.S_WriteLevelNote.data>();
 		switch(_data.result)
 		{
-		case core.ProtoEnum.WriteLevelNoteResult.Succeed:
+		case core.ProtoEnum.WriteLevelNoteResult.WriteLevelNoteResult_OK:
 			// 成功后 刷新
 			PluginSingleton<LevelMgr>.Instance.Send_C1721_QueryLevelNoteList(_data.levelId);
 			break;
@@ -505,10 +505,10 @@ public class LevelMgr : PluginSingleton<LevelMgr>
     /// </summary>
     private void S1723_AgreeLevelNote(CrystalNetClient.NetworkPacket _msg)
     {
-        S_AgreeLevelNote.data _data = _msg.GetPacketData<S_AgreeLevelNote.data>();
+        ixvetec.S_AgreeLevelNote.data _data = _msg.GetPacketData<ixvetec.S_AgreeLevelNote.data>();
         switch (_data.result)
         {
-            case core.ProtoEnum.AgreeLevelNoteResult.Succeed:
+            case core.ProtoEnum.AgreeLevelNoteResult.AgreeLevelNoteResult_OK:
                 List<LevelCommentInfo> list = GetCommentNotes(_data.levelId);
                 for (int i = 0; i < list.Count; i++)
                 {
@@ -531,10 +531,10 @@ public class LevelMgr : PluginSingleton<LevelMgr>
     /// </summary>
     private void S1724_DisAgreeLevelNote(CrystalNetClient.NetworkPacket _msg)
     {
-        S_DisAgreeLevelNote.data _data = _msg.GetPacketData<S_DisAgreeLevelNote.data>();
+        ixvetec.S_DisAgreeLevelNote.data _data = _msg.GetPacketData<ixvetec.S_DisAgreeLevelNote.data>();
         switch (_data.result)
         {
-            case core.ProtoEnum.AgreeLevelNoteResult.Succeed:
+            case core.ProtoEnum.AgreeLevelNoteResult.AgreeLevelNoteResult_OK:
                
                 List<LevelCommentInfo> list = GetCommentNotes(_data.levelId);
                 for (int i = 0; i < list.Count; i++)
@@ -637,10 +637,10 @@ public class LevelMgr : PluginSingleton<LevelMgr>
 public class LevelCommentInfo
 {
 	public int levelId;
-	public CommentNote.data comment;
+	public core.CommentNote.data comment;
     public int sortId; //排序需要,评论发表时间ID
 
-    public void SetData(int _levelId,CommentNote.data _comment)
+    public void SetData(int _levelId,core.CommentNote.data _comment)
 	{
 		levelId = _levelId;
 		comment = _comment;

@@ -9,10 +9,10 @@ using UnityEngine;
 public class ItemMgr : PluginSingleton<ItemMgr>
 {
     public Dictionary<int, ItemInfo> itemList = new Dictionary<int, ItemInfo>();
-    public Dictionary<int, CardchipInfo.data> cardchipList = new Dictionary<int, CardchipInfo.data>();
-    public Dictionary<int, EquipchipInfo.data> equipChipList = new Dictionary<int, EquipchipInfo.data>();
+    public Dictionary<int, core.CardchipInfo.data> cardchipList = new Dictionary<int, core.CardchipInfo.data>();
+    public Dictionary<int, core.EquipchipInfo.data> equipChipList = new Dictionary<int, core.EquipchipInfo.data>();
     public Dictionary<long, EquipInfo> equipList = new Dictionary<long, EquipInfo>();
-    public Dictionary<int, RuneInfo.data> runeList = new Dictionary<int, RuneInfo.data>();
+    public Dictionary<int, core.RuneInfo.data> runeList = new Dictionary<int, core.RuneInfo.data>();
     public Dictionary<string, int> newItemList = new Dictionary<string, int>();
     public List<SignetInfo> signetList = new List<SignetInfo>();
     public Dictionary<long, GemInfo> gemInfoList = new Dictionary<long, GemInfo>();
@@ -26,88 +26,88 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     public void Init()
     {
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_List, OnGetItemList);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_AddItem, OnAddItem);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_DelItem, OnDelItem);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_SellItem, OnSellItem);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_EquipchipList, OnGetEquipchipList);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_AddEquipchip, OnAddEquipchip);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_DelEquipchip, OnDelEquipchip);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_CardchipList, OnGetCardchipList);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_AddCardchip, OnAddCardchip);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_DelCardchip, OnDelCardchip);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_SynthesisCard, OnSynthesisCard);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_EquipList, OnGetEquipList);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_SynthesisEquip, OnSynthesisEquip);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_PutonEquip, OnPutonEquip);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_TakedownEquip, OnTakedownEquip);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_EnhanceEquip, OnEnhanceEquip);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_AddEquip, OnAddEquip);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_DelEquip, OnDelEquip);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_UpdateEquipInfo, OnUpdateEquipInfo);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_PutonEquipSpecial, OnS0850_PutonEquipSpecial);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_TakedownEquipList, OnS0851_TakedownEquipList);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_RuneList, OnRuneList); 
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_SynthesisRune, OnSynthesisRune);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_AddRune, OnAddRune);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_DelRune, OnDelRune);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_DelRuneList, OnDelRuneList);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_UpdateCardRuneList, OnUpdateCardRuneList);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_List, OnGetItemList);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_AddItem, OnAddItem);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_DelItem, OnDelItem);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_SellItem, OnSellItem);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_EquipchipList, OnGetEquipchipList);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_AddEquipchip, OnAddEquipchip);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_DelEquipchip, OnDelEquipchip);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_CardchipList, OnGetCardchipList);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_AddCardchip, OnAddCardchip);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_DelCardchip, OnDelCardchip);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_SynthesisCard, OnSynthesisCard);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_EquipList, OnGetEquipList);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_SynthesisEquip, OnSynthesisEquip);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_PutonEquip, OnPutonEquip);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_TakedownEquip, OnTakedownEquip);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_EnhanceEquip, OnEnhanceEquip);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_AddEquip, OnAddEquip);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_DelEquip, OnDelEquip);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_UpdateEquipInfo, OnUpdateEquipInfo);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_PutonEquipSpecial, OnS0850_PutonEquipSpecial);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_TakedownEquipList, OnS0851_TakedownEquipList);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_RuneList, OnRuneList); 
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_SynthesisRune, OnSynthesisRune);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_AddRune, OnAddRune);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_DelRune, OnDelRune);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_DelRuneList, OnDelRuneList);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_UpdateCardRuneList, OnUpdateCardRuneList);
 
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.GEM, (uint)GEMPROTOCAL.GetSignetInfo, S1601_GetSignetInfo);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.GEM, (uint)GEMPROTOCAL.GetGemInfo, S1602_GetGemInfo);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.GEM, (uint)GEMPROTOCAL.SettingGemToSignet, S1603_SettingGemToSignet);       
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.GEM, (uint)GEMPROTOCAL.ActiveSignet, S1605_ActiveSignet);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.GEM, (uint)GEMPROTOCAL.UpgradeGem, S1606_UpgradeGem);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.GEM, (uint)GEMPROTOCAL.EquipSignet, S1607_EquipSignet);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.GEM, (uint)GEMPROTOCAL.AddGemInfo, S1608_AddGemInfo);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.GEM, (int)GEMPROTOCAL.GetSignetInfo, S1601_GetSignetInfo);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.GEM, (int)GEMPROTOCAL.GetGemInfo, S1602_GetGemInfo);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.GEM, (int)GEMPROTOCAL.SettingGemToSignet, S1603_SettingGemToSignet);       
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.GEM, (int)GEMPROTOCAL.ActiveSignet, S1605_ActiveSignet);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.GEM, (int)GEMPROTOCAL.UpgradeGem, S1606_UpgradeGem);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.GEM, (int)GEMPROTOCAL.EquipSignet, S1607_EquipSignet);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.GEM, (int)GEMPROTOCAL.AddGemInfo, S1608_AddGemInfo);
 
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Lance_Equipment, (uint)Lance_Equipment_Cmd_e.Lance_Wash_Equip, S1110_WashEquip);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Lance_Equipment, (uint)Lance_Equipment_Cmd_e.Lance_Refine_Equip, S1112_RefineEquip);
-        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((uint)PROTOCAL.Lance_Equipment, (uint)Lance_Equipment_Cmd_e.Lance_Red_Equip, S1113_RedEquip);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Lance_Equipment, (int)Lance_Equipment_Cmd_e.Lance_Wash_Equip, S1110_WashEquip);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Lance_Equipment, (int)Lance_Equipment_Cmd_e.Lance_Refine_Equip, S1112_RefineEquip);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)PROTOCAL.Lance_Equipment, (int)Lance_Equipment_Cmd_e.Lance_Red_Equip, S1113_RedEquip);
     }
     public void Clear()
     {
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_List, OnGetItemList);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_AddItem, OnAddItem);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_DelItem, OnDelItem);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_SellItem, OnSellItem);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_EquipchipList, OnGetEquipchipList);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_AddEquipchip, OnAddEquipchip);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_DelEquipchip, OnDelEquipchip);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_CardchipList, OnGetCardchipList);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_AddCardchip, OnAddCardchip);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_DelCardchip, OnDelCardchip);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_SynthesisCard, OnSynthesisCard);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_EquipList, OnGetEquipList);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_SynthesisEquip, OnSynthesisEquip);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_PutonEquip, OnPutonEquip);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_TakedownEquip, OnTakedownEquip);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_EnhanceEquip, OnEnhanceEquip);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_AddEquip, OnAddEquip);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_DelEquip, OnDelEquip);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_UpdateEquipInfo, OnUpdateEquipInfo);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_List, OnGetItemList);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_AddItem, OnAddItem);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_DelItem, OnDelItem);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_SellItem, OnSellItem);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_EquipchipList, OnGetEquipchipList);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_AddEquipchip, OnAddEquipchip);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_DelEquipchip, OnDelEquipchip);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_CardchipList, OnGetCardchipList);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_AddCardchip, OnAddCardchip);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_DelCardchip, OnDelCardchip);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_SynthesisCard, OnSynthesisCard);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_EquipList, OnGetEquipList);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_SynthesisEquip, OnSynthesisEquip);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_PutonEquip, OnPutonEquip);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_TakedownEquip, OnTakedownEquip);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_EnhanceEquip, OnEnhanceEquip);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_AddEquip, OnAddEquip);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_DelEquip, OnDelEquip);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_UpdateEquipInfo, OnUpdateEquipInfo);
 
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_PutonEquipSpecial, OnS0850_PutonEquipSpecial);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_TakedownEquipList, OnS0851_TakedownEquipList);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_RuneList, OnRuneList);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_SynthesisRune, OnSynthesisRune);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_AddRune, OnAddRune);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_DelRune, OnDelRune);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_DelRuneList, OnDelRuneList);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Item, (uint)ITEMPROTOCAL.Item_UpdateCardRuneList, OnUpdateCardRuneList);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_PutonEquipSpecial, OnS0850_PutonEquipSpecial);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_TakedownEquipList, OnS0851_TakedownEquipList);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_RuneList, OnRuneList);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_SynthesisRune, OnSynthesisRune);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_AddRune, OnAddRune);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_DelRune, OnDelRune);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_DelRuneList, OnDelRuneList);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Item, (int)ITEMPROTOCAL.Item_UpdateCardRuneList, OnUpdateCardRuneList);
 
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.GEM, (uint)GEMPROTOCAL.GetSignetInfo, S1601_GetSignetInfo);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.GEM, (uint)GEMPROTOCAL.GetGemInfo, S1602_GetGemInfo);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.GEM, (uint)GEMPROTOCAL.SettingGemToSignet, S1603_SettingGemToSignet);        
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.GEM, (uint)GEMPROTOCAL.ActiveSignet, S1605_ActiveSignet);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.GEM, (uint)GEMPROTOCAL.UpgradeGem, S1606_UpgradeGem);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.GEM, (uint)GEMPROTOCAL.EquipSignet, S1607_EquipSignet);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.GEM, (uint)GEMPROTOCAL.AddGemInfo, S1608_AddGemInfo);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.GEM, (int)GEMPROTOCAL.GetSignetInfo, S1601_GetSignetInfo);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.GEM, (int)GEMPROTOCAL.GetGemInfo, S1602_GetGemInfo);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.GEM, (int)GEMPROTOCAL.SettingGemToSignet, S1603_SettingGemToSignet);        
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.GEM, (int)GEMPROTOCAL.ActiveSignet, S1605_ActiveSignet);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.GEM, (int)GEMPROTOCAL.UpgradeGem, S1606_UpgradeGem);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.GEM, (int)GEMPROTOCAL.EquipSignet, S1607_EquipSignet);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.GEM, (int)GEMPROTOCAL.AddGemInfo, S1608_AddGemInfo);
 
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Lance_Equipment, (uint)Lance_Equipment_Cmd_e.Lance_Wash_Equip, S1110_WashEquip);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Lance_Equipment, (uint)Lance_Equipment_Cmd_e.Lance_Refine_Equip, S1112_RefineEquip);
-        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((uint)PROTOCAL.Lance_Equipment, (uint)Lance_Equipment_Cmd_e.Lance_Red_Equip, S1113_RedEquip);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Lance_Equipment, (int)Lance_Equipment_Cmd_e.Lance_Wash_Equip, S1110_WashEquip);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Lance_Equipment, (int)Lance_Equipment_Cmd_e.Lance_Refine_Equip, S1112_RefineEquip);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)PROTOCAL.Lance_Equipment, (int)Lance_Equipment_Cmd_e.Lance_Red_Equip, S1113_RedEquip);
     }
 
     public List<RewardStruct> GetItemList()
@@ -280,7 +280,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
         return count;
     }
 
-    void RefreshItem(ItemInfo.data _data)
+    void RefreshItem(core.ItemInfo.data _data)
     {
         ItemInfo info = null;
         if (!itemList.TryGetValue(_data.itemId, out info))
@@ -295,7 +295,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
         info.SetData(_data);
     }
 
-    void RefreshEquip(EquipInfo.data _data)
+    void RefreshEquip(core.EquipInfo.data _data)
     {
         EquipInfo info = null;
         RefEquipInfo refInfo = RefEquipInfo.GetRefEquip(_data.refId);
@@ -411,7 +411,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     public int GetRuneCount(int _runeId)
     {
-        RuneInfo.data info = null;
+        core.RuneInfo.data info = null;
         if (!runeList.TryGetValue(_runeId, out info))
         {
             return 0;
@@ -421,7 +421,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     public int GetCardChipCount(int _id)
     {
-        CardchipInfo.data info = null;
+        core.CardchipInfo.data info = null;
         if (!cardchipList.TryGetValue(_id, out info))
         {
             return 0;
@@ -431,7 +431,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     public int GetEquipChipCount(int _id)
     {
-        EquipchipInfo.data info = null;
+        core.EquipchipInfo.data info = null;
         if (!equipChipList.TryGetValue(_id, out info))
         {
             return 0;
@@ -925,12 +925,12 @@ public class ItemMgr : PluginSingleton<ItemMgr>
         }
     }
 
-    public RuneInfo.data GetRuneInfo(int runeId)
+    public core.RuneInfo.data GetRuneInfo(int runeId)
     {
-        RuneInfo.data info = null;
+        core.RuneInfo.data info = null;
         if (!runeList.TryGetValue(runeId, out info))
         {
-            info = new RuneInfo.data();
+            info = new core.RuneInfo.data();
             info.runeId = runeId;
             info.count = 0;
         }
@@ -1043,8 +1043,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     /// 收到物品列表
     void OnGetItemList(NetworkPacket _msg)
     {
-        S_ItemList.data data = new S_ItemList.data();
-        data = _msg.GetPacketData<S_ItemList.data>();
+        ixvetec.S_ItemList.data data = new ixvetec.S_ItemList.data();
+        data = _msg.GetPacketData<ixvetec.S_ItemList.data>();
         itemList.Clear();
         for (int i = 0; i < data.list.Count; ++i)
         {
@@ -1057,8 +1057,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //收到添加物资
     void OnAddItem(NetworkPacket _msg)
     {
-        S_AddItem.data data = new S_AddItem.data();
-        data = _msg.GetPacketData<S_AddItem.data>();
+        ixvetec.S_AddItem.data data = new ixvetec.S_AddItem.data();
+        data = _msg.GetPacketData<ixvetec.S_AddItem.data>();
 
         ItemInfo info = null;
         if (!itemList.TryGetValue(data.itemId, out info))
@@ -1091,8 +1091,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //收到删除物资
     void OnDelItem(NetworkPacket _msg)
     {
-        S_DelItem.data data = new S_DelItem.data();
-        data = _msg.GetPacketData<S_DelItem.data>();
+        ixvetec.S_DelItem.data data = new ixvetec.S_DelItem.data();
+        data = _msg.GetPacketData<ixvetec.S_DelItem.data>();
         ItemInfo info = null;
         if (itemList.TryGetValue(data.itemId, out info))
         {
@@ -1109,8 +1109,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //收到铜钱兑换
     void OnSellItem(NetworkPacket _msg)
     {
-        S_SellItem.data data = new S_SellItem.data();
-        data = _msg.GetPacketData<S_SellItem.data>();
+        ixvetec.S_SellItem.data data = new ixvetec.S_SellItem.data();
+        data = _msg.GetPacketData<ixvetec.S_SellItem.data>();
         if (data.res == GeneralErrorResult.GENERAL_SUCCESS)
         {
             RefUniformItem info = RefUniformItem.GetRef(data.itemId);
@@ -1134,8 +1134,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //收到装备碎片列表
     void OnGetEquipchipList(NetworkPacket _msg)
     {
-        S_EquipchipList.data data = new S_EquipchipList.data();
-        data = _msg.GetPacketData<S_EquipchipList.data>();
+        ixvetec.S_EquipchipList.data data = new ixvetec.S_EquipchipList.data();
+        data = _msg.GetPacketData<ixvetec.S_EquipchipList.data>();
         equipChipList.Clear();
         foreach (var item in data.list)
         {
@@ -1147,9 +1147,9 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //收到添加装备碎片
     void OnAddEquipchip(NetworkPacket _msg)
     {
-        S_AddEquipchip.data data = new S_AddEquipchip.data();
-        data = _msg.GetPacketData<S_AddEquipchip.data>();
-        EquipchipInfo.data info = null;
+        ixvetec.S_AddEquipchip.data data = new ixvetec.S_AddEquipchip.data();
+        data = _msg.GetPacketData<ixvetec.S_AddEquipchip.data>();
+        core.EquipchipInfo.data info = null;
         if (equipChipList.TryGetValue(data.chipId, out info))
         {
             info.count = info.count + data.count;
@@ -1160,7 +1160,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
         }
         else
         {
-            info = new EquipchipInfo.data();
+            info = new core.EquipchipInfo.data();
             info.chipId = data.chipId;
             info.count = data.count;
             equipChipList.Add(info.chipId, info);
@@ -1172,9 +1172,9 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //收到删除装备碎片
     void OnDelEquipchip(NetworkPacket _msg)
     {
-        S_DelEquipchip.data data = new S_DelEquipchip.data();
-        data = _msg.GetPacketData<S_DelEquipchip.data>();
-        EquipchipInfo.data info = null;
+        ixvetec.S_DelEquipchip.data data = new ixvetec.S_DelEquipchip.data();
+        data = _msg.GetPacketData<ixvetec.S_DelEquipchip.data>();
+        core.EquipchipInfo.data info = null;
         if (equipChipList.TryGetValue(data.chipId, out info))
         {
             info.count = info.count - data.count;
@@ -1193,8 +1193,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //收到武将碎片列表
     void OnGetCardchipList(NetworkPacket _msg)
     {
-        S_CardchipList.data data = new S_CardchipList.data();
-        data = _msg.GetPacketData<S_CardchipList.data>();
+        ixvetec.S_CardchipList.data data = new ixvetec.S_CardchipList.data();
+        data = _msg.GetPacketData<ixvetec.S_CardchipList.data>();
         cardchipList.Clear();
         foreach (var item in data.list)
         {
@@ -1206,13 +1206,13 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //收到添加武将碎片
     void OnAddCardchip(NetworkPacket _msg)
     {
-        S_AddCardchip.data data = new S_AddCardchip.data();
-        data = _msg.GetPacketData<S_AddCardchip.data>();
+        ixvetec.S_AddCardchip.data data = new ixvetec.S_AddCardchip.data();
+        data = _msg.GetPacketData<ixvetec.S_AddCardchip.data>();
 
-        CardchipInfo.data info = null;
+        core.CardchipInfo.data info = null;
         if (!cardchipList.TryGetValue(data.chipId, out info))
         {
-            info = new CardchipInfo.data();
+            info = new core.CardchipInfo.data();
             info.chipId = data.chipId;
             cardchipList.Add(data.chipId, info);
         }
@@ -1224,10 +1224,10 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //收到删除武将碎片
     void OnDelCardchip(NetworkPacket _msg)
     {
-        S_DelCardchip.data data = new S_DelCardchip.data();
-        data = _msg.GetPacketData<S_DelCardchip.data>();
+        ixvetec.S_DelCardchip.data data = new ixvetec.S_DelCardchip.data();
+        data = _msg.GetPacketData<ixvetec.S_DelCardchip.data>();
 
-        CardchipInfo.data info = null;
+        core.CardchipInfo.data info = null;
         if (cardchipList.TryGetValue(data.chipId, out info))
         {
             info.count = info.count - data.count;
@@ -1242,8 +1242,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //收到武将碎片->武将合成
     void OnSynthesisCard(NetworkPacket _msg)
     {
-        S_SynthesisCard.data data = new S_SynthesisCard.data();
-        data = _msg.GetPacketData<S_SynthesisCard.data>();
+        ixvetec.S_SynthesisCard.data data = new ixvetec.S_SynthesisCard.data();
+        data = _msg.GetPacketData<ixvetec.S_SynthesisCard.data>();
         if (data.res != GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowMessage(data.res.ToString());
@@ -1257,8 +1257,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //收装备到列表
     void OnGetEquipList(NetworkPacket _msg)
     {
-        S_EquipList.data data = new S_EquipList.data();
-        data = _msg.GetPacketData<S_EquipList.data>();
+        ixvetec.S_EquipList.data data = new ixvetec.S_EquipList.data();
+        data = _msg.GetPacketData<ixvetec.S_EquipList.data>();
         equipList.Clear();
         for (int i = 0; i < data.lst.Count; ++i)
         {
@@ -1269,8 +1269,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //收装备合成
     void OnSynthesisEquip(NetworkPacket _msg)
     {
-        S_SynthesisEquip.data data = new S_SynthesisEquip.data();
-        data = _msg.GetPacketData<S_SynthesisEquip.data>();
+        ixvetec.S_SynthesisEquip.data data = new ixvetec.S_SynthesisEquip.data();
+        data = _msg.GetPacketData<ixvetec.S_SynthesisEquip.data>();
         if (data.res != GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowMessage(data.res.ToString());
@@ -1280,8 +1280,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //装备给卡
     void OnPutonEquip(NetworkPacket _msg)
     {
-        S_PutonEquip.data data = new S_PutonEquip.data();
-        data = _msg.GetPacketData<S_PutonEquip.data>();
+        ixvetec.S_PutonEquip.data data = new ixvetec.S_PutonEquip.data();
+        data = _msg.GetPacketData<ixvetec.S_PutonEquip.data>();
         if (!data.success)
         {
             return;
@@ -1291,8 +1291,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //卡脱装备
     void OnTakedownEquip(NetworkPacket _msg)
     {
-        S_TakedownEquip.data data = new S_TakedownEquip.data();
-        data = _msg.GetPacketData<S_TakedownEquip.data>();
+        ixvetec.S_TakedownEquip.data data = new ixvetec.S_TakedownEquip.data();
+        data = _msg.GetPacketData<ixvetec.S_TakedownEquip.data>();
         if (!data.success)
         {
             return;
@@ -1302,37 +1302,37 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //装备使用经验
     void OnEnhanceEquip(NetworkPacket _msg)
     {
-        S_EnhanceEquip.data data = new S_EnhanceEquip.data();
-        data = _msg.GetPacketData<S_EnhanceEquip.data>();
+        ixvetec.S_EnhanceEquip.data data = new ixvetec.S_EnhanceEquip.data();
+        data = _msg.GetPacketData<ixvetec.S_EnhanceEquip.data>();
     }
 
     //收到添加装备
     void OnAddEquip(NetworkPacket _msg)
     {
-        S_AddEquip.data data = new S_AddEquip.data();
-        data = _msg.GetPacketData<S_AddEquip.data>();
+        ixvetec.S_AddEquip.data data = new ixvetec.S_AddEquip.data();
+        data = _msg.GetPacketData<ixvetec.S_AddEquip.data>();
         RefreshEquip(data.newEquip);
     }
 
     //收到删除装备
     void OnDelEquip(NetworkPacket _msg)
     {
-        S_DelEquip.data data = new S_DelEquip.data();
-        data = _msg.GetPacketData<S_DelEquip.data>();
+        ixvetec.S_DelEquip.data data = new ixvetec.S_DelEquip.data();
+        data = _msg.GetPacketData<ixvetec.S_DelEquip.data>();
         DeleteEquip(data.sId);
     }
 
     void OnUpdateEquipInfo(NetworkPacket _msg)
     {
-        S_UpdateEquipInfo.data data = new S_UpdateEquipInfo.data();
-        data = _msg.GetPacketData<S_UpdateEquipInfo.data>();
+        ixvetec.S_UpdateEquipInfo.data data = new ixvetec.S_UpdateEquipInfo.data();
+        data = _msg.GetPacketData<ixvetec.S_UpdateEquipInfo.data>();
         RefreshEquip(data.info);
     }
 
     void OnS0850_PutonEquipSpecial(NetworkPacket _msg)
     {
-        S_PutonEquipSpecial.data data = new S_PutonEquipSpecial.data();
-        data = _msg.GetPacketData<S_PutonEquipSpecial.data>();
+        ixvetec.S_PutonEquipSpecial.data data = new ixvetec.S_PutonEquipSpecial.data();
+        data = _msg.GetPacketData<ixvetec.S_PutonEquipSpecial.data>();
         if (!data.success)
         {
             return;
@@ -1341,8 +1341,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     void OnS0851_TakedownEquipList(NetworkPacket _msg)
     {
-        S_TakedownEquipList.data data = new S_TakedownEquipList.data();
-        data = _msg.GetPacketData<S_TakedownEquipList.data>();
+        ixvetec.S_TakedownEquipList.data data = new ixvetec.S_TakedownEquipList.data();
+        data = _msg.GetPacketData<ixvetec.S_TakedownEquipList.data>();
 
         foreach (var tempEquipSid in data.sId)
         {
@@ -1361,8 +1361,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     void OnRuneList(NetworkPacket _msg)
     {
-        S_RuneList.data data = new S_RuneList.data();
-        data = _msg.GetPacketData<S_RuneList.data>();
+        ixvetec.S_RuneList.data data = new ixvetec.S_RuneList.data();
+        data = _msg.GetPacketData<ixvetec.S_RuneList.data>();
         runeList.Clear();
         foreach (var item in data.lst)
         {
@@ -1374,8 +1374,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     void OnSynthesisRune(NetworkPacket _msg)
     {
-        S_SynthesisRune.data data = new S_SynthesisRune.data();
-        data = _msg.GetPacketData<S_SynthesisRune.data>();
+        ixvetec.S_SynthesisRune.data data = new ixvetec.S_SynthesisRune.data();
+        data = _msg.GetPacketData<ixvetec.S_SynthesisRune.data>();
         if (data.res == GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowMessage("SynthesisSuccess");   
@@ -1398,12 +1398,12 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     void OnAddRune(NetworkPacket _msg)
     {
-        S_AddRune.data data = new S_AddRune.data();
-        data = _msg.GetPacketData<S_AddRune.data>();
-        RuneInfo.data info = null;
+        ixvetec.S_AddRune.data data = new ixvetec.S_AddRune.data();
+        data = _msg.GetPacketData<ixvetec.S_AddRune.data>();
+        core.RuneInfo.data info = null;
         if (!runeList.TryGetValue(data.runeId, out info))
         {
-            info = new RuneInfo.data();
+            info = new core.RuneInfo.data();
             info.runeId = data.runeId;
             runeList.Add(data.runeId, info);
         }
@@ -1415,16 +1415,16 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     void OnDelRune(NetworkPacket _msg)
     {
-        S_DelRune.data data = new S_DelRune.data();
-        data = _msg.GetPacketData<S_DelRune.data>();
+        ixvetec.S_DelRune.data data = new ixvetec.S_DelRune.data();
+        data = _msg.GetPacketData<ixvetec.S_DelRune.data>();
         DelOneRune(data.runeId, data.count);
         WinMsg.SendMsg(WinMsgType.UpdateUniformItem, PrizeType.Rune);
     }
 
     void OnDelRuneList(NetworkPacket _msg)
     {
-        S_DelRuneList.data data = new S_DelRuneList.data();
-        data = _msg.GetPacketData<S_DelRuneList.data>();
+        ixvetec.S_DelRuneList.data data = new ixvetec.S_DelRuneList.data();
+        data = _msg.GetPacketData<ixvetec.S_DelRuneList.data>();
 
         for (int i = 0; i < data.runeIds.Count; ++i)
         {
@@ -1435,7 +1435,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     void DelOneRune(int runeId, int count)
     {
-        RuneInfo.data info = null;
+        core.RuneInfo.data info = null;
         if (runeList.TryGetValue(runeId, out info))
         {
             info.count = info.count - count;
@@ -1527,8 +1527,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     //同步武将神兵上镶嵌的
     void OnUpdateCardRuneList(NetworkPacket _msg)
     {
-        S_UpdateCardRuneList.data data = new S_UpdateCardRuneList.data();
-        data = _msg.GetPacketData<S_UpdateCardRuneList.data>();
+        ixvetec.S_UpdateCardRuneList.data data = new ixvetec.S_UpdateCardRuneList.data();
+        data = _msg.GetPacketData<ixvetec.S_UpdateCardRuneList.data>();
         CardInfo info = PluginSingleton<CardListMgr>.Instance.GetPlayerCardInfo(data.sId);
         info.equipRuneId = data.runeIds;
         info.RefreshRune();
@@ -1540,8 +1540,8 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     /// <param name="_msg"></param>
     void S1601_GetSignetInfo(NetworkPacket _msg)
     {
-        S_GetSignetInfo.data data = new S_GetSignetInfo.data();
-        data = _msg.GetPacketData<S_GetSignetInfo.data>();
+        ixvetec.S_GetSignetInfo.data data = new ixvetec.S_GetSignetInfo.data();
+        data = _msg.GetPacketData<ixvetec.S_GetSignetInfo.data>();
 
         signetList.Clear();
         List<RefSignet> tempSignet = new List<RefSignet>(RefSignet.signets.Values);
@@ -1569,7 +1569,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     void S1602_GetGemInfo(NetworkPacket _msg)
     {
-        S_GetGemInfo.data data = _msg.GetPacketData<S_GetGemInfo.data>();
+        ixvetec.S_GetGemInfo.data data = _msg.GetPacketData<ixvetec.S_GetGemInfo.data>();
 
         gemInfoList.Clear();
 
@@ -1583,7 +1583,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     void S1603_SettingGemToSignet(NetworkPacket _msg)
     {
-        S_SettingGemToSignet.data data = _msg.GetPacketData<S_SettingGemToSignet.data>();
+        ixvetec.S_SettingGemToSignet.data data = _msg.GetPacketData<ixvetec.S_SettingGemToSignet.data>();
         if (data.result != GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowSystemNotice(data.result.ToString(), MessageWindowType.SystemPrompt);
@@ -1592,7 +1592,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     void S1605_ActiveSignet(NetworkPacket _msg)
     {
-        S_ActiveSignet.data data = _msg.GetPacketData<S_ActiveSignet.data>();
+        ixvetec.S_ActiveSignet.data data = _msg.GetPacketData<ixvetec.S_ActiveSignet.data>();
         if (data.result != GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowSystemNotice(data.result.ToString(), MessageWindowType.SystemPrompt);
@@ -1605,7 +1605,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     void S1606_UpgradeGem(NetworkPacket _msg)
     {
-        S_UpgradeGem.data data = _msg.GetPacketData<S_UpgradeGem.data>();
+        ixvetec.S_UpgradeGem.data data = _msg.GetPacketData<ixvetec.S_UpgradeGem.data>();
         if (data.result != GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowSystemNotice(data.result.ToString(), MessageWindowType.SystemPrompt);
@@ -1627,7 +1627,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     void S1607_EquipSignet(NetworkPacket _msg)
     {
-        S_EquipSignet.data data = _msg.GetPacketData<S_EquipSignet.data>();
+        ixvetec.S_EquipSignet.data data = _msg.GetPacketData<ixvetec.S_EquipSignet.data>();
         if (data.result != GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowSystemNotice(data.result.ToString(), MessageWindowType.SystemPrompt);
@@ -1636,7 +1636,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     void S1608_AddGemInfo(NetworkPacket _msg)
     {
-        S_AddGemInfo.data data = _msg.GetPacketData<S_AddGemInfo.data>();
+        ixvetec.S_AddGemInfo.data data = _msg.GetPacketData<ixvetec.S_AddGemInfo.data>();
 
         for (int i = 0; i < data.gem.Count; ++i)
         {
@@ -1648,7 +1648,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     void S1110_WashEquip(NetworkPacket _msg)
     {
-        S_WashEquip.data data = _msg.GetPacketData<S_WashEquip.data>();
+        ixvetec.S_WashEquip.data data = _msg.GetPacketData<ixvetec.S_WashEquip.data>();
         if (data.result != GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowMessage(data.result.ToString());
@@ -1658,7 +1658,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     void S1112_RefineEquip(NetworkPacket _msg)
     {
-        S_RefineEquip.data data = _msg.GetPacketData<S_RefineEquip.data>();
+        ixvetec.S_RefineEquip.data data = _msg.GetPacketData<ixvetec.S_RefineEquip.data>();
         if (data.result != GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowSystemNotice(data.result.ToString(), MessageWindowType.SystemPrompt);
@@ -1667,7 +1667,7 @@ public class ItemMgr : PluginSingleton<ItemMgr>
 
     void S1113_RedEquip(NetworkPacket _msg)
     {
-        S_RedEquip.data data = _msg.GetPacketData<S_RedEquip.data>();
+        ixvetec.S_RedEquip.data data = _msg.GetPacketData<ixvetec.S_RedEquip.data>();
         if (data.result != GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowSystemNotice(data.result.ToString(), MessageWindowType.SystemPrompt);

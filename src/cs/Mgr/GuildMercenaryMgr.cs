@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using ixvetec;
 using core;
 using CrystalNetClient;
-using Data;
 using UnityEngine;
 
 public class GuildMercenaryMgr : PluginSingleton<GuildMercenaryMgr>
@@ -26,7 +25,7 @@ public class GuildMercenaryMgr : PluginSingleton<GuildMercenaryMgr>
         PluginSingleton<ProtolHandler>.Instance.UnregisterHandler(17, (int)ProtMain_ixvetec.S_QUERY_GUILD_MERCENARY_CARD_EQUIP_INFO, S1135_QueryGuildMercenaryCardEquipInfo);
     }
 
-    public void RefreshMercenaryCardInfo(MercenaryCardInfo.data _card)
+    public void RefreshMercenaryCardInfo(core.MercenaryCardInfo.data _card)
     {
         MercenaryCard card = null;
         if(_card.cid != PluginSingleton<PlayerInforMgr>.Instance.playerInfo.id)
@@ -106,7 +105,7 @@ public class GuildMercenaryMgr : PluginSingleton<GuildMercenaryMgr>
 
     void S1130_GuildMercenaryList(NetworkPacket _msg)
     {
-        S_GuildMercenaryList.data packet = _msg.GetPacketData<S_GuildMercenaryList.data>();
+        ixvetec.S_GuildMercenaryList.data packet = _msg.GetPacketData<ixvetec.S_GuildMercenaryList.data>();
         mercenaryList.Clear();
         selfMercenaryList.Clear();
         for (int i = 0; i < packet.cards.Count; i++)
@@ -117,19 +116,19 @@ public class GuildMercenaryMgr : PluginSingleton<GuildMercenaryMgr>
 
     void S1133_GuildMercenaryCardAddOrUpdate(NetworkPacket _msg)
     {
-        S_GuildMercenaryCardAddOrUpdate.data packet = _msg.GetPacketData<S_GuildMercenaryCardAddOrUpdate.data>();
+        ixvetec.S_GuildMercenaryCardAddOrUpdate.data packet = _msg.GetPacketData<ixvetec.S_GuildMercenaryCardAddOrUpdate.data>();
         RefreshMercenaryCardInfo(packet.card);
     }
 
     void S1134_GuildMercenaryCardRemove(NetworkPacket _msg)
     {
-        S_GuildMercenaryCardRemove.data packet = _msg.GetPacketData<S_GuildMercenaryCardRemove.data>();
+        ixvetec.S_GuildMercenaryCardRemove.data packet = _msg.GetPacketData<ixvetec.S_GuildMercenaryCardRemove.data>();
         DeleteCard(packet.cardSid);
     }
 
     void S1135_QueryGuildMercenaryCardEquipInfo(NetworkPacket _msg)
     {
-        S_QueryGuildMercenaryCardEquipInfo.data packet = _msg.GetPacketData<S_QueryGuildMercenaryCardEquipInfo.data>();
+        ixvetec.S_QueryGuildMercenaryCardEquipInfo.data packet = _msg.GetPacketData<ixvetec.S_QueryGuildMercenaryCardEquipInfo.data>();
 
         MercenaryCard card = GetMercenaryCardInfo(packet.cardSid);
 
@@ -138,7 +137,7 @@ public class GuildMercenaryMgr : PluginSingleton<GuildMercenaryMgr>
             card.SetData(packet.card,false);
 
             List<EquipInfo> equipList = new List<EquipInfo>();
-            foreach (EquipInfo.data info in packet.equipList)
+            foreach (core.EquipInfo.data info in packet.equipList)
             {
                 EquipInfo equip = new EquipInfo();
                 equip.SetData(info);
@@ -178,7 +177,7 @@ public class MercenaryCard : CardInfo
     public int hired;
     public int price;
 
-    public void SetData(MercenaryCardInfo.data _data)
+    public void SetData(core.MercenaryCardInfo.data _data)
     {
         sId = _data.cardSid;
         cid = _data.cid;

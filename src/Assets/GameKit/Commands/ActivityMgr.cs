@@ -20,7 +20,7 @@ public class ActivityMgr : PluginSingleton<ActivityMgr>
   public bool signedToday = false;
   public bool isVipRewardPickedUp = false;
   public bool hasGetSignInCard = false;
-  public List<SacrificeInfo.data> sacrificeRecordList = new List<SacrificeInfo.data>();
+  public List<core.SacrificeInfo.data> sacrificeRecordList = new List<core.SacrificeInfo.data>();
   public int BuyGoldTimes { get { return sacrificeRecordList.Count;}}
   public int SurplusBuyGoldTimes
   {get
@@ -49,31 +49,31 @@ public class ActivityMgr : PluginSingleton<ActivityMgr>
   }
 
   public Dictionary<int, StageRewardInfo> levelRewardList = new Dictionary<int, StageRewardInfo>();
-  public QLUActivityInfo.data sprintLvInfo = new QLUActivityInfo.data();
-  public QLUActivityAward.data sprintLvReward = new QLUActivityAward.data();
+  public core.QLUActivityInfo.data sprintLvInfo = new core.QLUActivityInfo.data();
+  public core.QLUActivityAward.data sprintLvReward = new core.QLUActivityAward.data();
   public int playerSprintLvCurRank;
-  public List<QLUActivityRank.data> sprintLvRankList = new List<QLUActivityRank.data>();
-  public IPActivityInfo.data investmentInfo = new IPActivityInfo.data();
+  public List<core.QLUActivityRank.data> sprintLvRankList = new List<core.QLUActivityRank.data>();
+  public core.IPActivityInfo.data investmentInfo = new core.IPActivityInfo.data();
   public List<StageRewardInfo> investmentRwdList = new List<StageRewardInfo>();
 
   public ConsumeRewardInfo consumeRwdInfo = new ConsumeRewardInfo();
-  public List<ConsumeActivityInfo.data> consumeActivityList = new List<ConsumeActivityInfo.data>();
+  public List<core.ConsumeActivityInfo.data> consumeActivityList = new List<core.ConsumeActivityInfo.data>();
 
-  public ORActivityInfo.data onceRechargeInfo = new ORActivityInfo.data();
+  public core.ORActivityInfo.data onceRechargeInfo = new core.ORActivityInfo.data();
   public List<OnceRechargeRwdInfo> onceRechargeRwdList = new List<OnceRechargeRwdInfo>();
 
-  public ARActivityInfo.data accumRechargeInfo = new ARActivityInfo.data();
+  public core.ARActivityInfo.data accumRechargeInfo = new core.ARActivityInfo.data();
   public List<StageRewardInfo> accumRechargeRwdList = new List<StageRewardInfo>();
 
-  public ARActivityInfo.data arGetCardInfo = new ARActivityInfo.data();
+  public core.ARActivityInfo.data arGetCardInfo = new core.ARActivityInfo.data();
   public StageRewardInfo arGetCardRwdInfo = new StageRewardInfo();
 
   public RebateStoreInfo rebateStoreInfo = new RebateStoreInfo();
-  public CUActivityInfo.data versionUpdateActInfo = new CUActivityInfo.data();
+  public core.CUActivityInfo.data versionUpdateActInfo = new core.CUActivityInfo.data();
   public StageRewardInfo versionUpdateRwdInfo = new StageRewardInfo();
   public Dictionary<int, PlayerReturnRwdInfo> playerReturnRwdInfoList = new Dictionary<int, PlayerReturnRwdInfo>();
   public string playerReturnName = string.Empty;
-  public DCActivityInfo.data doubleChallengeData = new DCActivityInfo.data();
+  public core.DCActivityInfo.data doubleChallengeData = new core.DCActivityInfo.data();
   public bool isDoubleChallenge = false;
   public bool DoubleDropOpen
   {
@@ -82,7 +82,7 @@ public class ActivityMgr : PluginSingleton<ActivityMgr>
           return type == IconShowType.HIDE ? false : true;
       }
   }
-  public DDActivityInfo.data doubleDropData = new DDActivityInfo.data();
+  public core.DDActivityInfo.data doubleDropData = new core.DDActivityInfo.data();
   public DateTime nextFreeTryTime = DateTime.Now;
 
 
@@ -124,22 +124,22 @@ public class ActivityMgr : PluginSingleton<ActivityMgr>
     }
 }
 
-  public TDCActivityInfo.data timeDivineInfo = new TDCActivityInfo.data();
+  public core.TDCActivityInfo.data timeDivineInfo = new core.TDCActivityInfo.data();
   public List<ArenaOpponentInfo> divineRankList = new List<ArenaOpponentInfo>();
   public List<RankRewardInfo> divineRewards = new List<RankRewardInfo>();
   public int divineRank = 0;
   public int divineScore = 0;
 
-  public RLActivityInfo.data rechargeDrawInfo = new RLActivityInfo.data();
+  public core.RLActivityInfo.data rechargeDrawInfo = new core.RLActivityInfo.data();
   public List<DrawItemInfo> rechargeDrawList = new List<DrawItemInfo>();
 
-  public CLActivityInfo.data consumeDrawInfo = new CLActivityInfo.data();
+  public core.CLActivityInfo.data consumeDrawInfo = new core.CLActivityInfo.data();
   public List<DrawItemInfo> consumeDrawList = new List<DrawItemInfo>();
 
-    public NS7ActivityInfo.data serverSevenDayInfo = new NS7ActivityInfo.data();
+    public core.NS7ActivityInfo.data serverSevenDayInfo = new core.NS7ActivityInfo.data();
     public List<NewServerTaskInfo> serverSevenDayTask = new List<NewServerTaskInfo>();
 
-  public FGActivityInfo.data flameGoldInfo = new FGActivityInfo.data();
+  public core.FGActivityInfo.data flameGoldInfo = new core.FGActivityInfo.data();
   public List<ArenaOpponentInfo> flameGoldRankList = new List<ArenaOpponentInfo>();
   public List<RankRewardInfo> flameGoldRewards = new List<RankRewardInfo>();
   public int flameGoldRank = 0;
@@ -152,24 +152,24 @@ public class ActivityMgr : PluginSingleton<ActivityMgr>
 
   public List<SpecialRewardInfo> flameRewardList = new List<SpecialRewardInfo>();
 
-  public LoginPrizeInfo.data sevenLoginData = new LoginPrizeInfo.data();
-  public LoginPrizeInfo.data loginPrizes = new LoginPrizeInfo.data();
+  public core.LoginPrizeInfo.data sevenLoginData = new core.LoginPrizeInfo.data();
+  public core.LoginPrizeInfo.data loginPrizes = new core.LoginPrizeInfo.data();
 
-  public FestivalCollectPannelInfo.data fcPannelInfo = new FestivalCollectPannelInfo.data();
+  public core.FestivalCollectPannelInfo.data fcPannelInfo = new core.FestivalCollectPannelInfo.data();
   public List<FCStatusInfo> fcStatusInfoList = new List<FCStatusInfo>();
 
-  public ExchangePannelInfo.data exchangeActivityInfo = new ExchangePannelInfo.data();
+  public core.ExchangePannelInfo.data exchangeActivityInfo = new core.ExchangePannelInfo.data();
   public Dictionary<int, ExchangeInfo> exchangeInfoTable = new Dictionary<int, ExchangeInfo>();
   public int exchangeRefreshRemain = 0;
   public string exchangeActName = string.Empty;
 
   public LimitGetInfo limitGetInfo = new LimitGetInfo();
-  public VipActivityInfo.data vaInfo = new VipActivityInfo.data();
+  public core.VipActivityInfo.data vaInfo = new core.VipActivityInfo.data();
   public Dictionary<int, VipGiftInfo> welfareAwards = new Dictionary<int, VipGiftInfo>();
   public Dictionary<int, VipGiftInfo> honorAwards = new Dictionary<int, VipGiftInfo>();
-    public YYBDCActivityInfo.data divinationRebate = new YYBDCActivityInfo.data();
+    public core.YYBDCActivityInfo.data divinationRebate = new core.YYBDCActivityInfo.data();
 
-  public CollectPannelInfo.data collectPanelInfo = new CollectPannelInfo.data();
+  public core.CollectPannelInfo.data collectPanelInfo = new core.CollectPannelInfo.data();
   public List<CollectGiftInfo> collectGiftInfo = new List<CollectGiftInfo>();
   public List<CardManualData> cardManual = new List<CardManualData>();
   public List<CollectAchieveInfo> collectAchieveInfo = new List<CollectAchieveInfo>();
@@ -195,11 +195,11 @@ public class ActivityMgr : PluginSingleton<ActivityMgr>
   public int drawNum = 0;
   public List<RewardStruct> fateAwards = new List<RewardStruct>();
   public List<int> fateAwardStatus = new List<int>();
-  public List<UniformItem.data> fateUniformItems = new List<UniformItem.data>();
+  public List<core.UniformItem.data> fateUniformItems = new List<core.UniformItem.data>();
   public int awardIndex = -1;             // 派发的奖励索引
   public int currentRefreshNum = 0;          // 已经刷新的次数
   public RewardStruct luckAward = new RewardStruct();  //派发的幸运奖励
-  public UniformItem.data luckAwardUnit = new UniformItem.data();
+  public core.UniformItem.data luckAwardUnit = new core.UniformItem.data();
   public int luckCardId = 0;                 // 派发的幸运伙伴
   public int mutiPos = -1;
 
@@ -207,18 +207,18 @@ public class ActivityMgr : PluginSingleton<ActivityMgr>
   public List<GuildReward> guildRewards = new List<GuildReward>();
   public string wonderfulContent = string.Empty;
   public Dictionary<int, ConfRewardInfo> confRewardList = new Dictionary<int, ConfRewardInfo>();
-  public AgateActivityInfo.data agatePanel = new AgateActivityInfo.data();
-  public List<AgateActivityAward.data> agateAwardList = new List<AgateActivityAward.data>();
+  public core.AgateActivityInfo.data agatePanel = new core.AgateActivityInfo.data();
+  public List<core.AgateActivityAward.data> agateAwardList = new List<core.AgateActivityAward.data>();
 
-    public SEActivityInfo.data saltEquipInfo = new SEActivityInfo.data();
-    public List<SEActivityAward.data> saltEquipReward = new List<SEActivityAward.data>();
+    public core.SEActivityInfo.data saltEquipInfo = new core.SEActivityInfo.data();
+    public List<core.SEActivityAward.data> saltEquipReward = new List<core.SEActivityAward.data>();
 
   public SuperSpecialDrawInfo superSpecialDrawInfo = new SuperSpecialDrawInfo();
 
   public DailyRechargeInfo drInfo = new DailyRechargeInfo();
   public Dictionary<int, List<DailyRechargeReward>> dailyRechargeRwdsList = new Dictionary<int, List<DailyRechargeReward>>();
 
-    public RichRisk.ActivityInfo richriskActInfo = new RichRisk.ActivityInfo();
+    public core.RichRisk.ActivityInfo richriskActInfo = new core.RichRisk.ActivityInfo();
   public List<ArenaOpponentInfo> richriskRankList = new List<ArenaOpponentInfo>();
   public List<RankRewardInfo> richriskRewards = new List<RankRewardInfo>();
   public int richriskRank = 0;
@@ -568,7 +568,7 @@ public class ActivityMgr : PluginSingleton<ActivityMgr>
   #region 签到
   private void OnLoadSignInList(NetworkPacket _msg)
   {
-    S_LoadSignInInfo.data data = _msg.GetPacketData<S_LoadSignInInfo.data>();
+    ixvetec.S_LoadSignInInfo.data data = _msg.GetPacketData<ixvetec.S_LoadSignInInfo.data>();
 
     signInCount = data.signInCount;
     hasGetSignInCard = data.isCardPickedUp == 0 ? false : true;
@@ -578,7 +578,7 @@ public class ActivityMgr : PluginSingleton<ActivityMgr>
     {
       if(!signedToday)
       {
-        AddActivityRecord((int)eActivityType.eAT_Sign);
+        AddActivityRecord((int)eActivityType.eAT_DailySign);
       }
     }
     alreadyQuerySignInRecord = true;
@@ -595,7 +595,7 @@ public class ActivityMgr : PluginSingleton<ActivityMgr>
 
   private void OnSignIn(NetworkPacket _msg)
   {
-    S_SignIn.data data = _msg.GetPacketData<S_SignIn.data>();
+    ixvetec.S_SignIn.data data = _msg.GetPacketData<ixvetec.S_SignIn.data>();
 
     if (data.res == GeneralErrorResult.GENERAL_SUCCESS)
     {
@@ -606,7 +606,7 @@ public class ActivityMgr : PluginSingleton<ActivityMgr>
       signedToday = true;
       isVipRewardPickedUp = data.isVipRewardPickedUp == 0 ? false : true;
       alreadyQuerySignInRecord = false;
-      DelActivityRecord((int)eActivityType.eAT_Sign);
+      DelActivityRecord((int)eActivityType.eAT_DailySign);
     }
   }
 
@@ -624,21 +624,21 @@ public class ActivityMgr : PluginSingleton<ActivityMgr>
   #region 祭天
   private void OnSacrifice(NetworkPacket _msg)
   {
-    S_Sacrifice.data data = _msg.GetPacketData<S_Sacrifice.data>();
+    ixvetec.S_Sacrifice.data data = _msg.GetPacketData<ixvetec.S_Sacrifice.data>();
 
     sacrificeRecordList.Add(data.sacrificeInfo);
   }
 
   private void OnMultiSacrifice(NetworkPacket _msg)
   {
-    S_MultiSacrifice.data data = _msg.GetPacketData<S_MultiSacrifice.data>();
+    ixvetec.S_MultiSacrifice.data data = _msg.GetPacketData<ixvetec.S_MultiSacrifice.data>();
 
     sacrificeRecordList.AddRange(data.sacrificeInfoList);
   }
 
   private void OnLoadSacrificeList(NetworkPacket _msg)
   {
-    S_LoadSacrificeList.data data = _msg.GetPacketData<S_LoadSacrificeList.data>();
+    ixvetec.S_LoadSacrificeList.data data = _msg.GetPacketData<ixvetec.S_LoadSacrificeList.data>();
 
     sacrificeRecordList.Clear();
     sacrificeRecordList.AddRange(data.res);
@@ -664,7 +664,7 @@ public class ActivityMgr : PluginSingleton<ActivityMgr>
   #region 刷新找回资源
 private void OnRefreshPowerSource(NetworkPacket _msg)
 {
-  S_RefreshPowerSource.data data = _msg.GetPacketData<S_RefreshPowerSource.data>();
+  ixvetec.S_RefreshPowerSource.data data = _msg.GetPacketData<ixvetec.S_RefreshPowerSource.data>();
   if (data.leftTime > 0)
   {
 
@@ -681,7 +681,7 @@ public void Send_RefreshPowerSource()
 /// </summary>
 private void OnPickUpPower(NetworkPacket _msg)
 {
-  S_PickUpPower.data data = _msg.GetPacketData<S_PickUpPower.data>();
+  ixvetec.S_PickUpPower.data data = _msg.GetPacketData<ixvetec.S_PickUpPower.data>();
   if (data.res == GeneralErrorResult.GENERAL_SUCCESS)
   {
 
@@ -699,11 +699,11 @@ public void Send_PickUpPower()
 
 private void OnLoginPrizeInforRet(NetworkPacket _msg)
 {
-  S_LoginPrize.data data = _msg.GetPacketData<S_LoginPrize.data>();
+  ixvetec.S_LoginPrize.data data = _msg.GetPacketData<ixvetec.S_LoginPrize.data>();
   loginPrizes = null;
   for (int i = 0; i < data.loginPrizes.Count; i++)
   {
-    LoginPrizeInfo.data d = data.loginPrizes[i];
+    core.LoginPrizeInfo.data d = data.loginPrizes[i];
     int pickedUpNum = 0;
     for (int j = 0; j < d.canPickUp.Count; j++)
     {
@@ -738,7 +738,7 @@ public void RequestLoginPrizeInfo()
 
 private void OnPickUpLoginPrizeRet(NetworkPacket _msg)
 {
-  S_PickUpLoginPrize.data data = _msg.GetPacketData<S_PickUpLoginPrize.data>();
+  ixvetec.S_PickUpLoginPrize.data data = _msg.GetPacketData<ixvetec.S_PickUpLoginPrize.data>();
   if (data.success)
   {
     if (data.id == 1)
@@ -771,10 +771,10 @@ public void PickUpLoginPrize(int _id, int _idx)
   /// </summary>
   private void OnGetLevelRewardList(NetworkPacket _msg)
   {
-    S_LevelGift_Panel.data data = _msg.GetPacketData<S_LevelGift_Panel.data>();
+    ixvetec.S_LevelGift_Panel.data data = _msg.GetPacketData<ixvetec.S_LevelGift_Panel.data>();
     switch (data.ret)
     {
-      case LevelGiftResult.LEVELGIFT_SUCCESS:
+      case LevelGiftResult.ERR_SUCCESS:
         int num0 = data.lst.Count;
         for (int i = 0; i < num0; i++)
         {
@@ -793,10 +793,10 @@ public void PickUpLoginPrize(int _id, int _idx)
   /// </summary>
   private void OnReceiveLevelReward(NetworkPacket _msg)
   {
-    S_LevelGift_Fetch.data data = _msg.GetPacketData<S_LevelGift_Fetch.data>();
+    ixvetec.S_LevelGift_Fetch.data data = _msg.GetPacketData<ixvetec.S_LevelGift_Fetch.data>();
     switch (data.ret)
     {
-      case LevelGiftResult.LEVELGIFT_SUCCESS:
+      case LevelGiftResult.ERR_SUCCESS:
         levelRewardList[data.level].status = (FetchStatus)data.newStatus;
         break;
       default:
@@ -810,14 +810,14 @@ public void PickUpLoginPrize(int _id, int _idx)
   /// </summary>
   private void OnRefreshRewardIcon(NetworkPacket _msg)
   {
-    S_LevelGiftIcon_Refresh.data data = _msg.GetPacketData<S_LevelGiftIcon_Refresh.data>();
+    ixvetec.S_LevelGiftIcon_Refresh.data data = _msg.GetPacketData<ixvetec.S_LevelGiftIcon_Refresh.data>();
     switch (data.ist)
     {
       case IconShowType.FALSH:
-        AddActivityRecord((int)eActivityType.eAT_Level);
+        AddActivityRecord((int)eActivityType.eAT_LevelReward);
         break;
       default:
-        DelActivityRecord((int)eActivityType.eAT_Level);
+        DelActivityRecord((int)eActivityType.eAT_LevelReward);
         break;
     }
     iconShowTypeDict[ActivityType.LevelReward] = data.ist;
@@ -828,7 +828,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   /// </summary>
   private void OnUpdateLevelReward(NetworkPacket _msg)
   {
-    S_LeveGift_Update.data data = _msg.GetPacketData<S_LeveGift_Update.data>();
+    ixvetec.S_LeveGift_Update.data data = _msg.GetPacketData<ixvetec.S_LeveGift_Update.data>();
     levelRewardList[data.lg.level].status = (FetchStatus)data.lg.status;
   }
 
@@ -849,7 +849,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   /// </summary>
   private void OnLoadActivityCode(NetworkPacket _msg)
   {
-    S_LoadActiveCode.data data = _msg.GetPacketData<S_LoadActiveCode.data>();
+    ixvetec.S_LoadActiveCode.data data = _msg.GetPacketData<ixvetec.S_LoadActiveCode.data>();
   }
 
   public void Send_LoadActivityCode()
@@ -861,7 +861,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玩家，愿服 - 通用协议 - 活动模块
   private void OnUpdateActivityIcon(NetworkPacket _msg)
   {
-    S_UpdateActivityIcon.data data = _msg.GetPacketData<S_UpdateActivityIcon.data>();
+    ixvetec.S_UpdateActivityIcon.data data = _msg.GetPacketData<ixvetec.S_UpdateActivityIcon.data>();
 
     RefActivity refActivity = RefActivity.GetRef(data.activity);
     if (refActivity == null)
@@ -1021,7 +1021,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玩家 - 战力冲刺
   private void OnQuickenLevelUpGiftPanel(NetworkPacket _msg)
   {
-    S_QuickenLevelUpGiftPanel.data data = _msg.GetPacketData<S_QuickenLevelUpGiftPanel.data>();
+    ixvetec.S_QuickenLevelUpGiftPanel.data data = _msg.GetPacketData<ixvetec.S_QuickenLevelUpGiftPanel.data>();
 
     sprintLvInfo = data.info;
     sprintLvReward = data.award;
@@ -1034,14 +1034,14 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void OnUpdateQuickenLevelUpGift(NetworkPacket _msg)
   {
-    S_UpdateQuickenLevelUpGift.data data = _msg.GetPacketData<S_UpdateQuickenLevelUpGift.data>();
+    ixvetec.S_UpdateQuickenLevelUpGift.data data = _msg.GetPacketData<ixvetec.S_UpdateQuickenLevelUpGift.data>();
 
     sprintLvReward = data.award;
   }
 
   private void OnQuickenLevelUpRankList(NetworkPacket _msg)
   {
-    S_QuickenLevelUpRankList.data data = _msg.GetPacketData<S_QuickenLevelUpRankList.data>();
+    ixvetec.S_QuickenLevelUpRankList.data data = _msg.GetPacketData<ixvetec.S_QuickenLevelUpRankList.data>();
 
     playerSprintLvCurRank = data.myRank;
     sprintLvRankList = data.rankList;
@@ -1061,7 +1061,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玩家 - 消费活动
   private void OnQueryConsumeActivity(NetworkPacket _msg)
   {
-    S_QueryConsumeActivity.data data = _msg.GetPacketData<S_QueryConsumeActivity.data>();
+    ixvetec.S_QueryConsumeActivity.data data = _msg.GetPacketData<ixvetec.S_QueryConsumeActivity.data>();
     consumeRwdInfo.beginDay = data.beginDay;
     consumeRwdInfo.beginMonth = data.beginMonth;
     consumeRwdInfo.endDay = data.endDay;
@@ -1077,14 +1077,14 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void OnNotifyConsumeValue(NetworkPacket _msg)
   {
-    S_NotifyConsumeValue.data data = _msg.GetPacketData<S_NotifyConsumeValue.data>();
+    ixvetec.S_NotifyConsumeValue.data data = _msg.GetPacketData<ixvetec.S_NotifyConsumeValue.data>();
     consumeRwdInfo.consumeValues = data.consumeValue;
     UpdateConsumeRwdState();
   }
 
   private void OnRequestConsumeActivity(NetworkPacket _msg)
   {
-    S_RequestConsumeActivity.data data = _msg.GetPacketData<S_RequestConsumeActivity.data>();
+    ixvetec.S_RequestConsumeActivity.data data = _msg.GetPacketData<ixvetec.S_RequestConsumeActivity.data>();
     if (!data.success)
     {
       return;
@@ -1108,18 +1108,18 @@ public void PickUpLoginPrize(int _id, int _idx)
     int getRwdNum = GetConsuemeCanGetRwdNum();
     if(getRwdNum > 0)
     {
-      AddActivityRecord((int)eActivityType.eAT_Consume);
+      AddActivityRecord((int)eActivityType.eAT_ConsumeReward);
     }
     else
     {
-      DelActivityRecord((int)eActivityType.eAT_Consume);
+      DelActivityRecord((int)eActivityType.eAT_ConsumeReward);
     }
   }
 
   public int GetConsuemeCanGetRwdNum()
   {
     int canGetRwdNum = 0;
-    foreach (ConsumeActivityInfo.data info in consumeActivityList)
+    foreach (core.ConsumeActivityInfo.data info in consumeActivityList)
     {
       if (0 == info.achieved && info.consumeLimit <= consumeRwdInfo.consumeValues)
       {
@@ -1143,7 +1143,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玩家 - 投资计划
   private void S0c16_InvestmentPlanPanel(NetworkPacket _msg)
   {
-    S_InvestmentPlanPanel.data data = _msg.GetPacketData<S_InvestmentPlanPanel.data>();
+    ixvetec.S_InvestmentPlanPanel.data data = _msg.GetPacketData<ixvetec.S_InvestmentPlanPanel.data>();
     investmentInfo = data.info;
     investmentRwdList.Clear();
     for(int i = 0, iMax = data.award.Count; i < iMax; ++i)
@@ -1156,7 +1156,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0c17_FetchInvestmentIncome(NetworkPacket _msg)
   {
-    S_FetchInvestmentIncome.data data = _msg.GetPacketData<S_FetchInvestmentIncome.data>();
+    ixvetec.S_FetchInvestmentIncome.data data = _msg.GetPacketData<ixvetec.S_FetchInvestmentIncome.data>();
     if (data.ret != GeneralErrorResult.GENERAL_SUCCESS)
     {
       GameMessage.ShowMessage(data.ret.ToString());
@@ -1183,7 +1183,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0c18_UpdateInvestmentAward(NetworkPacket _msg)
   {
-    S_UpdateInvestmentAward.data data = _msg.GetPacketData<S_UpdateInvestmentAward.data>();
+    ixvetec.S_UpdateInvestmentAward.data data = _msg.GetPacketData<ixvetec.S_UpdateInvestmentAward.data>();
     for(int i = 0; i < investmentRwdList.Count; ++i)
     {
       if(investmentRwdList[i].rewardID == data.award.awardID)
@@ -1196,7 +1196,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0c19_BuyInvestmentFund(NetworkPacket _msg)
   {
-    S_BuyInvestmentFund.data data = _msg.GetPacketData<S_BuyInvestmentFund.data>();
+    ixvetec.S_BuyInvestmentFund.data data = _msg.GetPacketData<ixvetec.S_BuyInvestmentFund.data>();
     if (data.ret != GeneralErrorResult.GENERAL_SUCCESS)
     {
       GameMessage.ShowMessage(data.ret.ToString());
@@ -1219,7 +1219,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玩家 - 累计充值－钻石
   private void S0c24_AccumRechargePanel(NetworkPacket _msg)
   {
-    S_AccumRechargePanel.data data = _msg.GetPacketData<S_AccumRechargePanel.data>();
+    ixvetec.S_AccumRechargePanel.data data = _msg.GetPacketData<ixvetec.S_AccumRechargePanel.data>();
     accumRechargeInfo = data.info;
     accumRechargeRwdList.Clear();
     for(int i = 0, iMax = data.award.Count; i < iMax; ++i)
@@ -1232,7 +1232,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0c25_FetchAccumRechargeAward(NetworkPacket _msg)
   {
-    S_FetchAccumRechargeAward.data data = _msg.GetPacketData<S_FetchAccumRechargeAward.data>();
+    ixvetec.S_FetchAccumRechargeAward.data data = _msg.GetPacketData<ixvetec.S_FetchAccumRechargeAward.data>();
     if (data.ret != GeneralErrorResult.GENERAL_SUCCESS)
     {
       GameMessage.ShowMessage(data.ret.ToString());
@@ -1242,7 +1242,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0c26_UpdateAccumRechargeAward(NetworkPacket _msg)
   {
-    S_UpdateAccumRechargeAward.data data = _msg.GetPacketData<S_UpdateAccumRechargeAward.data>();
+    ixvetec.S_UpdateAccumRechargeAward.data data = _msg.GetPacketData<ixvetec.S_UpdateAccumRechargeAward.data>();
     for(int i = 0; i < accumRechargeRwdList.Count; ++i)
     {
       if(accumRechargeRwdList[i].rewardID == data.award.awardID)
@@ -1255,7 +1255,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0c27_UpdateAccumRechargeNum(NetworkPacket _msg)
   {
-    S_UpdateAccumRechargeNum.data data = _msg.GetPacketData<S_UpdateAccumRechargeNum.data>();
+    ixvetec.S_UpdateAccumRechargeNum.data data = _msg.GetPacketData<ixvetec.S_UpdateAccumRechargeNum.data>();
     accumRechargeInfo.recharge = data.recharge;
   }
 
@@ -1280,14 +1280,14 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玩家 - 累计充值 － 集字
   private void S0c40_AccumRechargeCardPanel(NetworkPacket _msg)
   {
-    S_AccumRechargeCardPanel.data data = _msg.GetPacketData<S_AccumRechargeCardPanel.data>();
+    ixvetec.S_AccumRechargeCardPanel.data data = _msg.GetPacketData<ixvetec.S_AccumRechargeCardPanel.data>();
     arGetCardInfo = data.info;
     arGetCardRwdInfo.SetData(data.award);
   }
 
   private void S0c41_FetchAccumRechargeCardAward(NetworkPacket _msg)
   {
-    S_FetchAccumRechargeCardAward.data data = _msg.GetPacketData<S_FetchAccumRechargeCardAward.data>();
+    ixvetec.S_FetchAccumRechargeCardAward.data data = _msg.GetPacketData<ixvetec.S_FetchAccumRechargeCardAward.data>();
     if (data.ret != GeneralErrorResult.GENERAL_SUCCESS)
     {
       GameMessage.ShowMessage(data.ret.ToString());
@@ -1309,13 +1309,13 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0c42_UpdateAccumRechargeCardAward(NetworkPacket _msg)
   {
-    S_UpdateAccumRechargeCardAward.data data = _msg.GetPacketData<S_UpdateAccumRechargeCardAward.data>();
+    ixvetec.S_UpdateAccumRechargeCardAward.data data = _msg.GetPacketData<ixvetec.S_UpdateAccumRechargeCardAward.data>();
     arGetCardRwdInfo.SetData(data.award);
   }
 
   private void S0c43_UpdateAccumRechargeCardNum(NetworkPacket _msg)
   {
-    S_UpdateAccumRechargeCardNum.data data = _msg.GetPacketData<S_UpdateAccumRechargeCardNum.data>();
+    ixvetec.S_UpdateAccumRechargeCardNum.data data = _msg.GetPacketData<ixvetec.S_UpdateAccumRechargeCardNum.data>();
     arGetCardInfo.recharge = data.recharge;
   }
 
@@ -1328,7 +1328,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玩家 - 单笔充值
   private void S0c28_OnceRechargePanel(NetworkPacket _msg)
   {
-    S_OnceRechargePanel.data data = _msg.GetPacketData<S_OnceRechargePanel.data>();
+    ixvetec.S_OnceRechargePanel.data data = _msg.GetPacketData<ixvetec.S_OnceRechargePanel.data>();
     onceRechargeInfo = data.info;
     onceRechargeRwdList.Clear();
     for(int i = 0, iMax = data.awards.Count; i < iMax; ++i)
@@ -1341,7 +1341,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0c29_FetchOnceRechargeAward(NetworkPacket _msg)
   {
-    S_FetchOnceRechargeAward.data data = _msg.GetPacketData<S_FetchOnceRechargeAward.data>();
+    ixvetec.S_FetchOnceRechargeAward.data data = _msg.GetPacketData<ixvetec.S_FetchOnceRechargeAward.data>();
     if (data.ret != GeneralErrorResult.GENERAL_SUCCESS)
     {
       GameMessage.ShowMessage(data.ret.ToString());
@@ -1351,7 +1351,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0c2a_UpdateOnceRechargeAward(NetworkPacket _msg)
   {
-    S_UpdateOnceRechargeAward.data data = _msg.GetPacketData<S_UpdateOnceRechargeAward.data>();
+    ixvetec.S_UpdateOnceRechargeAward.data data = _msg.GetPacketData<ixvetec.S_UpdateOnceRechargeAward.data>();
     for(int i = 0; i < onceRechargeRwdList.Count; ++i)
     {
       if(onceRechargeRwdList[i].rewardID == data.award.awardID)
@@ -1364,7 +1364,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0c2b_UpdateOncemRechargeNum(NetworkPacket _msg)
   {
-    S_UpdateOncemRechargeNum.data data = _msg.GetPacketData<S_UpdateOncemRechargeNum.data>();
+    ixvetec.S_UpdateOncemRechargeNum.data data = _msg.GetPacketData<ixvetec.S_UpdateOncemRechargeNum.data>();
     onceRechargeInfo.recharge = data.recharge;
   }
 
@@ -1377,7 +1377,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玩家 - 每日回购
   private void S0c2c_RebateStorePanel(NetworkPacket _msg)
   {
-    S_RebateStorePanel.data data = _msg.GetPacketData<S_RebateStorePanel.data>();
+    ixvetec.S_RebateStorePanel.data data = _msg.GetPacketData<ixvetec.S_RebateStorePanel.data>();
     rebateStoreInfo.SetData(data.info);
   }
   #endregion
@@ -1385,14 +1385,14 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玩家 - 版本更新福利
   private void S0c30_ClientUpdatePanle(NetworkPacket _msg)
   {
-    S_ClientUpdatePanle.data data = _msg.GetPacketData<S_ClientUpdatePanle.data>();
+    ixvetec.S_ClientUpdatePanle.data data = _msg.GetPacketData<ixvetec.S_ClientUpdatePanle.data>();
     versionUpdateActInfo = data.info;
     versionUpdateRwdInfo.SetData(data.award);
   }
 
   private void S0c31_FetchClientUpdateAward(NetworkPacket _msg)
   {
-    S_FetchClientUpdateAward.data data = _msg.GetPacketData<S_FetchClientUpdateAward.data>();
+    ixvetec.S_FetchClientUpdateAward.data data = _msg.GetPacketData<ixvetec.S_FetchClientUpdateAward.data>();
     if (data.ret != GeneralErrorResult.GENERAL_SUCCESS)
     {
       GameMessage.ShowMessage(data.ret.ToString());
@@ -1403,7 +1403,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0c32_UpdateClientUpdateAward(NetworkPacket _msg)
   {
-    S_UpdateClientUpdateAward.data data = _msg.GetPacketData<S_UpdateClientUpdateAward.data>();
+    ixvetec.S_UpdateClientUpdateAward.data data = _msg.GetPacketData<ixvetec.S_UpdateClientUpdateAward.data>();
     versionUpdateRwdInfo.SetData(data.award);
   }
 
@@ -1416,7 +1416,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 回馈-回归拉回有礼
   private void S1081_ReturnPlayerActivityInfo(NetworkPacket _msg)
   {
-    S_ReturnPlayerActivityInfo.data data = _msg.GetPacketData<S_ReturnPlayerActivityInfo.data>();
+    ixvetec.S_ReturnPlayerActivityInfo.data data = _msg.GetPacketData<ixvetec.S_ReturnPlayerActivityInfo.data>();
 
     playerReturnRwdInfoList.Clear();
     for(int i = 0, iMax = data.prizeList.Count; i < iMax; i++)
@@ -1428,7 +1428,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S1082_ReturnPlayerActivityAcceptPrize(NetworkPacket _msg)
   {
-    S_ReturnPlayerActivityAcceptPrize.data data = _msg.GetPacketData<S_ReturnPlayerActivityAcceptPrize.data>();
+    ixvetec.S_ReturnPlayerActivityAcceptPrize.data data = _msg.GetPacketData<ixvetec.S_ReturnPlayerActivityAcceptPrize.data>();
     if (data.result != GeneralErrorResult.GENERAL_SUCCESS)
     {
       GameMessage.ShowMessage(data.result.ToString());
@@ -1457,7 +1457,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玩家 - 双倍挑战
   private void S0c1e_DoubleChallengePanel(NetworkPacket _msg)
   {
-    S_DoubleChallengePanel.data data = _msg.GetPacketData<S_DoubleChallengePanel.data>();
+    ixvetec.S_DoubleChallengePanel.data data = _msg.GetPacketData<ixvetec.S_DoubleChallengePanel.data>();
     doubleChallengeData = data.info;
   }
   #endregion
@@ -1465,7 +1465,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玩家 - 双倍掉落
   private void OnGetDoubleDropData(NetworkPacket _msg)
   {
-    S_DoubleDropPanel.data _data = _msg.GetPacketData<S_DoubleDropPanel.data>();
+    ixvetec.S_DoubleDropPanel.data _data = _msg.GetPacketData<ixvetec.S_DoubleDropPanel.data>();
     doubleDropData = _data.info;
   }
   #endregion
@@ -1473,7 +1473,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玩家 - 时间占卜
   private void OnGetTimeDivinationInfo(NetworkPacket _msg)
   {
-    S_TimeLimitDrawCardPanel.data _data = _msg.GetPacketData<S_TimeLimitDrawCardPanel.data>();
+    ixvetec.S_TimeLimitDrawCardPanel.data _data = _msg.GetPacketData<ixvetec.S_TimeLimitDrawCardPanel.data>();
     timeDivineInfo = _data.info;
     nextFreeTryTime = PluginSingleton<VersionMgr>.Instance.serverNow.AddSeconds(_data.info.nextFreeTry);
 
@@ -1505,7 +1505,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void OnGetDivinationRankList(NetworkPacket _msg)
   {
-    S_QueryDrawCardRank.data _data = _msg.GetPacketData<S_QueryDrawCardRank.data>();
+    ixvetec.S_QueryDrawCardRank.data _data = _msg.GetPacketData<ixvetec.S_QueryDrawCardRank.data>();
     divineRankList.Clear();
     for (int i = 0; i < _data.ranks.Count; ++i)
     {
@@ -1535,7 +1535,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玩家 - 以元宝求签
   private void S0c90_DavinationRebateInfo(NetworkPacket _msg)
   {
-    S_YYBDrawCardPanel.data _data = _msg.GetPacketData<S_YYBDrawCardPanel.data>();
+    ixvetec.S_YYBDrawCardPanel.data _data = _msg.GetPacketData<ixvetec.S_YYBDrawCardPanel.data>();
     divinationRebate = _data.info;
   }
   #endregion
@@ -1544,7 +1544,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玩家-天降元宝
   private void OnGetRechargeLotteryPanel(NetworkPacket _msg)
   {
-    S_RechargeLotteryPanel.data data = _msg.GetPacketData<S_RechargeLotteryPanel.data>();
+    ixvetec.S_RechargeLotteryPanel.data data = _msg.GetPacketData<ixvetec.S_RechargeLotteryPanel.data>();
 
     rechargeDrawInfo = data.info;
 
@@ -1564,7 +1564,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void OnUpdateRechargeLottery(NetworkPacket _msg)
   {
-    S_UpdateRechargeLotteryInfo.data data = _msg.GetPacketData<S_UpdateRechargeLotteryInfo.data>();
+    ixvetec.S_UpdateRechargeLotteryInfo.data data = _msg.GetPacketData<ixvetec.S_UpdateRechargeLotteryInfo.data>();
 
     rechargeDrawInfo.needRecharge = data.need;
     rechargeDrawInfo.lotteryRemain = data.remain;
@@ -1574,7 +1574,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void OnUpdateRechargeLotteryList(NetworkPacket _msg)
   {
-    S_UpdateRechargeLotteryList.data data = _msg.GetPacketData<S_UpdateRechargeLotteryList.data>();
+    ixvetec.S_UpdateRechargeLotteryList.data data = _msg.GetPacketData<ixvetec.S_UpdateRechargeLotteryList.data>();
 
     rechargeDrawList.Clear();
     for (int i = 0; i < data.lotterys.Count; i++)
@@ -1594,7 +1594,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玩家-消费天降元宝
   private void OnGetConsumeLotteryPanel(NetworkPacket _msg)
   {
-    S_ConsumeLotteryPanel.data data = _msg.GetPacketData<S_ConsumeLotteryPanel.data>();
+    ixvetec.S_ConsumeLotteryPanel.data data = _msg.GetPacketData<ixvetec.S_ConsumeLotteryPanel.data>();
 
     consumeDrawInfo = data.info;
 
@@ -1615,7 +1615,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void OnUpdateConsumeLottery(NetworkPacket _msg)
   {
-    S_UpdateConsumeLotteryInfo.data data = _msg.GetPacketData<S_UpdateConsumeLotteryInfo.data>();
+    ixvetec.S_UpdateConsumeLotteryInfo.data data = _msg.GetPacketData<ixvetec.S_UpdateConsumeLotteryInfo.data>();
 
     consumeDrawInfo.needConsume = data.need;
     consumeDrawInfo.lotteryRemain = data.remain;
@@ -1626,7 +1626,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   private void OnUpdateConsumeLotteryList(NetworkPacket _msg)
   {
 
-    S_UpdateConsumeLotteryList.data data = _msg.GetPacketData<S_UpdateConsumeLotteryList.data>();
+    ixvetec.S_UpdateConsumeLotteryList.data data = _msg.GetPacketData<ixvetec.S_UpdateConsumeLotteryList.data>();
     
     consumeDrawList.Clear();
     for (int i = 0; i < data.lotterys.Count; i++)
@@ -1654,7 +1654,7 @@ public void PickUpLoginPrize(int _id, int _idx)
     #region 玩家 - 火焰之力
     private void OnGetFlameGoldRankPanel(NetworkPacket _msg)
     {
-      S_FlameGoldRankPanel.data _data = _msg.GetPacketData<S_FlameGoldRankPanel.data>();
+      ixvetec.S_FlameGoldRankPanel.data _data = _msg.GetPacketData<ixvetec.S_FlameGoldRankPanel.data>();
       flameGoldInfo = _data.info;
       flameGoldRewards.Clear();
       for (int i = 0; i < _data.rankAwards.Count; ++i)
@@ -1689,7 +1689,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
     private void OnGetFlameGoldRank(NetworkPacket _msg)
     {
-      S_QueryFlameGoldRank.data _data = _msg.GetPacketData<S_QueryFlameGoldRank.data>();
+      ixvetec.S_QueryFlameGoldRank.data _data = _msg.GetPacketData<ixvetec.S_QueryFlameGoldRank.data>();
       switch (_data.ret)
       {
         case GeneralErrorResult.GENERAL_SUCCESS:
@@ -1712,7 +1712,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
     private void OnGetFlameGoldDpsRank(NetworkPacket _msg)
     {
-        S_QueryFlameGoldDamageRank.data _data = _msg.GetPacketData<S_QueryFlameGoldDamageRank.data>();
+        ixvetec.S_QueryFlameGoldDamageRank.data _data = _msg.GetPacketData<ixvetec.S_QueryFlameGoldDamageRank.data>();
         switch (_data.ret)
         {
             case GeneralErrorResult.GENERAL_SUCCESS:
@@ -1735,7 +1735,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
     private void OnGetFlameReward(NetworkPacket _msg)
     {
-        S_FlameGoldPanel.data _data = _msg.GetPacketData<S_FlameGoldPanel.data>();
+        ixvetec.S_FlameGoldPanel.data _data = _msg.GetPacketData<ixvetec.S_FlameGoldPanel.data>();
         flameRewardList.Clear();
         for (int i = 0; i < _data.flameAwards.Count; ++i)
         {
@@ -1789,7 +1789,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
     private void S0c80_ExchangePanel(NetworkPacket _msg)
     {
-        S_ExchangePanel.data _data = _msg.GetPacketData<S_ExchangePanel.data>();
+        ixvetec.S_ExchangePanel.data _data = _msg.GetPacketData<ixvetec.S_ExchangePanel.data>();
         exchangeActivityInfo = _data.info;
         exchangeInfoTable.Clear();
         for (int i = 0; i < _data.award.Count; ++i)
@@ -1804,7 +1804,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0c81_ExchangeAward(NetworkPacket _msg)
   {
-      S_ExchangeAward.data _data = _msg.GetPacketData<S_ExchangeAward.data>();
+      ixvetec.S_ExchangeAward.data _data = _msg.GetPacketData<ixvetec.S_ExchangeAward.data>();
       switch (_data.ret)
       {
       case GeneralErrorResult.GENERAL_SUCCESS:
@@ -1827,13 +1827,13 @@ public void PickUpLoginPrize(int _id, int _idx)
 
     private void S0c83_ExchangeRefreshTime(NetworkPacket _msg)
     {
-        S_ExchangeRefreshTime.data _data = _msg.GetPacketData<S_ExchangeRefreshTime.data>();
+        ixvetec.S_ExchangeRefreshTime.data _data = _msg.GetPacketData<ixvetec.S_ExchangeRefreshTime.data>();
         exchangeRefreshRemain = _data.remainsec;
     }
 
   private void S0c84_UpdateExchangeRewardInfo(NetworkPacket _msg)
   {
-      S_UpdateExchangeRewardInfo.data _data = _msg.GetPacketData<S_UpdateExchangeRewardInfo.data>();
+      ixvetec.S_UpdateExchangeRewardInfo.data _data = _msg.GetPacketData<ixvetec.S_UpdateExchangeRewardInfo.data>();
       ExchangeInfo info = null;
       exchangeInfoTable.TryGetValue(_data.refid, out info);
       if (info != null && info.exchangedRewardList.ContainsKey(_data.award.exchangeId))
@@ -1928,13 +1928,13 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0ca0_GroupBuyingPanel(NetworkPacket _msg)
   {
-    S_GroupBuyingPanel.data _data = _msg.GetPacketData<S_GroupBuyingPanel.data>();
+    ixvetec.S_GroupBuyingPanel.data _data = _msg.GetPacketData<ixvetec.S_GroupBuyingPanel.data>();
     limitGroupBuyInfo.SetData(_data.endTime, _data.info);
   }
 
   public void S0ca1_GroupBuyingPurchase(NetworkPacket _msg)
   {
-    S_GroupBuyingPurchase.data _data = _msg.GetPacketData<S_GroupBuyingPurchase.data>();
+    ixvetec.S_GroupBuyingPurchase.data _data = _msg.GetPacketData<ixvetec.S_GroupBuyingPurchase.data>();
     switch (_data.ret)
     {
     case GeneralErrorResult.GENERAL_SUCCESS:
@@ -1953,7 +1953,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0ca2_GroupBuyingReceiveBonus(NetworkPacket _msg)
   {
-    S_GroupBuyingReceiveBonus.data _data = _msg.GetPacketData<S_GroupBuyingReceiveBonus.data>();
+    ixvetec.S_GroupBuyingReceiveBonus.data _data = _msg.GetPacketData<ixvetec.S_GroupBuyingReceiveBonus.data>();
     switch (_data.ret)
     {
     case GeneralErrorResult.GENERAL_SUCCESS:
@@ -1967,7 +1967,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0ca1_GroupBuyingCurrentSold(NetworkPacket _msg)
   {
-    S_GroupBuyingCurrentSold.data _data = _msg.GetPacketData<S_GroupBuyingCurrentSold.data>();
+    ixvetec.S_GroupBuyingCurrentSold.data _data = _msg.GetPacketData<ixvetec.S_GroupBuyingCurrentSold.data>();
     for (int i = 0; i < limitGroupBuyInfo.giftPackageItemList.Count;i++)
     {
       if (limitGroupBuyInfo.giftPackageItemList[i].gid == _data.gid[i])
@@ -1996,7 +1996,7 @@ public void PickUpLoginPrize(int _id, int _idx)
     #region 集字有礼
     private void S1040_FestivalCollect(NetworkPacket _msg)
     {
-        S_FestivalCollect.data data = _msg.GetPacketData<S_FestivalCollect.data>();
+        ixvetec.S_FestivalCollect.data data = _msg.GetPacketData<ixvetec.S_FestivalCollect.data>();
         fcStatusInfoList.Clear();
         for (int i = 0; i < data.status.Count; i++)
         {
@@ -2007,7 +2007,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
     private void S1041_FestivalCollectRequest(NetworkPacket _msg)
     {
-        S_FestivalCollectRequest.data data = _msg.GetPacketData<S_FestivalCollectRequest.data>();
+        ixvetec.S_FestivalCollectRequest.data data = _msg.GetPacketData<ixvetec.S_FestivalCollectRequest.data>();
         if (data.result != GeneralErrorResult.GENERAL_SUCCESS)
         {
            GameMessage.ShowMessage(data.result.ToString());
@@ -2026,7 +2026,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
     private void S1042_FestivalCollectPannel(NetworkPacket _msg)
     {
-        S_FestivalCollectPannel.data data = _msg.GetPacketData<S_FestivalCollectPannel.data>();
+        ixvetec.S_FestivalCollectPannel.data data = _msg.GetPacketData<ixvetec.S_FestivalCollectPannel.data>();
         fcPannelInfo = data.info;
     }
 
@@ -2044,7 +2044,7 @@ public void PickUpLoginPrize(int _id, int _idx)
     #region 玩家-签到有礼
     private void S0c53_AcceptSignPrize(CrystalNetClient.NetworkPacket _msg)
     {
-        S_AcceptSignPrize.data data = _msg.GetPacketData<S_AcceptSignPrize.data>();
+        ixvetec.S_AcceptSignPrize.data data = _msg.GetPacketData<ixvetec.S_AcceptSignPrize.data>();
         if (data.succ)
         {
             WinMsg.SendMsg(WinMsgType.GetReward, limitGetInfo.itemList);
@@ -2164,7 +2164,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 收集豪礼
   private void S0c75_CollectRewardPanel(NetworkPacket _msg)
   {
-    S_CollectRewardPanel.data data = _msg.GetPacketData<S_CollectRewardPanel.data>();
+    ixvetec.S_CollectRewardPanel.data data = _msg.GetPacketData<ixvetec.S_CollectRewardPanel.data>();
     collectPanelInfo = data.info;
     collectGiftInfo.Clear();
     cardManual.Clear();
@@ -2221,11 +2221,11 @@ public void PickUpLoginPrize(int _id, int _idx)
   {
     if (OnCollectRedTag())
     {
-      AddActivityRecord((int)eActivityType.eAT_FiveCollect);
+      AddActivityRecord((int)eActivityType.eAT_CollectReward);
     }
     else
     {
-      DelActivityRecord((int)eActivityType.eAT_FiveCollect);
+      DelActivityRecord((int)eActivityType.eAT_CollectReward);
     }
   }
 
@@ -2238,13 +2238,13 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 宝物猎人
   private void S0c95_TreasureHuntPanel(NetworkPacket _msg)
   {
-    S_TreasureHuntPanel.data data = _msg.GetPacketData<S_TreasureHuntPanel.data>();
+    ixvetec.S_TreasureHuntPanel.data data = _msg.GetPacketData<ixvetec.S_TreasureHuntPanel.data>();
     treasurePanelInfo.SetData(data.info, data.basicAward);
   }
 
   private void S0c96_QueryTreasureHuntRank(NetworkPacket _msg)
   {
-    S_QueryTreasureHuntRank.data data = _msg.GetPacketData<S_QueryTreasureHuntRank.data>();
+    ixvetec.S_QueryTreasureHuntRank.data data = _msg.GetPacketData<ixvetec.S_QueryTreasureHuntRank.data>();
     myTreasureRank = data.myRank;
     treasureRankList.Clear();
     for (int i = 0, iMax = data.ranks.Count; i < iMax; ++i)
@@ -2258,7 +2258,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0c97_TreasureHuntSubmit(NetworkPacket _msg)
   {
-    S_TreasureHuntSubmit.data data = _msg.GetPacketData<S_TreasureHuntSubmit.data>();
+    ixvetec.S_TreasureHuntSubmit.data data = _msg.GetPacketData<ixvetec.S_TreasureHuntSubmit.data>();
     if (data.ret == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
     {
       treasurePanelInfo.huntedNum = data.huntedNum;
@@ -2272,7 +2272,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0c9a_UpdateHuntNumAwardStatus(NetworkPacket _msg)
   {
-    S_UpdateHuntNumAwardStatus.data data = _msg.GetPacketData<S_UpdateHuntNumAwardStatus.data>();
+    ixvetec.S_UpdateHuntNumAwardStatus.data data = _msg.GetPacketData<ixvetec.S_UpdateHuntNumAwardStatus.data>();
     for (int i = 0; i < treasurePanelInfo.numAwards.Count;i++)
     {
       if (data.num == treasurePanelInfo.numAwards[i].stage)
@@ -2301,7 +2301,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 命运抽牌
   private void S0cb0_FateDrawInfo(NetworkPacket _msg)
   {
-    S_FateDrawInfo.data data = _msg.GetPacketData<S_FateDrawInfo.data>();
+    ixvetec.S_FateDrawInfo.data data = _msg.GetPacketData<ixvetec.S_FateDrawInfo.data>();
 
     remainDrawNum = data.remainDrawNum;
     currDrawCardSid = data.currDrawCardSid;
@@ -2316,17 +2316,17 @@ public void PickUpLoginPrize(int _id, int _idx)
     if (remainDrawNum > 0 && PluginSingleton<CardListMgr>.Instance.CheckHasLegend()
         && PluginSingleton<UnlockFunctionMgr>.Instance.IsReadyOrUnlock(UnlockType.ActivityFate))
     {
-        AddActivityRecord((int)eActivityType.eAT_Fate);
+        AddActivityRecord((int)eActivityType.eAT_FateDraw);
     }
     else
     {
-        DelActivityRecord((int)eActivityType.eAT_Fate);
+        DelActivityRecord((int)eActivityType.eAT_FateDraw);
     }
   }
 
   private void S0cad_RequestFateAwardList(NetworkPacket _msg)
   {
-    S_RequestFateAwardList.data data = _msg.GetPacketData<S_RequestFateAwardList.data>();
+    ixvetec.S_RequestFateAwardList.data data = _msg.GetPacketData<ixvetec.S_RequestFateAwardList.data>();
     if (data.ret == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
     {
       remainDrawNum = data.remainDrawNum;
@@ -2337,18 +2337,18 @@ public void PickUpLoginPrize(int _id, int _idx)
       if (remainDrawNum > 0 && PluginSingleton<CardListMgr>.Instance.CheckHasLegend()
           && PluginSingleton<UnlockFunctionMgr>.Instance.IsReadyOrUnlock(UnlockType.ActivityFate))
       {
-          AddActivityRecord((int)eActivityType.eAT_Fate);
+          AddActivityRecord((int)eActivityType.eAT_FateDraw);
       }
       else
       {
-          DelActivityRecord((int)eActivityType.eAT_Fate);
+          DelActivityRecord((int)eActivityType.eAT_FateDraw);
       }
     }
   }
 
   private void S0cae_FateDrawCard(NetworkPacket _msg)
   {
-    S_FateDrawCard.data data = _msg.GetPacketData<S_FateDrawCard.data>();
+    ixvetec.S_FateDrawCard.data data = _msg.GetPacketData<ixvetec.S_FateDrawCard.data>();
     if(data.ret == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
     {
       awardIndex = data.awardIndex;
@@ -2386,13 +2386,13 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 天降横财
   private void S0caa_CrystalDrawLotteryInfo(NetworkPacket _msg)
   {
-    S_CrystalDrawLotteryInfo.data _data = _msg.GetPacketData<S_CrystalDrawLotteryInfo.data>();
+    ixvetec.S_CrystalDrawLotteryInfo.data _data = _msg.GetPacketData<ixvetec.S_CrystalDrawLotteryInfo.data>();
     crystalDrawInfo.SetData(_data.panelInfo);
   }
 
   private void S0cab_CrystalDraw(NetworkPacket _msg)
   {
-    S_CrystalDraw.data _data = _msg.GetPacketData<S_CrystalDraw.data>();
+    ixvetec.S_CrystalDraw.data _data = _msg.GetPacketData<ixvetec.S_CrystalDraw.data>();
     switch (_data.ret)
     {
       case GeneralErrorResult.GENERAL_SUCCESS:
@@ -2403,7 +2403,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0cac_CrystalDrawPartInfo(NetworkPacket _msg)
   {
-    S_CrystalDrawPartInfo.data _data = _msg.GetPacketData<S_CrystalDrawPartInfo.data>();
+    ixvetec.S_CrystalDrawPartInfo.data _data = _msg.GetPacketData<ixvetec.S_CrystalDrawPartInfo.data>();
     crystalDrawInfo.lastWinner = _data.lastPrizeWinner;
     crystalDrawInfo.awardedList = _data.awardedList;
     crystalDrawInfo.pond = _data.pond;
@@ -2423,7 +2423,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 开服七天
     private void S0c9f_OpenServer7DaysInfo(NetworkPacket _msg)
     {
-        S_OpenServer7DaysInfo.data data = _msg.GetPacketData<S_OpenServer7DaysInfo.data>();
+        ixvetec.S_OpenServer7DaysInfo.data data = _msg.GetPacketData<ixvetec.S_OpenServer7DaysInfo.data>();
         sevenDayInfo.SetData(data);
     }
   #endregion
@@ -2431,7 +2431,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 精彩活动
   private void S0cb1_WonderfulActivityPanel(NetworkPacket _msg)
   {
-    S_WonderfulActivityPanel.data data = _msg.GetPacketData<S_WonderfulActivityPanel.data>();
+    ixvetec.S_WonderfulActivityPanel.data data = _msg.GetPacketData<ixvetec.S_WonderfulActivityPanel.data>();
     wonderfulContent = data.activityNotice;
   }
   #endregion
@@ -2449,7 +2449,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0ce0_GuildRewardPanelInfo(NetworkPacket _msg)
   {
-    S_GuildAwardPanelInfo.data data = _msg.GetPacketData<S_GuildAwardPanelInfo.data>();
+    ixvetec.S_GuildAwardPanelInfo.data data = _msg.GetPacketData<ixvetec.S_GuildAwardPanelInfo.data>();
     guildRewardInfo.SetData(data.info);
     guildRewards.Clear();
     for (int i = 0, iMax = Mathf.Min(MaxGiftCount, data.awards.Count); i < iMax; i++)
@@ -2463,7 +2463,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0ce2_BuyGuildReward(NetworkPacket _msg)
   {
-    S_HandleBuyAward.data data = _msg.GetPacketData<S_HandleBuyAward.data>();
+    ixvetec.S_HandleBuyAward.data data = _msg.GetPacketData<ixvetec.S_HandleBuyAward.data>();
     if (data.ret == GeneralErrorResult.GENERAL_SUCCESS)
     {
       List<RewardStruct> rwdList = new List<RewardStruct>();
@@ -2503,7 +2503,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0cb2_RequestConfRewardInfo(NetworkPacket _msg)
   {
-    S_RequestConfRewardInfo.data data = _msg.GetPacketData<S_RequestConfRewardInfo.data>();
+    ixvetec.S_RequestConfRewardInfo.data data = _msg.GetPacketData<ixvetec.S_RequestConfRewardInfo.data>();
     confRewardList.Clear();
     for (int i = 0; i < data.allRewards.Count; i++)
     {
@@ -2517,13 +2517,13 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 冲级/战力比拼
   private void GetPowerRankData(NetworkPacket _msg)
   {
-    S_FightPowerCompeteInfo.data data = _msg.GetPacketData<S_FightPowerCompeteInfo.data>();
+    ixvetec.S_FightPowerCompeteInfo.data data = _msg.GetPacketData<ixvetec.S_FightPowerCompeteInfo.data>();
     powerRankInfo.SetData(data);
   }
 
   private void GetLevelRankData(NetworkPacket _msg)
   {
-    S_LevelCompeteInfo.data data = _msg.GetPacketData<S_LevelCompeteInfo.data>();
+    ixvetec.S_LevelCompeteInfo.data data = _msg.GetPacketData<ixvetec.S_LevelCompeteInfo.data>();
     levelRankInfo.SetData(data);
   }
 
@@ -2561,14 +2561,14 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 玛瑙活动
   private void S0cf7_AgateActivityPanel(NetworkPacket _msg)
   {
-    S_AgateActivityPanel.data data = _msg.GetPacketData<S_AgateActivityPanel.data>();
+    ixvetec.S_AgateActivityPanel.data data = _msg.GetPacketData<ixvetec.S_AgateActivityPanel.data>();
     agatePanel = data.info;
     agateAwardList = data.awards;
   }
 
   private void S0cf8_AgateActivityBuy(NetworkPacket _msg)
   {
-    S_AgateActivityBuy.data data = _msg.GetPacketData<S_AgateActivityBuy.data>();
+    ixvetec.S_AgateActivityBuy.data data = _msg.GetPacketData<ixvetec.S_AgateActivityBuy.data>();
     switch (data.ret)
     {
     case GeneralErrorResult.GENERAL_SUCCESS:
@@ -2601,14 +2601,14 @@ public void PickUpLoginPrize(int _id, int _idx)
 
     private void S0d05_EN_SaltEquipPanel(CrystalNetClient.NetworkPacket _msg)
     {
-        S_EN_SaltEquipPanel.data data = _msg.GetPacketData<S_EN_SaltEquipPanel.data>();
+        ixvetec.S_EN_SaltEquipPanel.data data = _msg.GetPacketData<ixvetec.S_EN_SaltEquipPanel.data>();
         saltEquipInfo = data.info;
         saltEquipReward = data.awards;
     }
 
     private void S0d06_EN_SaltEquipBuy(CrystalNetClient.NetworkPacket _msg)
     {
-        S_EN_SaltEquipBuy.data data = _msg.GetPacketData<S_EN_SaltEquipBuy.data>();
+        ixvetec.S_EN_SaltEquipBuy.data data = _msg.GetPacketData<ixvetec.S_EN_SaltEquipBuy.data>();
         List<RewardStruct> rwds = new List<RewardStruct>();
         switch(data.ret)
         {
@@ -2639,7 +2639,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
     private void S1421_krSuperSpecialDrawInfo(CrystalNetClient.NetworkPacket _msg)
     {
-        S_KrTimeLimitDrawCardPanel.data _data = _msg.GetPacketData<S_KrTimeLimitDrawCardPanel.data>();
+        ixvetec.S_KrTimeLimitDrawCardPanel.data _data = _msg.GetPacketData<ixvetec.S_KrTimeLimitDrawCardPanel.data>();
         superSpecialDrawInfo.SetData(_data.info);
     }
     #endregion
@@ -2659,7 +2659,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
     private void S1630_DailyRechargeAwardPanel(CrystalNetClient.NetworkPacket _msg)
     {
-        S_DailyRechargeAwardPanel.data _data = _msg.GetPacketData<S_DailyRechargeAwardPanel.data>();
+        ixvetec.S_DailyRechargeAwardPanel.data _data = _msg.GetPacketData<ixvetec.S_DailyRechargeAwardPanel.data>();
         drInfo.SetData(_data.info);
         dailyRechargeRwdsList.Clear();
         for (int i = 0; i < _data.awards.Count; i++)
@@ -2678,7 +2678,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
     private void S1631_FetchDRAward(CrystalNetClient.NetworkPacket _msg)
     {
-        S_FetchDRAward.data _data = _msg.GetPacketData<S_FetchDRAward.data>();
+        ixvetec.S_FetchDRAward.data _data = _msg.GetPacketData<ixvetec.S_FetchDRAward.data>();
 
         if (_data.result == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
@@ -2716,12 +2716,12 @@ public void PickUpLoginPrize(int _id, int _idx)
   #region 大富翁
   private void S1749_RichRiskActivityPanel(NetworkPacket _msg)
   {
-    S_RichRiskActivityPanel.data _data = _msg.GetPacketData<S_RichRiskActivityPanel.data>();
+    ixvetec.S_RichRiskActivityPanel.data _data = _msg.GetPacketData<ixvetec.S_RichRiskActivityPanel.data>();
     richriskActInfo = _data.info;
     richriskRewards.Clear();
     for (int i = 0; i < _data.rankAwards.Count; ++i)
     {
-      RichRisk.RankAward award = _data.rankAwards[i];
+      core.RichRisk.RankAward award = _data.rankAwards[i];
       for (int j = award.minRank, j_max = Mathf.Min(award.maxRank, GeneralDefine.Instance.ActivityMaxReward); j <= j_max; j++)
       {
         RankRewardInfo rwdInfo = new RankRewardInfo();
@@ -2734,10 +2734,10 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S174a_RichRiskActivityRank(NetworkPacket _msg)
   {
-    S_RichRiskActivityRank.data _data = _msg.GetPacketData<S_RichRiskActivityRank.data>();
+    ixvetec.S_RichRiskActivityRank.data _data = _msg.GetPacketData<ixvetec.S_RichRiskActivityRank.data>();
     switch (_data.rslt)
     {
-      case RichRiskResult.RICHRISK_SUCCESS:
+      case RichRiskResult.RichRisk_Success:
         richriskRank = _data.myRank;
         richriskScore = _data.myScore;
         richriskRankList.Clear();
@@ -2827,7 +2827,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0cfb_DreamGiftPanel(NetworkPacket _msg)
   {
-    S_DreamGiftPanel.data data = _msg.GetPacketData<S_DreamGiftPanel.data>();
+    ixvetec.S_DreamGiftPanel.data data = _msg.GetPacketData<ixvetec.S_DreamGiftPanel.data>();
     dreamGiftList.Clear();
     dreamGiftTime = -1;
     for (int i = 0; i < data.info.Count; i++)
@@ -2857,7 +2857,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0cfc_DGRequestBuyCrystal(NetworkPacket _msg)
   {
-    S_DGRequestBuyCrystal.data data = _msg.GetPacketData<S_DGRequestBuyCrystal.data>();
+    ixvetec.S_DGRequestBuyCrystal.data data = _msg.GetPacketData<ixvetec.S_DGRequestBuyCrystal.data>();
     if (data.res == 0)
       return;
 
@@ -2875,7 +2875,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0cfd_PopupGiftBuySuccess(NetworkPacket _msg)
   {
-    S_PopupGiftBuySuccess.data data = _msg.GetPacketData<S_PopupGiftBuySuccess.data>();
+    ixvetec.S_PopupGiftBuySuccess.data data = _msg.GetPacketData<ixvetec.S_PopupGiftBuySuccess.data>();
     RefUniformItem refItem = RefUniformItem.GetRef(data.pupupGift);
     if (refItem == null)
       return;
@@ -2900,7 +2900,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
   private void S0cfe_UpdateDreamGiftPanel(NetworkPacket _msg)
   {
-    S_UpdateDreamGiftPanel.data data = _msg.GetPacketData<S_UpdateDreamGiftPanel.data>();
+    ixvetec.S_UpdateDreamGiftPanel.data data = _msg.GetPacketData<ixvetec.S_UpdateDreamGiftPanel.data>();
     for (int i = 0; i < dreamGiftList.Count; i++)
     {
       DreamGiftInfo info = dreamGiftList[i];

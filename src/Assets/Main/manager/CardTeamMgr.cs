@@ -74,7 +74,7 @@ public class CardTeamMgr : PluginSingleton<CardTeamMgr>
     }
 
     /// <summary>设置队伍数据</summary>
-    public void SetTeam(TeamType _type, List<long> _battles, List<long> _reserves, List<CheerCard.data> _cheers, List<CheerCard.data> _reservePos)
+    public void SetTeam(TeamType _type, List<long> _battles, List<long> _reserves, List<core.CheerCard.data> _cheers, List<core.CheerCard.data> _reservePos)
     {
         CardTeamData team = GetTeam(_type);
         team.SetBattle(_battles);
@@ -129,8 +129,8 @@ public class CardTeamMgr : PluginSingleton<CardTeamMgr>
     #region Net
     void OnGetCardTeam(NetworkPacket _msg)
     {
-        S_GetCardTeam.data _data = _msg.GetPacketData<S_GetCardTeam.data>();
-        if (_data.ret != ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_GetCardTeam.data _data = _msg.GetPacketData<ixvetec.S_GetCardTeam.data>();
+        if (_data.ret != core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowMessage(_data.ret.ToString());
             return;
@@ -167,8 +167,8 @@ public class CardTeamMgr : PluginSingleton<CardTeamMgr>
     }
     void OnSetCardTeam(NetworkPacket _msg)
     {
-        S_SetCardTeam.data _data = _msg.GetPacketData<S_SetCardTeam.data>();
-        if (_data.ret != ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_SetCardTeam.data _data = _msg.GetPacketData<ixvetec.S_SetCardTeam.data>();
+        if (_data.ret != core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowMessage(_data.ret.ToString());
             return;
@@ -183,7 +183,7 @@ public class CardTeamMgr : PluginSingleton<CardTeamMgr>
 
     void OnCheerNoUnlock(NetworkPacket _msg)
     {
-        S_NotifyCheerNoUnlock.data _data = _msg.GetPacketData<S_NotifyCheerNoUnlock.data>();
+        ixvetec.S_NotifyCheerNoUnlock.data _data = _msg.GetPacketData<ixvetec.S_NotifyCheerNoUnlock.data>();
         if (unlockCheer.Contains(_data.cheer.No))
             return;
 
@@ -200,7 +200,7 @@ public class CardTeamMgr : PluginSingleton<CardTeamMgr>
     public void Send_SetCardTeam(TeamType _type)
     {
         CardTeamData data = GetTeam(_type);
-        List<TowerDefenceCard.data> reservePos = new List<TowerDefenceCard.data>();
+        List<core.TowerDefenceCard.data> reservePos = new List<core.TowerDefenceCard.data>();
         Session.session.Send(make_C0309_SetCardTeam.Make((int)_type, data.GetBattle(), data.GetReserve(), data.GetCheer(), reservePos, data.GetReservePos()));
     }
     public void Send_BuyCheerNo(int _cheerNo)

@@ -63,15 +63,15 @@ public class FriendMercenaryMgr : PluginSingleton<FriendMercenaryMgr>
     #region Net
 	void OnQueryMercenaryCards(NetworkPacket _msg)
 	{
-		S_QueryMercenaryCards.data _data = _msg.GetPacketData<S_QueryMercenaryCards.data>();
+		ixvetec.S_QueryMercenaryCards.data _data = _msg.GetPacketData<ixvetec.S_QueryMercenaryCards.data>();
 
 		friendLeaderList.Clear();
 		recommendLeaderList.Clear();
 
 		for (int i = 0, count = _data.mercenarys.Count; i < count; i++)
 		{
-			MercenaryInfo.data tmp = _data.mercenarys[i];
-			if(tmp.mercenaryType == ProtoEnum.MercenaryType.FRIEND)
+			core.MercenaryInfo.data tmp = _data.mercenarys[i];
+			if(tmp.mercenaryType == core.ProtoEnum.MercenaryType.FRIEND)
 			{
 				FriendMercenaryCard temp = new FriendMercenaryCard();
 				temp.SetData(tmp);
@@ -98,7 +98,7 @@ public class FriendMercenaryMgr : PluginSingleton<FriendMercenaryMgr>
 
 	void OnHireMercenary(NetworkPacket _msg)
 	{
-		S_HireMercenary.data _data = _msg.GetPacketData<S_HireMercenary.data>();
+		ixvetec.S_HireMercenary.data _data = _msg.GetPacketData<ixvetec.S_HireMercenary.data>();
 		if( _data.res )
 		{
 			List<EquipInfo> equipList = new List<EquipInfo>();
@@ -125,10 +125,10 @@ public class FriendMercenaryMgr : PluginSingleton<FriendMercenaryMgr>
 	void OnQueryCommissionInfo(NetworkPacket _msg)
 	{
 		rewardList.Clear();
-		S_QueryCommissionInfo.data _data = _msg.GetPacketData<S_QueryCommissionInfo.data>();
+		ixvetec.S_QueryCommissionInfo.data _data = _msg.GetPacketData<ixvetec.S_QueryCommissionInfo.data>();
 		for (int i = 0, count = _data.commissions.Count; i < count; i++)
 		{
-			CommissionInfo.data tmp = _data.commissions[i];
+			core.CommissionInfo.data tmp = _data.commissions[i];
 			HireRewardInfo temp = new HireRewardInfo(tmp);
 			rewardList.Add(temp);
 		}
@@ -136,7 +136,7 @@ public class FriendMercenaryMgr : PluginSingleton<FriendMercenaryMgr>
 
 	void OnGetCommissionInfo(NetworkPacket _msg)
 	{
-		S_GetCommissionInfo.data _data = _msg.GetPacketData<S_GetCommissionInfo.data>();
+		ixvetec.S_GetCommissionInfo.data _data = _msg.GetPacketData<ixvetec.S_GetCommissionInfo.data>();
 		if( !_data.res )
 		{
 			GameMessage.ShowMessage("GetHireRewardFail");
@@ -145,7 +145,7 @@ public class FriendMercenaryMgr : PluginSingleton<FriendMercenaryMgr>
 
 	void S1135_QueryGuildMercenaryCardEquipInfo(NetworkPacket _msg)
 	{
-		S_QueryGuildMercenaryCardEquipInfo.data _data = _msg.GetPacketData<S_QueryGuildMercenaryCardEquipInfo.data>();
+		ixvetec.S_QueryGuildMercenaryCardEquipInfo.data _data = _msg.GetPacketData<ixvetec.S_QueryGuildMercenaryCardEquipInfo.data>();
 		FriendMercenaryCard mercenary = GetMercenaryCard(_data.cardSid);
 		if (mercenary != null)
 		{

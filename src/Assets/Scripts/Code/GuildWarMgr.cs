@@ -20,7 +20,7 @@ public class PointTeamInfo
 
 	public List<GuildWarCardInfo> defenderReserve = new List<GuildWarCardInfo>(new GuildWarCardInfo[3]);
 
-	public void SetData(int _id, GuildPointTeam.teamInfo _teamInfo)
+	public void SetData(int _id, core.GuildPointTeam.teamInfo _teamInfo)
 	{
 		this.id = _id;
 		this.position = _teamInfo.position;
@@ -90,7 +90,7 @@ public class GuildWarCardInfo : CardInfo
 
 	public int maxHp;
 
-	public void SetData(GuildPointTeam.cardInfo _data)
+	public void SetData(core.GuildPointTeam.cardInfo _data)
 	{
 		this.sId = _data.cardSid;
 		this.cardData = RefCard.GetCardData(_data.refId);
@@ -101,7 +101,7 @@ public class GuildWarCardInfo : CardInfo
 		this.maxHp = _data.maxHp;
 	}
 
-	public static GuildWarCardInfo GetCardInfo(GuildPointTeam.cardInfo _card)
+	public static GuildWarCardInfo GetCardInfo(core.GuildPointTeam.cardInfo _card)
 	{
 		if (_card == null || _card.cardSid == 0L)
 		{
@@ -116,9 +116,9 @@ public class GuildWarRankInfo : Guild
 {
 	public int serverId;
 
-	public List<GWGuildWarInfo.OccupPoints> qualityCounts = new List<GWGuildWarInfo.OccupPoints>();
+	public List<core.GWGuildWarInfo.OccupPoints> qualityCounts = new List<core.GWGuildWarInfo.OccupPoints>();
 
-	public void SetData(GWGuildRankInfo.data _data)
+	public void SetData(core.GWGuildRankInfo.data _data)
 	{
 		this.sid = _data.guildId;
 		this.rank = _data.rank;
@@ -206,7 +206,7 @@ public class HallowMgr : PluginSingleton<HallowMgr>
         return list;
     }
 
-    private void RefreshNodeProgress(HallowInfo.node _info)
+    private void RefreshNodeProgress(core.HallowInfo.node _info)
     {
         HallowNodeProgress hallowNodeProgress = null;
         if (!this.nodeProgressMap.TryGetValue(_info.refId, out hallowNodeProgress))
@@ -277,7 +277,7 @@ public class HallowMgr : PluginSingleton<HallowMgr>
         for (int i = 0; i < values.Length; i++)
         {
             campType = (CampType)values.GetValue(i);
-            if (campType == CampType.NULL)
+            if (campType == CampType.None)
             {
                 continue;
             }
@@ -314,7 +314,7 @@ public class HallowMgr : PluginSingleton<HallowMgr>
                         for (int j = 0; j < itemList.Count; j++)
                         {
                             RewardStruct itemdata = itemList[j];
-                            flag = (flag && ItemMgr.CheckItemCount(itemdata.ItemType, (long)itemdata.count, itemdata.ItemID, false, 0L));
+                            flag = (flag && ItemMgr.CheckItemCount(itemdata.ItemType, itemdata.count, itemdata.ItemID, false, 0));
                             if (!flag)
                             {
                                 break;
@@ -334,11 +334,11 @@ public class HallowMgr : PluginSingleton<HallowMgr>
 
     private void S2001_HallowProgressList(NetworkPacket _msg)
     {
-        S_HallowProgressList.data packetData = _msg.GetPacketData<S_HallowProgressList.data>();
+        ixvetec.S_HallowProgressList.data packetData = _msg.GetPacketData<ixvetec.S_HallowProgressList.data>();
         this.nodeProgressMap.Clear();
         for (int i = 0; i < packetData.infos.Count; i++)
         {
-            HallowInfo.node node = packetData.infos[i];
+            core.HallowInfo.node node = packetData.infos[i];
             this.RefreshNodeProgress(node);
         }
         this.RefreshSkillBuff();
@@ -346,20 +346,20 @@ public class HallowMgr : PluginSingleton<HallowMgr>
 
     private void S2002_HallowProgressUpdate(NetworkPacket _msg)
     {
-        S_HallowProgressUpdate.data packetData = _msg.GetPacketData<S_HallowProgressUpdate.data>();
+        ixvetec.S_HallowProgressUpdate.data packetData = _msg.GetPacketData<ixvetec.S_HallowProgressUpdate.data>();
         this.RefreshNodeProgress(packetData.info);
         this.RefreshSkillBuff();
     }
 
     private void S2003_HallowNodeUpgrade(NetworkPacket _msg)
     {
-        S_HallowNodeUpgrade.data packetData = _msg.GetPacketData<S_HallowNodeUpgrade.data>();
+        ixvetec.S_HallowNodeUpgrade.data packetData = _msg.GetPacketData<ixvetec.S_HallowNodeUpgrade.data>();
     }
 
     private void S2005_HallowResetNode(NetworkPacket _msg)
     {
-        S_HallowResetNode.data packetData = _msg.GetPacketData<S_HallowResetNode.data>();
-        if (packetData.result != ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_HallowResetNode.data packetData = _msg.GetPacketData<ixvetec.S_HallowResetNode.data>();
+        if (packetData.result != core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowMessage(packetData.result.ToString(), new object[0]);
             return;
@@ -368,17 +368,17 @@ public class HallowMgr : PluginSingleton<HallowMgr>
 
     public void Send_C2001_HallowProgressList()
     {
-        Session.session.Send<make_C2001_HallowProgressList>(make_C2001_HallowProgressList.Make());
+        Session.session.Send(make_C2001_HallowProgressList.Make());
     }
 
     public void Send_C2003_HallowNodeUpgrade(int nodeId)
     {
-        Session.session.Send<make_C2003_HallowNodeUpgrade>(make_C2003_HallowNodeUpgrade.Make(nodeId));
+        Session.session.Send(make_C2003_HallowNodeUpgrade.Make(nodeId));
     }
 
     public void Send_C2005_HallowResetNode(CampType camp)
     {
-        Session.session.Send<make_C2005_HallowResetNode>(make_C2005_HallowResetNode.Make((int)camp));
+        Session.session.Send(make_C2005_HallowResetNode.Make((int)camp));
     }
 }
 
@@ -388,7 +388,7 @@ public class HallowNodeProgress
 	public int level;
 	public RefHallowNode refNode;
 	public DateTime lastUpTime = DateTime.Now;
-	public void SetData(HallowInfo.node _data)
+	public void SetData(core.HallowInfo.node _data)
 	{
 		this.refId = _data.refId;
 		this.level = _data.level;

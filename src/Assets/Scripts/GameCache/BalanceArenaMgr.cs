@@ -6,7 +6,6 @@ using ixvetec;
 using core;
 using core.Balance;
 using core.ProtoEnum;
-using redPoint;
 
 public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
 {
@@ -102,7 +101,7 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
                 cardList.Add(allCardList[i]);
             }
         }
-        if (statue.model == BalanceArenaModel.Week)
+        if (statue.model == BalanceModel.BalanceCommon)
         {
             freeStartList.Clear();
             for (int i = 0; i < weekFreeCardList.Count; i++)
@@ -271,7 +270,7 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     //协议监听
     void S2101_Balance_OpponentInfo(NetworkPacket _msg)
     {
-        var packet = _msg.GetPacketData<S_Balance_OpponentInfo.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_OpponentInfo.data>();
         otherThreeTeamInfoList.Clear();
         allCardList.Clear();
         for (int i = 0; i < packet.infos.Count; i++)
@@ -290,7 +289,7 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     }
     void S2102_Balance_HeroInfo(NetworkPacket _msg)
     {
-        var packet = _msg.GetPacketData<S_Balance_HeroInfo.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_HeroInfo.data>();
         freeCardList.Clear();
         weekFreeCardList.Clear();
         unlockCardList.Clear();
@@ -340,7 +339,7 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     }
     void S2103_Balance_TeamInfo(NetworkPacket _msg)
     {
-        var packet = _msg.GetPacketData<S_Balance_TeamInfo.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_TeamInfo.data>();
         if (packet.cid == PluginSingleton<PlayerInforMgr>.Instance.playerInfo.id)
         {
             myInfo.OnSetDefendTeamData(packet.def);      
@@ -352,12 +351,12 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     }
     void S2104_Balance_OwnInfo(NetworkPacket _msg)
     {
-        var packet = _msg.GetPacketData<S_Balance_OwnInfo.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_OwnInfo.data>();
         myInfo.SetData(packet.own);
     }
     void S2105_Balance_SetTeam(NetworkPacket _msg)
     {
-        var packet = _msg.GetPacketData<S_Balance_SetTeam.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_SetTeam.data>();
         if (packet.result == GeneralErrorResult.GENERAL_SUCCESS)
         {
             myInfo.OnSetDefendTeamData(packet.team);
@@ -367,7 +366,7 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     {
         otherRankList.Clear();
         serverOtherRankList.Clear();
-        var packet = _msg.GetPacketData<S_Balance_RankInfo.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_RankInfo.data>();
         for (int i = 0; i < packet.rank.Count; i++)
         {
             BalanceArenaInfo balanceArena = new BalanceArenaInfo();
@@ -384,12 +383,12 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     void S2109_Balance_FightReviews(NetworkPacket _msg)
     {
         string flag = PluginSingleton<PlayerInforMgr>.Instance.playerInfo.id + "BalanceArenaRecordFinalTime";
-        var packet = _msg.GetPacketData<S_Balance_FightReviews.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_FightReviews.data>();
         recordList.Clear();
         needShowRecordFlag = false;
         long recordTime = LocalSave.HasKey(flag) ? long.Parse(LocalSave.GetString(flag)) : 0;
         long maxTimer = recordTime;
-        foreach (FightReviewInfo.summary review in packet.fightReview)
+        foreach (core.FightReviewInfo.summary review in packet.fightReview)
         {
             ArenaRecordInfo item = new ArenaRecordInfo();
             item.SetData(review);
@@ -409,11 +408,11 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     }
     void S210a_Balance_RefreshOpponent(NetworkPacket _msg)
     {
-        var packet = _msg.GetPacketData<S_Balance_RefreshOpponent.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_RefreshOpponent.data>();
     }
     void S210c_Balance_ChoosePrize(NetworkPacket _msg)
     {
-        var packet = _msg.GetPacketData<S_Balance_ChoosePrize.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_ChoosePrize.data>();
         for (int i = 0; i < packet.items.Count; i++)
         {
             for (int j = 0; j < winRewardList.Count; j++)
@@ -424,11 +423,11 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     }
     void S210e_Balance_RefreshBuyTimes(NetworkPacket _msg)
     {
-        var packet = _msg.GetPacketData<S_Balance_RefreshBuyTimes.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_RefreshBuyTimes.data>();
     }
     void S2110_Balance_BuyFightTimes(NetworkPacket _msg)
     {
-        var packet = _msg.GetPacketData<S_Balance_BuyFightTimes.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_BuyFightTimes.data>();
         if (packet.result == GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowMessage("SSB_SUCCESS");
@@ -437,7 +436,7 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     }
     void S2111_Balance_BuyRevengeTimes(NetworkPacket _msg)
     {
-        var packet = _msg.GetPacketData<S_Balance_BuyRevengeTimes.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_BuyRevengeTimes.data>();
         if (packet.result == GeneralErrorResult.GENERAL_SUCCESS)
         {
          
@@ -446,7 +445,7 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     }
     void S2112_Balance_RevengeInfo(NetworkPacket _msg)
     {
-        var packet = _msg.GetPacketData<S_Balance_RevengeInfo.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_RevengeInfo.data>();
         RevengeInfoList.Clear();
         needShowRevengeFlag = false;
         string flag = PluginSingleton<PlayerInforMgr>.Instance.playerInfo.id + "BalanceArenaRevengeFinalTime";
@@ -477,8 +476,8 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
         string flag = PluginSingleton<PlayerInforMgr>.Instance.playerInfo.id + "BalanceArenaRevengeFinalTime";
         long revengeTime = LocalSave.HasKey(flag) ? long.Parse(LocalSave.GetString(flag)) : 0;
         long maxTimer = revengeTime;
-        var packet = _msg.GetPacketData<S_Balance_UpdateRevenge.data>();
-        if (packet.oppType == (int)ArenaOppType.arenaOppType_Revenge)
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_UpdateRevenge.data>();
+        if (packet.oppType == (int)BalanceOpponentType.Revenge)
         {
             BalanceArenaInfo balanceArena = new BalanceArenaInfo();
             balanceArena.SetData(packet.info);
@@ -506,12 +505,12 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     }
     void S2114_Balance_UpdateFightReview(NetworkPacket _msg)
     {
-        var packet = _msg.GetPacketData<S_Balance_UpdateFightReview.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_UpdateFightReview.data>();
         string flag = PluginSingleton<PlayerInforMgr>.Instance.playerInfo.id + "BalanceArenaRecordFinalTime";
         long recordTime = LocalSave.HasKey(flag) ? long.Parse(LocalSave.GetString(flag)) : 0;
         long maxTimer = recordTime;
         needShowRecordFlag = false;              
-        FightReviewInfo.summary review = packet.fightReview;
+        core.FightReviewInfo.summary review = packet.fightReview;
         ArenaRecordInfo item = new ArenaRecordInfo();
         item.SetData(review);         
         recordList.Add(item);
@@ -529,7 +528,7 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     void S2115_Balance_HotHeroRank(NetworkPacket _msg)
     {
         hotCardList.Clear();
-        var packet = _msg.GetPacketData<S_Balance_HotHeroRank.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_HotHeroRank.data>();
         packet.def.Sort(SortByRate);
         packet.atk.Sort(SortByRate);
         packet.sup.Sort(SortByRate);
@@ -553,7 +552,7 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     }
     void S2117_Balance_DrawCardInfo(NetworkPacket _msg)
     {
-        var packet = _msg.GetPacketData<S_Balance_DrawCardInfo.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_DrawCardInfo.data>();
         winRewardList.Clear();
         for (int i = 0; i < packet.items.Count; i++)
         {
@@ -567,7 +566,7 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     }
     void S2119_Balance_FunctionStatus(NetworkPacket _msg)
     {
-        var packet = _msg.GetPacketData<S_Balance_FunctionStatus.data>();
+        var packet = _msg.GetPacketData<ixvetec.S_Balance_FunctionStatus.data>();
         statue = new BalanceArenaStatue(packet.functionStatus, packet.model, packet.notifyType, TimeUtil.FromUTC(packet.openTime * 1000), TimeUtil.FromUTC(packet.closeTime * 1000));
     }
     //协议发送
@@ -597,7 +596,7 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     {
         Session.session.Send(make_C2106_Balance_BeginFight.Make(_type, _cid, _cardIDlist));
     }
-    public void OnC2107_Balance_CommitFight(FightResult _fightResult, List<FightCheck.data> _checks, FightReviewInfo.data _fightDetail)
+    public void OnC2107_Balance_CommitFight(FightResult _fightResult, List<core.FightCheck.data> _checks, core.FightReviewInfo.data _fightDetail)
     {
         Session.session.Send(make_C2107_Balance_CommitFight.Make(_fightResult, _checks, _fightDetail));
     }

@@ -105,7 +105,7 @@ public class DailyRefreshValueMgr : PluginSingleton<DailyRefreshValueMgr> {
 
     void OnQuerySpecialMoneyRefreshInfo(NetworkPacket _msg)
     {
-        S_QuerySpecialMoneyRefreshInfo.data recData = _msg.GetPacketData<S_QuerySpecialMoneyRefreshInfo.data>();
+        ixvetec.S_QuerySpecialMoneyRefreshInfo.data recData = _msg.GetPacketData<ixvetec.S_QuerySpecialMoneyRefreshInfo.data>();
        
         for (int i = 0; i != recData.list.Count; i++)
 	    {
@@ -147,13 +147,13 @@ public class DailyRefreshValueMgr : PluginSingleton<DailyRefreshValueMgr> {
 
     void S_RefreshDailyValue(NetworkPacket _msg)
     {
-        S_RefreshDailyValue.data recData = _msg.GetPacketData<S_RefreshDailyValue.data>();
+        ixvetec.S_RefreshDailyValue.data recData = _msg.GetPacketData<ixvetec.S_RefreshDailyValue.data>();
         RefreshDailyValue(recData.index, recData.value);
     }
 
     void S_AllRefreshDailyValue(NetworkPacket _msg)
     {
-        S_AllRefreshDailyValue.data recData = _msg.GetPacketData<S_AllRefreshDailyValue.data>();
+        ixvetec.S_AllRefreshDailyValue.data recData = _msg.GetPacketData<ixvetec.S_AllRefreshDailyValue.data>();
         for (int i = 0; i < recData.values.Count; i++)
         {
             RefreshDailyValue(i, recData.values[i] , true);

@@ -124,7 +124,7 @@ public class GameSettingMgr : PluginSingleton<GameSettingMgr>{
     {
 		ixvetec.S_ChangePlayerIcon.data data = _packet.GetPacketData<ixvetec.S_ChangePlayerIcon.data>();
 
-		if(data.ret != core.ProtoEnum.SettingResult.OK)
+		if(data.ret != core.ProtoEnum.SettingResult.ERR_SUCCESS_SETTING)
 		{
 			return;
 		}
@@ -141,7 +141,7 @@ public class GameSettingMgr : PluginSingleton<GameSettingMgr>{
     {
 		ixvetec.S_RenamePlayer.data data = _packet.GetPacketData<ixvetec.S_RenamePlayer.data>();
 
-		if(data.ret != core.ProtoEnum.SettingResult.OK)
+		if(data.ret != core.ProtoEnum.SettingResult.ERR_SUCCESS_SETTING)
 		{
 			if(data.ret == core.ProtoEnum.SettingResult.ERR_NAME_EXIST)
 			{
@@ -160,7 +160,7 @@ public class GameSettingMgr : PluginSingleton<GameSettingMgr>{
 			return;
 		}
 		
-		if(data.ret == core.ProtoEnum.SettingResult.OK)
+		if(data.ret == core.ProtoEnum.SettingResult.ERR_SUCCESS_SETTING)
 		{
 			changeNameNum = data.newSetting.value;
 		}
@@ -175,7 +175,7 @@ public class GameSettingMgr : PluginSingleton<GameSettingMgr>{
 		ixvetec.S_BuyGridLimit.data data = _packet.GetPacketData<ixvetec.S_BuyGridLimit.data>();
         switch (data.ret)
         {
-            case core.ProtoEnum.SettingResult.OK:
+            case core.ProtoEnum.SettingResult.ERR_SUCCESS_SETTING:
                 if(data.newSetting.type == 3)
                 {
 					PluginSingleton<CardListMgr>.Instance.limitCardNum = data.newSetting.extend;

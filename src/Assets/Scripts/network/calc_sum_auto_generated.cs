@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using core;
-using system_tip;
 using ProtoBuf;
 using CrystalNetClient;
 

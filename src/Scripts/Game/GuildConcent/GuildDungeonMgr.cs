@@ -23,27 +23,27 @@ public class GuildDungeonMgr : PluginSingleton<GuildDungeonMgr>
 
 	public void Init()
 	{
-		PluginSingleton<ProtolHandler>.Instance.RegisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)ixvetec.S_QueryGuildDungeonList.ID, S10a0_QueryGuildDungeonList);
-		PluginSingleton<ProtolHandler>.Instance.RegisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)ixvetec.S_UpdateGuildDungeon.ID, S10a1_UpdateGuildDungeon);
+		PluginSingleton<ProtolHandler>.Instance.RegisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)0xa0, S10a0_QueryGuildDungeonList);
+		PluginSingleton<ProtolHandler>.Instance.RegisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)0xa1, S10a1_UpdateGuildDungeon);
 
-		PluginSingleton<ProtolHandler>.Instance.RegisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)ixvetec.S_QueryGuildLevelList.ID, S10a5_QueryGuildLevelList);
-		PluginSingleton<ProtolHandler>.Instance.RegisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)ixvetec.S_UpdateGuildLevel.ID, S10a6_UpdateGuildLevel);
+		PluginSingleton<ProtolHandler>.Instance.RegisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)0xa5, S10a5_QueryGuildLevelList);
+		PluginSingleton<ProtolHandler>.Instance.RegisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)0xa6, S10a6_UpdateGuildLevel);
 
-		PluginSingleton<ProtolHandler>.Instance.RegisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)ixvetec.S_QueryDungeonDamageRank.ID, S10a6_QueryDamageRank);
+		PluginSingleton<ProtolHandler>.Instance.RegisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)0xaa, S10a6_QueryDamageRank);
 
-		PluginSingleton<ProtolHandler>.Instance.RegisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)ixvetec.S_RestartGuildDungeon.ID, S10b0_RestartGuildDungeon);
+		PluginSingleton<ProtolHandler>.Instance.RegisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)0xb0, S10b0_RestartGuildDungeon);
 	}
 
 	public void Clear()
 	{
-		PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)ixvetec.S_QueryGuildDungeonList.ID, S10a0_QueryGuildDungeonList);
-		PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)ixvetec.S_UpdateGuildDungeon.ID, S10a1_UpdateGuildDungeon);
+		PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)0xa0, S10a0_QueryGuildDungeonList);
+		PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)0xa1, S10a1_UpdateGuildDungeon);
 
-		PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)ixvetec.S_QueryGuildLevelList.ID, S10a5_QueryGuildLevelList);
-		PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)ixvetec.S_UpdateGuildLevel.ID, S10a6_UpdateGuildLevel);
+		PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)0xa5, S10a5_QueryGuildLevelList);
+		PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)0xa6, S10a6_UpdateGuildLevel);
 
-		PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)ixvetec.S_QueryDungeonDamageRank.ID, S10a6_QueryDamageRank);
-		PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)ixvetec.S_RestartGuildDungeon.ID, S10b0_RestartGuildDungeon);
+		PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)0xaa, S10a6_QueryDamageRank);
+		PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((ushort)PsMsg_Type.PSMSG_TYPE_GUILD, (ushort)0xb0, S10b0_RestartGuildDungeon);
 	}
 
 	#region 本地数据处理

@@ -8,7 +8,7 @@ public class FriendMercenaryCard : CardInfo
     public int givePer;
     public int cd;//小时
 
-    public void SetData(MercenaryInfo.data info)
+    public void SetData(core.MercenaryInfo.data info)
     {
         SetData(info.cardInfo, false);
         this.cid = info.cid;

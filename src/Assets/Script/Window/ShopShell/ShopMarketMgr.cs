@@ -390,7 +390,7 @@ public class ShopMarketMgr : PluginSingleton<ShopMarketMgr>
 
     void OnStoreGoodsList(CrystalNetClient.NetworkPacket _msg)
     {
-        var data = _msg.GetPacketData<S_StoreGoodsList.data>();
+        var data = _msg.GetPacketData<ixvetec.S_StoreGoodsList.data>();
         StoreType type = (StoreType)data.storeType;
 
         List<StoreGoods> goodsList = null;
@@ -413,7 +413,7 @@ public class ShopMarketMgr : PluginSingleton<ShopMarketMgr>
 
     void OnUpdateStoreGoodsInfo(CrystalNetClient.NetworkPacket _msg)
     {
-        var data = _msg.GetPacketData<S_UpdateStoreGoodsInfo.data>();
+        var data = _msg.GetPacketData<ixvetec.S_UpdateStoreGoodsInfo.data>();
         StoreType type = (StoreType)data.storeType;
 
         // find
@@ -428,7 +428,7 @@ public class ShopMarketMgr : PluginSingleton<ShopMarketMgr>
 
     void OnQueryStoreRefreshInfo(CrystalNetClient.NetworkPacket _msg)
     {
-        var data = _msg.GetPacketData<S_QueryStoreRefreshInfo.data>();
+        var data = _msg.GetPacketData<ixvetec.S_QueryStoreRefreshInfo.data>();
         StoreType type = (StoreType)data.storeType;
 
         refreshTimesTable[type] = data.currentRefreshTimes;
@@ -436,7 +436,7 @@ public class ShopMarketMgr : PluginSingleton<ShopMarketMgr>
 
     void OnRefreshStoreGoods(CrystalNetClient.NetworkPacket _msg)
     {
-        var data = _msg.GetPacketData<S_RefreshStoreGoods.data>();
+        var data = _msg.GetPacketData<ixvetec.S_RefreshStoreGoods.data>();
         if (!data.success) // 刷新失败
         {
             return;
@@ -448,7 +448,7 @@ public class ShopMarketMgr : PluginSingleton<ShopMarketMgr>
 
     void S0914_EnterStore(CrystalNetClient.NetworkPacket _msg)
     {
-        var data = _msg.GetPacketData<S_EnterStore.data>();
+        var data = _msg.GetPacketData<ixvetec.S_EnterStore.data>();
         switch (data.res)
         {
             case core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS:
@@ -466,7 +466,7 @@ public class ShopMarketMgr : PluginSingleton<ShopMarketMgr>
 
     void OnBuyStoreGoods(CrystalNetClient.NetworkPacket _msg)
     {
-        var data = _msg.GetPacketData<S_BuyStoreGoods.data>();
+        var data = _msg.GetPacketData<ixvetec.S_BuyStoreGoods.data>();
         switch (data.res)
         {
             case core.ProtoEnum.StoreBuyResult.SSB_SUCCESS:
@@ -502,7 +502,7 @@ public class ShopMarketMgr : PluginSingleton<ShopMarketMgr>
 
     void S0951_StoreRefreshTimeList(CrystalNetClient.NetworkPacket _msg)
     {
-        var data = _msg.GetPacketData<S_StoreRefreshTimeList.data>();
+        var data = _msg.GetPacketData<ixvetec.S_StoreRefreshTimeList.data>();
 
         // 需要刷新时, 小红点会点亮, 所以这里要刷新小红点状态
         nextRefreshTimeTable.Clear();
@@ -518,7 +518,7 @@ public class ShopMarketMgr : PluginSingleton<ShopMarketMgr>
 
     void S0952_UpdateStoreRefreshTime(CrystalNetClient.NetworkPacket _msg)
     {
-        var data = _msg.GetPacketData<S_UpdateStoreRefreshTime.data>();
+        var data = _msg.GetPacketData<ixvetec.S_UpdateStoreRefreshTime.data>();
         StoreNextRefreshTime storeNextRefreshTime = new StoreNextRefreshTime(data.refreshTime);
         nextRefreshTimeTable[storeNextRefreshTime.storeType] = storeNextRefreshTime;
 
@@ -531,7 +531,7 @@ public class ShopMarketMgr : PluginSingleton<ShopMarketMgr>
     // 限时商店， 遍历，设置商品
     void S0953_GetTimeLimitStore(CrystalNetClient.NetworkPacket _msg)
     {
-        var data = _msg.GetPacketData<S_GetTimeLimitStore.data>();
+        var data = _msg.GetPacketData<ixvetec.S_GetTimeLimitStore.data>();
         if (!shopItemTable.ContainsKey(StoreType.LimitedStore))
         {
             shopItemTable[StoreType.LimitedStore] = new List<StoreGoods>();
@@ -549,7 +549,7 @@ public class ShopMarketMgr : PluginSingleton<ShopMarketMgr>
     // 单购提示
     void S0955_NotifyTimeLimitGoods(CrystalNetClient.NetworkPacket _msg) 
     {
-        var data = _msg.GetPacketData<S_NotifyTimeLimitGoods.data>();
+        var data = _msg.GetPacketData<ixvetec.S_NotifyTimeLimitGoods.data>();
         List<StoreGoods> goodsList = null;
         shopItemTable.TryGetValue(StoreType.LimitedLevelStore, out goodsList);
 
@@ -622,9 +622,9 @@ public class StoreNextRefreshTime
     public System.DateTime leftTime;
     public System.DateTime refreshTime;   // 刷新时间
 
-    public StoreRefreshTime.data dataFromServer;
+    public core.StoreRefreshTime.data dataFromServer;
 
-    public StoreNextRefreshTime(StoreRefreshTime.data _timeData)
+    public StoreNextRefreshTime(core.StoreRefreshTime.data _timeData)
     {
         dataFromServer = _timeData;
         storeType = (StoreType)_timeData.type;
@@ -709,7 +709,7 @@ public class StoreGoods
         }
     }
 
-    public void SetData(StoreType _storeType, StoreGoodsInfo.data _data, int _idx)
+    public void SetData(StoreType _storeType, core.StoreGoodsInfo.data _data, int _idx)
     {
         uniqueId = _data.uniqueId;
         RefGoodsInfo refGoods = RefGoodsInfo.GetRefGoodsInfo(_data.id);
@@ -743,7 +743,7 @@ public class StoreGoods
     }
 
     // 来自服务器限时商店
-    public void SetData(TimeLimitGoods.data _data)
+    public void SetData(core.TimeLimitGoods.data _data)
     {
         uniqueId = _data.uniqueId;
         storeType = StoreType.LimitedStore;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Obsanex.JsonFx;
 using UnityEngine;
 using ixvetec;
 
@@ -37,7 +36,7 @@ public class ThirdPlatformMgr : PluginSingleton<ThirdPlatformMgr>
     public void Init()
     {
         thirdPlatformAccessType = ThirdPlatformAccessType.RUGoogleForAndroid;
-        if(thirdPlatformAccessType == ThirdPlatformAccessType.Null) return;
+        if(thirdPlatformAccessType == ThirdPlatformAccessType.None) return;
 
         thridPlatform = CreatePlatformInstance();
     
@@ -200,7 +199,7 @@ public class ThirdPlatformMgr : PluginSingleton<ThirdPlatformMgr>
     public bool IsThirdPlatform()
     {
         bool check = false;
-        if(thirdPlatformAccessType != ThirdPlatformAccessType.Null
+        if(thirdPlatformAccessType != ThirdPlatformAccessType.None
         && thirdPlatformAccessType != ThirdPlatformAccessType.RUAppStoreForIOS
         && thirdPlatformAccessType != ThirdPlatformAccessType.RUGoogleForAndroid
         && thirdPlatformAccessType != ThirdPlatformAccessType.RUGoogleBBSForAndroid)
@@ -267,7 +266,7 @@ public class ThirdPlatformMgr : PluginSingleton<ThirdPlatformMgr>
         IThirdPlatform result = null;
 		GameObject node = new GameObject();
         node.name = "ThirdPlatformAccess";
-        DontDestroyOnLoad(node);
+        UnityEngine.Object.DontDestroyOnLoad(node);
         result = NGUITools.AddMissingComponent<CrystalForAndroid>(node);
  
         return result;

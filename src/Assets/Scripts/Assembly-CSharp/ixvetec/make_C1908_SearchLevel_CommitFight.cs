@@ -13,9 +13,9 @@ public class make_C1908_SearchLevel_CommitFight : NetworkPacket
     {
     }
 
-    public static NetworkPacket Make(int palaceID , int levelID , int consumeEnergy , List<FightCheck.data> checks , List<long> teamMembers , List<SearchLevelInfo.mobInfo> mobs)
+    public static NetworkPacket Make(int palaceID , int levelID , int consumeEnergy , List<core.FightCheck.data> checks , List<long> teamMembers , List<core.SearchLevelInfo.mobInfo> mobs)
     {
-        C_SearchLevel_CommitFight.data protocol_data = new C_SearchLevel_CommitFight.data();
+        ixvetec.C_SearchLevel_CommitFight.data protocol_data = new ixvetec.C_SearchLevel_CommitFight.data();
         protocol_data.palaceID = palaceID;
         protocol_data.levelID = levelID;
         protocol_data.consumeEnergy = consumeEnergy;
@@ -28,7 +28,7 @@ public class make_C1908_SearchLevel_CommitFight : NetworkPacket
         p.Subcode = 8;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_SearchLevel_CommitFight.data");
         try {
-            Serializer.Serialize<C_SearchLevel_CommitFight.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_SearchLevel_CommitFight.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,14 +14,14 @@ public class make_C1909_SearchLevel_OpenPanel : NetworkPacket
 
     public static NetworkPacket Make()
     {
-        C_SearchLevel_OpenPanel.data protocol_data = new C_SearchLevel_OpenPanel.data();
+        ixvetec.C_SearchLevel_OpenPanel.data protocol_data = new ixvetec.C_SearchLevel_OpenPanel.data();
 
         NetworkPacket p = new make_C1909_SearchLevel_OpenPanel();
         p.Opcode = 25;
         p.Subcode = 9;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_SearchLevel_OpenPanel.data");
         try {
-            Serializer.Serialize<C_SearchLevel_OpenPanel.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_SearchLevel_OpenPanel.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,14 +14,14 @@ public class make_C1911_KRQueryTreasureHuntRank : NetworkPacket
 
     public static NetworkPacket Make()
     {
-        C_KRQueryTreasureHuntRank.data protocol_data = new C_KRQueryTreasureHuntRank.data();
+        ixvetec.C_KRQueryTreasureHuntRank.data protocol_data = new ixvetec.C_KRQueryTreasureHuntRank.data();
 
         NetworkPacket p = new make_C1911_KRQueryTreasureHuntRank();
         p.Opcode = 25;
         p.Subcode = 17;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_KRQueryTreasureHuntRank.data");
         try {
-            Serializer.Serialize<C_KRQueryTreasureHuntRank.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_KRQueryTreasureHuntRank.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,7 +14,7 @@ public class make_C1912_KRTreasureHuntSubmit : NetworkPacket
 
     public static NetworkPacket Make(int opType)
     {
-        C_KRTreasureHuntSubmit.data protocol_data = new C_KRTreasureHuntSubmit.data();
+        ixvetec.C_KRTreasureHuntSubmit.data protocol_data = new ixvetec.C_KRTreasureHuntSubmit.data();
         protocol_data.opType = opType;
 
         NetworkPacket p = new make_C1912_KRTreasureHuntSubmit();
@@ -22,7 +22,7 @@ public class make_C1912_KRTreasureHuntSubmit : NetworkPacket
         p.Subcode = 18;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_KRTreasureHuntSubmit.data");
         try {
-            Serializer.Serialize<C_KRTreasureHuntSubmit.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_KRTreasureHuntSubmit.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

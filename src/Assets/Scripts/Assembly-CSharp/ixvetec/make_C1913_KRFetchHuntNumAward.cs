@@ -14,7 +14,7 @@ public class make_C1913_KRFetchHuntNumAward : NetworkPacket
 
     public static NetworkPacket Make(int num)
     {
-        C_KRFetchHuntNumAward.data protocol_data = new C_KRFetchHuntNumAward.data();
+        ixvetec.C_KRFetchHuntNumAward.data protocol_data = new ixvetec.C_KRFetchHuntNumAward.data();
         protocol_data.num = num;
 
         NetworkPacket p = new make_C1913_KRFetchHuntNumAward();
@@ -22,7 +22,7 @@ public class make_C1913_KRFetchHuntNumAward : NetworkPacket
         p.Subcode = 19;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_KRFetchHuntNumAward.data");
         try {
-            Serializer.Serialize<C_KRFetchHuntNumAward.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_KRFetchHuntNumAward.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

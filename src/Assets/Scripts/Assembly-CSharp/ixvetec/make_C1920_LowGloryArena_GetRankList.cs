@@ -14,14 +14,14 @@ public class make_C1920_LowGloryArena_GetRankList : NetworkPacket
 
     public static NetworkPacket Make()
     {
-        C_LowGloryArena_GetRankList.data protocol_data = new C_LowGloryArena_GetRankList.data();
+        ixvetec.C_LowGloryArena_GetRankList.data protocol_data = new ixvetec.C_LowGloryArena_GetRankList.data();
 
         NetworkPacket p = new make_C1920_LowGloryArena_GetRankList();
         p.Opcode = 25;
         p.Subcode = 32;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_LowGloryArena_GetRankList.data");
         try {
-            Serializer.Serialize<C_LowGloryArena_GetRankList.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_LowGloryArena_GetRankList.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,14 +14,14 @@ public class make_C1921_LowGloryArena_GetPlayerInfo : NetworkPacket
 
     public static NetworkPacket Make()
     {
-        C_LowGloryArena_GetPlayerInfo.data protocol_data = new C_LowGloryArena_GetPlayerInfo.data();
+        ixvetec.C_LowGloryArena_GetPlayerInfo.data protocol_data = new ixvetec.C_LowGloryArena_GetPlayerInfo.data();
 
         NetworkPacket p = new make_C1921_LowGloryArena_GetPlayerInfo();
         p.Opcode = 25;
         p.Subcode = 33;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_LowGloryArena_GetPlayerInfo.data");
         try {
-            Serializer.Serialize<C_LowGloryArena_GetPlayerInfo.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_LowGloryArena_GetPlayerInfo.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

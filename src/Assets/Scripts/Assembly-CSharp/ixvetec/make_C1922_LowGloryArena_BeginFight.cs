@@ -14,7 +14,7 @@ public class make_C1922_LowGloryArena_BeginFight : NetworkPacket
 
     public static NetworkPacket Make(int defenderSid , long defenderCid , int defenderRank)
     {
-        C_LowGloryArena_BeginFight.data protocol_data = new C_LowGloryArena_BeginFight.data();
+        ixvetec.C_LowGloryArena_BeginFight.data protocol_data = new ixvetec.C_LowGloryArena_BeginFight.data();
         protocol_data.defenderSid = defenderSid;
         protocol_data.defenderCid = defenderCid;
         protocol_data.defenderRank = defenderRank;
@@ -24,7 +24,7 @@ public class make_C1922_LowGloryArena_BeginFight : NetworkPacket
         p.Subcode = 34;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_LowGloryArena_BeginFight.data");
         try {
-            Serializer.Serialize<C_LowGloryArena_BeginFight.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_LowGloryArena_BeginFight.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -13,9 +13,9 @@ public class make_C1923_LowGloryArena_SaveFightReview : NetworkPacket
     {
     }
 
-    public static NetworkPacket Make(long fightId , FightReviewInfo.data fightReview , List<FightCheck.data> checks)
+    public static NetworkPacket Make(long fightId , core.FightReviewInfo.data fightReview , List<core.FightCheck.data> checks)
     {
-        C_LowGloryArena_SaveFightReview.data protocol_data = new C_LowGloryArena_SaveFightReview.data();
+        ixvetec.C_LowGloryArena_SaveFightReview.data protocol_data = new ixvetec.C_LowGloryArena_SaveFightReview.data();
         protocol_data.fightId = fightId;
         protocol_data.fightReview = fightReview;
         protocol_data.checks.AddRange(checks);
@@ -25,7 +25,7 @@ public class make_C1923_LowGloryArena_SaveFightReview : NetworkPacket
         p.Subcode = 35;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_LowGloryArena_SaveFightReview.data");
         try {
-            Serializer.Serialize<C_LowGloryArena_SaveFightReview.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_LowGloryArena_SaveFightReview.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

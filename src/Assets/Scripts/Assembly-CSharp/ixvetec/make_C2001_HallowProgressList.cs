@@ -14,14 +14,14 @@ public class make_C2001_HallowProgressList : NetworkPacket
 
     public static NetworkPacket Make()
     {
-        C_HallowProgressList.data protocol_data = new C_HallowProgressList.data();
+        ixvetec.C_HallowProgressList.data protocol_data = new ixvetec.C_HallowProgressList.data();
 
         NetworkPacket p = new make_C2001_HallowProgressList();
         p.Opcode = 32;
         p.Subcode = 1;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_HallowProgressList.data");
         try {
-            Serializer.Serialize<C_HallowProgressList.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_HallowProgressList.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

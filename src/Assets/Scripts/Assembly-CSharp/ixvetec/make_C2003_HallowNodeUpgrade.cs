@@ -14,7 +14,7 @@ public class make_C2003_HallowNodeUpgrade : NetworkPacket
 
     public static NetworkPacket Make(int nodeId)
     {
-        C_HallowNodeUpgrade.data protocol_data = new C_HallowNodeUpgrade.data();
+        ixvetec.C_HallowNodeUpgrade.data protocol_data = new ixvetec.C_HallowNodeUpgrade.data();
         protocol_data.nodeId = nodeId;
 
         NetworkPacket p = new make_C2003_HallowNodeUpgrade();
@@ -22,7 +22,7 @@ public class make_C2003_HallowNodeUpgrade : NetworkPacket
         p.Subcode = 3;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_HallowNodeUpgrade.data");
         try {
-            Serializer.Serialize<C_HallowNodeUpgrade.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_HallowNodeUpgrade.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,7 +14,7 @@ public class make_C2005_HallowResetNode : NetworkPacket
 
     public static NetworkPacket Make(int camp)
     {
-        C_HallowResetNode.data protocol_data = new C_HallowResetNode.data();
+        ixvetec.C_HallowResetNode.data protocol_data = new ixvetec.C_HallowResetNode.data();
         protocol_data.camp = camp;
 
         NetworkPacket p = new make_C2005_HallowResetNode();
@@ -22,7 +22,7 @@ public class make_C2005_HallowResetNode : NetworkPacket
         p.Subcode = 5;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_HallowResetNode.data");
         try {
-            Serializer.Serialize<C_HallowResetNode.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_HallowResetNode.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,14 +14,14 @@ public class make_C2010_MineCave_QueryCaveList : NetworkPacket
 
     public static NetworkPacket Make()
     {
-        C_MineCave_QueryCaveList.data protocol_data = new C_MineCave_QueryCaveList.data();
+        ixvetec.C_MineCave_QueryCaveList.data protocol_data = new ixvetec.C_MineCave_QueryCaveList.data();
 
         NetworkPacket p = new make_C2010_MineCave_QueryCaveList();
         p.Opcode = 32;
         p.Subcode = 16;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_MineCave_QueryCaveList.data");
         try {
-            Serializer.Serialize<C_MineCave_QueryCaveList.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_MineCave_QueryCaveList.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

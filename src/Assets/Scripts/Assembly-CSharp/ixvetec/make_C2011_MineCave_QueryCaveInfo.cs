@@ -14,7 +14,7 @@ public class make_C2011_MineCave_QueryCaveInfo : NetworkPacket
 
     public static NetworkPacket Make(long cid , int caveId)
     {
-        C_MineCave_QueryCaveInfo.data protocol_data = new C_MineCave_QueryCaveInfo.data();
+        ixvetec.C_MineCave_QueryCaveInfo.data protocol_data = new ixvetec.C_MineCave_QueryCaveInfo.data();
         protocol_data.cid = cid;
         protocol_data.caveId = caveId;
 
@@ -23,7 +23,7 @@ public class make_C2011_MineCave_QueryCaveInfo : NetworkPacket
         p.Subcode = 17;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_MineCave_QueryCaveInfo.data");
         try {
-            Serializer.Serialize<C_MineCave_QueryCaveInfo.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_MineCave_QueryCaveInfo.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,7 +14,7 @@ public class make_C2012_MineCave_DigMine : NetworkPacket
 
     public static NetworkPacket Make(int caveId , int slotId)
     {
-        C_MineCave_DigMine.data protocol_data = new C_MineCave_DigMine.data();
+        ixvetec.C_MineCave_DigMine.data protocol_data = new ixvetec.C_MineCave_DigMine.data();
         protocol_data.caveId = caveId;
         protocol_data.slotId = slotId;
 
@@ -23,7 +23,7 @@ public class make_C2012_MineCave_DigMine : NetworkPacket
         p.Subcode = 18;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_MineCave_DigMine.data");
         try {
-            Serializer.Serialize<C_MineCave_DigMine.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_MineCave_DigMine.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,7 +14,7 @@ public class make_C2013_MineCave_ResetCave : NetworkPacket
 
     public static NetworkPacket Make(int caveId)
     {
-        C_MineCave_ResetCave.data protocol_data = new C_MineCave_ResetCave.data();
+        ixvetec.C_MineCave_ResetCave.data protocol_data = new ixvetec.C_MineCave_ResetCave.data();
         protocol_data.caveId = caveId;
 
         NetworkPacket p = new make_C2013_MineCave_ResetCave();
@@ -22,7 +22,7 @@ public class make_C2013_MineCave_ResetCave : NetworkPacket
         p.Subcode = 19;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_MineCave_ResetCave.data");
         try {
-            Serializer.Serialize<C_MineCave_ResetCave.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_MineCave_ResetCave.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

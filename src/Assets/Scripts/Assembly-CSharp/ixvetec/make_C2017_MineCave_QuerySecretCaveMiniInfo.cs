@@ -14,7 +14,7 @@ public class make_C2017_MineCave_QuerySecretCaveMiniInfo : NetworkPacket
 
     public static NetworkPacket Make(long cid)
     {
-        C_MineCave_QuerySecretCaveMiniInfo.data protocol_data = new C_MineCave_QuerySecretCaveMiniInfo.data();
+        ixvetec.C_MineCave_QuerySecretCaveMiniInfo.data protocol_data = new ixvetec.C_MineCave_QuerySecretCaveMiniInfo.data();
         protocol_data.cid = cid;
 
         NetworkPacket p = new make_C2017_MineCave_QuerySecretCaveMiniInfo();
@@ -22,7 +22,7 @@ public class make_C2017_MineCave_QuerySecretCaveMiniInfo : NetworkPacket
         p.Subcode = 23;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_MineCave_QuerySecretCaveMiniInfo.data");
         try {
-            Serializer.Serialize<C_MineCave_QuerySecretCaveMiniInfo.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_MineCave_QuerySecretCaveMiniInfo.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,7 +14,7 @@ public class make_C2018_MineCave_QuerySecretCaveFullInfo : NetworkPacket
 
     public static NetworkPacket Make(long cid)
     {
-        C_MineCave_QuerySecretCaveFullInfo.data protocol_data = new C_MineCave_QuerySecretCaveFullInfo.data();
+        ixvetec.C_MineCave_QuerySecretCaveFullInfo.data protocol_data = new ixvetec.C_MineCave_QuerySecretCaveFullInfo.data();
         protocol_data.cid = cid;
 
         NetworkPacket p = new make_C2018_MineCave_QuerySecretCaveFullInfo();
@@ -22,7 +22,7 @@ public class make_C2018_MineCave_QuerySecretCaveFullInfo : NetworkPacket
         p.Subcode = 24;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_MineCave_QuerySecretCaveFullInfo.data");
         try {
-            Serializer.Serialize<C_MineCave_QuerySecretCaveFullInfo.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_MineCave_QuerySecretCaveFullInfo.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

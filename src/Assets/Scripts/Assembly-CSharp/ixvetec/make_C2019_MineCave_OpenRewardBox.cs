@@ -14,7 +14,7 @@ public class make_C2019_MineCave_OpenRewardBox : NetworkPacket
 
     public static NetworkPacket Make(int boxId)
     {
-        C_MineCave_OpenRewardBox.data protocol_data = new C_MineCave_OpenRewardBox.data();
+        ixvetec.C_MineCave_OpenRewardBox.data protocol_data = new ixvetec.C_MineCave_OpenRewardBox.data();
         protocol_data.boxId = boxId;
 
         NetworkPacket p = new make_C2019_MineCave_OpenRewardBox();
@@ -22,7 +22,7 @@ public class make_C2019_MineCave_OpenRewardBox : NetworkPacket
         p.Subcode = 25;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_MineCave_OpenRewardBox.data");
         try {
-            Serializer.Serialize<C_MineCave_OpenRewardBox.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_MineCave_OpenRewardBox.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,7 +14,7 @@ public class make_C201a_MineCave_OpenRewardSlot : NetworkPacket
 
     public static NetworkPacket Make(long cid , int slotId)
     {
-        C_MineCave_OpenRewardSlot.data protocol_data = new C_MineCave_OpenRewardSlot.data();
+        ixvetec.C_MineCave_OpenRewardSlot.data protocol_data = new ixvetec.C_MineCave_OpenRewardSlot.data();
         protocol_data.cid = cid;
         protocol_data.slotId = slotId;
 
@@ -23,7 +23,7 @@ public class make_C201a_MineCave_OpenRewardSlot : NetworkPacket
         p.Subcode = 26;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_MineCave_OpenRewardSlot.data");
         try {
-            Serializer.Serialize<C_MineCave_OpenRewardSlot.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_MineCave_OpenRewardSlot.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,14 +14,14 @@ public class make_C201e_MineCave_FriendList : NetworkPacket
 
     public static NetworkPacket Make()
     {
-        C_MineCave_FriendList.data protocol_data = new C_MineCave_FriendList.data();
+        ixvetec.C_MineCave_FriendList.data protocol_data = new ixvetec.C_MineCave_FriendList.data();
 
         NetworkPacket p = new make_C201e_MineCave_FriendList();
         p.Opcode = 32;
         p.Subcode = 30;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_MineCave_FriendList.data");
         try {
-            Serializer.Serialize<C_MineCave_FriendList.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_MineCave_FriendList.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

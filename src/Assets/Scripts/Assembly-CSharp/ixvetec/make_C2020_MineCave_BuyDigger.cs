@@ -14,7 +14,7 @@ public class make_C2020_MineCave_BuyDigger : NetworkPacket
 
     public static NetworkPacket Make(int buyNum)
     {
-        C_MineCave_BuyDigger.data protocol_data = new C_MineCave_BuyDigger.data();
+        ixvetec.C_MineCave_BuyDigger.data protocol_data = new ixvetec.C_MineCave_BuyDigger.data();
         protocol_data.buyNum = buyNum;
 
         NetworkPacket p = new make_C2020_MineCave_BuyDigger();
@@ -22,7 +22,7 @@ public class make_C2020_MineCave_BuyDigger : NetworkPacket
         p.Subcode = 32;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_MineCave_BuyDigger.data");
         try {
-            Serializer.Serialize<C_MineCave_BuyDigger.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_MineCave_BuyDigger.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,14 +14,14 @@ public class make_C2101_Balance_OpponentInfo : NetworkPacket
 
     public static NetworkPacket Make()
     {
-        C_Balance_OpponentInfo.data protocol_data = new C_Balance_OpponentInfo.data();
+        ixvetec.C_Balance_OpponentInfo.data protocol_data = new ixvetec.C_Balance_OpponentInfo.data();
 
         NetworkPacket p = new make_C2101_Balance_OpponentInfo();
         p.Opcode = 33;
         p.Subcode = 1;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_Balance_OpponentInfo.data");
         try {
-            Serializer.Serialize<C_Balance_OpponentInfo.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_Balance_OpponentInfo.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,14 +14,14 @@ public class make_C2102_Balance_HeroInfo : NetworkPacket
 
     public static NetworkPacket Make()
     {
-        C_Balance_HeroInfo.data protocol_data = new C_Balance_HeroInfo.data();
+        ixvetec.C_Balance_HeroInfo.data protocol_data = new ixvetec.C_Balance_HeroInfo.data();
 
         NetworkPacket p = new make_C2102_Balance_HeroInfo();
         p.Opcode = 33;
         p.Subcode = 2;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_Balance_HeroInfo.data");
         try {
-            Serializer.Serialize<C_Balance_HeroInfo.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_Balance_HeroInfo.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,7 +14,7 @@ public class make_C2103_Balance_TeamInfo : NetworkPacket
 
     public static NetworkPacket Make(long cid)
     {
-        C_Balance_TeamInfo.data protocol_data = new C_Balance_TeamInfo.data();
+        ixvetec.C_Balance_TeamInfo.data protocol_data = new ixvetec.C_Balance_TeamInfo.data();
         protocol_data.cid = cid;
 
         NetworkPacket p = new make_C2103_Balance_TeamInfo();
@@ -22,7 +22,7 @@ public class make_C2103_Balance_TeamInfo : NetworkPacket
         p.Subcode = 3;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_Balance_TeamInfo.data");
         try {
-            Serializer.Serialize<C_Balance_TeamInfo.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_Balance_TeamInfo.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,14 +14,14 @@ public class make_C2104_Balance_OwnInfo : NetworkPacket
 
     public static NetworkPacket Make()
     {
-        C_Balance_OwnInfo.data protocol_data = new C_Balance_OwnInfo.data();
+        ixvetec.C_Balance_OwnInfo.data protocol_data = new ixvetec.C_Balance_OwnInfo.data();
 
         NetworkPacket p = new make_C2104_Balance_OwnInfo();
         p.Opcode = 33;
         p.Subcode = 4;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_Balance_OwnInfo.data");
         try {
-            Serializer.Serialize<C_Balance_OwnInfo.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_Balance_OwnInfo.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -15,7 +15,7 @@ public class make_C2105_Balance_SetTeam : NetworkPacket
 
     public static NetworkPacket Make(long cid , List<int> team)
     {
-        C_Balance_SetTeam.data protocol_data = new C_Balance_SetTeam.data();
+        ixvetec.C_Balance_SetTeam.data protocol_data = new ixvetec.C_Balance_SetTeam.data();
         protocol_data.cid = cid;
         protocol_data.team.AddRange(team);
 
@@ -24,7 +24,7 @@ public class make_C2105_Balance_SetTeam : NetworkPacket
         p.Subcode = 5;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_Balance_SetTeam.data");
         try {
-            Serializer.Serialize<C_Balance_SetTeam.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_Balance_SetTeam.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -15,7 +15,7 @@ public class make_C2106_Balance_BeginFight : NetworkPacket
 
     public static NetworkPacket Make(int type , long defCid , List<int> atk)
     {
-        C_Balance_BeginFight.data protocol_data = new C_Balance_BeginFight.data();
+        ixvetec.C_Balance_BeginFight.data protocol_data = new ixvetec.C_Balance_BeginFight.data();
         protocol_data.type = type;
         protocol_data.defCid = defCid;
         protocol_data.atk.AddRange(atk);
@@ -25,7 +25,7 @@ public class make_C2106_Balance_BeginFight : NetworkPacket
         p.Subcode = 6;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_Balance_BeginFight.data");
         try {
-            Serializer.Serialize<C_Balance_BeginFight.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_Balance_BeginFight.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -13,9 +13,9 @@ public class make_C2107_Balance_CommitFight : NetworkPacket
     {
     }
 
-    public static NetworkPacket Make(ProtoEnum.FightResult fightResult , List<FightCheck.data> checks , FightReviewInfo.data fightDetail)
+    public static NetworkPacket Make(core.ProtoEnum.FightResult fightResult , List<core.FightCheck.data> checks , core.FightReviewInfo.data fightDetail)
     {
-        C_Balance_CommitFight.data protocol_data = new C_Balance_CommitFight.data();
+        ixvetec.C_Balance_CommitFight.data protocol_data = new ixvetec.C_Balance_CommitFight.data();
         protocol_data.fightResult = fightResult;
         protocol_data.checks.AddRange(checks);
         protocol_data.fightDetail = fightDetail;
@@ -25,7 +25,7 @@ public class make_C2107_Balance_CommitFight : NetworkPacket
         p.Subcode = 7;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_Balance_CommitFight.data");
         try {
-            Serializer.Serialize<C_Balance_CommitFight.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_Balance_CommitFight.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,14 +14,14 @@ public class make_C2108_Balance_RankInfo : NetworkPacket
 
     public static NetworkPacket Make()
     {
-        C_Balance_RankInfo.data protocol_data = new C_Balance_RankInfo.data();
+        ixvetec.C_Balance_RankInfo.data protocol_data = new ixvetec.C_Balance_RankInfo.data();
 
         NetworkPacket p = new make_C2108_Balance_RankInfo();
         p.Opcode = 33;
         p.Subcode = 8;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_Balance_RankInfo.data");
         try {
-            Serializer.Serialize<C_Balance_RankInfo.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_Balance_RankInfo.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

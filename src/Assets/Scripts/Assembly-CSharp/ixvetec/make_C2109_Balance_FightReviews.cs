@@ -14,14 +14,14 @@ public class make_C2109_Balance_FightReviews : NetworkPacket
 
     public static NetworkPacket Make()
     {
-        C_Balance_FightReviews.data protocol_data = new C_Balance_FightReviews.data();
+        ixvetec.C_Balance_FightReviews.data protocol_data = new ixvetec.C_Balance_FightReviews.data();
 
         NetworkPacket p = new make_C2109_Balance_FightReviews();
         p.Opcode = 33;
         p.Subcode = 9;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_Balance_FightReviews.data");
         try {
-            Serializer.Serialize<C_Balance_FightReviews.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_Balance_FightReviews.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

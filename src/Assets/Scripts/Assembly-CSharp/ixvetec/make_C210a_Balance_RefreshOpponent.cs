@@ -14,14 +14,14 @@ public class make_C210a_Balance_RefreshOpponent : NetworkPacket
 
     public static NetworkPacket Make()
     {
-        C_Balance_RefreshOpponent.data protocol_data = new C_Balance_RefreshOpponent.data();
+        ixvetec.C_Balance_RefreshOpponent.data protocol_data = new ixvetec.C_Balance_RefreshOpponent.data();
 
         NetworkPacket p = new make_C210a_Balance_RefreshOpponent();
         p.Opcode = 33;
         p.Subcode = 10;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_Balance_RefreshOpponent.data");
         try {
-            Serializer.Serialize<C_Balance_RefreshOpponent.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_Balance_RefreshOpponent.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

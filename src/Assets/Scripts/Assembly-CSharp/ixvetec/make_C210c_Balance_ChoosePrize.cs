@@ -15,7 +15,7 @@ public class make_C210c_Balance_ChoosePrize : NetworkPacket
 
     public static NetworkPacket Make(List<int> index)
     {
-        C_Balance_ChoosePrize.data protocol_data = new C_Balance_ChoosePrize.data();
+        ixvetec.C_Balance_ChoosePrize.data protocol_data = new ixvetec.C_Balance_ChoosePrize.data();
         protocol_data.index.AddRange(index);
 
         NetworkPacket p = new make_C210c_Balance_ChoosePrize();
@@ -23,7 +23,7 @@ public class make_C210c_Balance_ChoosePrize : NetworkPacket
         p.Subcode = 12;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_Balance_ChoosePrize.data");
         try {
-            Serializer.Serialize<C_Balance_ChoosePrize.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_Balance_ChoosePrize.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,7 +14,7 @@ public class make_C210d_Balance_ReadFightReview : NetworkPacket
 
     public static NetworkPacket Make(long fightId)
     {
-        C_Balance_ReadFightReview.data protocol_data = new C_Balance_ReadFightReview.data();
+        ixvetec.C_Balance_ReadFightReview.data protocol_data = new ixvetec.C_Balance_ReadFightReview.data();
         protocol_data.fightId = fightId;
 
         NetworkPacket p = new make_C210d_Balance_ReadFightReview();
@@ -22,7 +22,7 @@ public class make_C210d_Balance_ReadFightReview : NetworkPacket
         p.Subcode = 13;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_Balance_ReadFightReview.data");
         try {
-            Serializer.Serialize<C_Balance_ReadFightReview.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_Balance_ReadFightReview.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,7 +14,7 @@ public class make_C210e_Balance_RefreshBuyTimes : NetworkPacket
 
     public static NetworkPacket Make(int times)
     {
-        C_Balance_RefreshBuyTimes.data protocol_data = new C_Balance_RefreshBuyTimes.data();
+        ixvetec.C_Balance_RefreshBuyTimes.data protocol_data = new ixvetec.C_Balance_RefreshBuyTimes.data();
         protocol_data.times = times;
 
         NetworkPacket p = new make_C210e_Balance_RefreshBuyTimes();
@@ -22,7 +22,7 @@ public class make_C210e_Balance_RefreshBuyTimes : NetworkPacket
         p.Subcode = 14;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_Balance_RefreshBuyTimes.data");
         try {
-            Serializer.Serialize<C_Balance_RefreshBuyTimes.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_Balance_RefreshBuyTimes.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,7 +14,7 @@ public class make_C2110_Balance_BuyFightTimes : NetworkPacket
 
     public static NetworkPacket Make(int times)
     {
-        C_Balance_BuyFightTimes.data protocol_data = new C_Balance_BuyFightTimes.data();
+        ixvetec.C_Balance_BuyFightTimes.data protocol_data = new ixvetec.C_Balance_BuyFightTimes.data();
         protocol_data.times = times;
 
         NetworkPacket p = new make_C2110_Balance_BuyFightTimes();
@@ -22,7 +22,7 @@ public class make_C2110_Balance_BuyFightTimes : NetworkPacket
         p.Subcode = 16;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_Balance_BuyFightTimes.data");
         try {
-            Serializer.Serialize<C_Balance_BuyFightTimes.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_Balance_BuyFightTimes.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

@@ -14,7 +14,7 @@ public class make_C2111_Balance_BuyRevengeTimes : NetworkPacket
 
     public static NetworkPacket Make(int times)
     {
-        C_Balance_BuyRevengeTimes.data protocol_data = new C_Balance_BuyRevengeTimes.data();
+        ixvetec.C_Balance_BuyRevengeTimes.data protocol_data = new ixvetec.C_Balance_BuyRevengeTimes.data();
         protocol_data.times = times;
 
         NetworkPacket p = new make_C2111_Balance_BuyRevengeTimes();
@@ -22,7 +22,7 @@ public class make_C2111_Balance_BuyRevengeTimes : NetworkPacket
         p.Subcode = 17;
         p.SetDebugStr(CommonUtility.GetInfoPropertys(protocol_data), "ixvetec.C_Balance_BuyRevengeTimes.data");
         try {
-            Serializer.Serialize<C_Balance_BuyRevengeTimes.data>(p.RawDataStream, protocol_data);
+            Serializer.Serialize<ixvetec.C_Balance_BuyRevengeTimes.data>(p.RawDataStream, protocol_data);
         }
         catch (Exception) {
         }

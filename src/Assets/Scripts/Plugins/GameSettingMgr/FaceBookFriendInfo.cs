@@ -62,7 +62,7 @@ public class FaceBookBindInfo
     /// <summary>
     /// 设置信息
     /// </summary>
-    public void SetData(S_FacebookPlayerInfo.data data)
+    public void SetData(ixvetec.S_FacebookPlayerInfo.data data)
     {
         facebookID = data.fbId;
         recvEnergy = data.recvEnergy;

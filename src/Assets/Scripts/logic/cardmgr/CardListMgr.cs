@@ -206,7 +206,7 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
 	private void OnGetCardList(NetworkPacket _msg)
 	{
-		S_CardList.data packetData = _msg.GetPacketData<S_CardList.data>();
+		ixvetec.S_CardList.data packetData = _msg.GetPacketData<ixvetec.S_CardList.data>();
 		cardList.Clear();
 		if (packetData.success)
 		{
@@ -225,13 +225,13 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
 	private void OnGetCardInfoResult(NetworkPacket _msg)
 	{
-		S_CardInfo.data packetData = _msg.GetPacketData<S_CardInfo.data>();
+		ixvetec.S_CardInfo.data packetData = _msg.GetPacketData<ixvetec.S_CardInfo.data>();
 		RefreshCardInfo(packetData.card);
 	}
 
 	private void OnDeleteCardResult(NetworkPacket _msg)
 	{
-		S_DelCard.data packetData = _msg.GetPacketData<S_DelCard.data>();
+		ixvetec.S_DelCard.data packetData = _msg.GetPacketData<ixvetec.S_DelCard.data>();
 		if (packetData.success)
 		{
 			DeleteCard(packetData.sId);
@@ -241,7 +241,7 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
 	private void OnAddCard(NetworkPacket _msg)
 	{
-		S_AddCard.data packetData = _msg.GetPacketData<S_AddCard.data>();
+		ixvetec.S_AddCard.data packetData = _msg.GetPacketData<ixvetec.S_AddCard.data>();
 		RefreshCardInfo(packetData.card);
 		WinMsg.SendMsg(WinMsgType.CardListCountChanged, new object[0]);
         PluginSingleton<ActivityMgr>.Instance.RefreshRedFlag();
@@ -249,7 +249,7 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
 	private void OnCardExpChange(NetworkPacket _msg)
 	{
-		S_CardExpChange.data packetData = _msg.GetPacketData<S_CardExpChange.data>();
+		ixvetec.S_CardExpChange.data packetData = _msg.GetPacketData<ixvetec.S_CardExpChange.data>();
 		CardInfo playerCardInfo = GetPlayerCardInfo(packetData.sId);
 		if (playerCardInfo == null)
 		{
@@ -260,7 +260,7 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
 	private void OnCardLevelChange(NetworkPacket _msg)
 	{
-		S_CardLevelChange.data packetData = _msg.GetPacketData<S_CardLevelChange.data>();
+		ixvetec.S_CardLevelChange.data packetData = _msg.GetPacketData<ixvetec.S_CardLevelChange.data>();
 		CardInfo playerCardInfo = GetPlayerCardInfo(packetData.sId);
 		if (playerCardInfo == null)
 		{
@@ -271,8 +271,8 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
 	private void OnUpgradLeaderSkill(NetworkPacket _msg)
 	{
-		S_UpgradeCardLeaderSkillLvl.data packetData = _msg.GetPacketData<S_UpgradeCardLeaderSkillLvl.data>();
-        if (packetData.res != ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+		ixvetec.S_UpgradeCardLeaderSkillLvl.data packetData = _msg.GetPacketData<ixvetec.S_UpgradeCardLeaderSkillLvl.data>();
+        if (packetData.res != core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
 		{
 			GameMessage.ShowSystemNoticeEx(packetData.res.ToString(), MessageWindowType.SystemPrompt);
 		}
@@ -289,8 +289,8 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
 	private void OnUpgradActiveSkill(NetworkPacket _msg)
 	{
-		S_UpgradeCardActiveSkillLvl.data packetData = _msg.GetPacketData<S_UpgradeCardActiveSkillLvl.data>();
-        if (packetData.res != ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+		ixvetec.S_UpgradeCardActiveSkillLvl.data packetData = _msg.GetPacketData<ixvetec.S_UpgradeCardActiveSkillLvl.data>();
+        if (packetData.res != core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
 		{
 			GameMessage.ShowSystemNoticeEx(packetData.res.ToString(), MessageWindowType.SystemPrompt);
 		}
@@ -307,8 +307,8 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
 	private void OnUpgradPassiveSkill(NetworkPacket _msg)
 	{
-		S_UpgradeCardPassiveSkillLvl.data packetData = _msg.GetPacketData<S_UpgradeCardPassiveSkillLvl.data>();
-        if (packetData.res != ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+		ixvetec.S_UpgradeCardPassiveSkillLvl.data packetData = _msg.GetPacketData<ixvetec.S_UpgradeCardPassiveSkillLvl.data>();
+        if (packetData.res != core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
 		{
 			GameMessage.ShowMessage("PassiveUpgradeFail", new object[0]);
 		}
@@ -333,8 +333,8 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
     private void S0337_CardBreak(NetworkPacket _msg)
     {
-        S_CardBreak.data packetData = _msg.GetPacketData<S_CardBreak.data>();
-        if (packetData.res != ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_CardBreak.data packetData = _msg.GetPacketData<ixvetec.S_CardBreak.data>();
+        if (packetData.res != core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowSystemNoticeEx(packetData.res.ToString(), MessageWindowType.SystemPrompt);
         }
@@ -351,8 +351,8 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
     private void S0338_CardReBreak(NetworkPacket _msg)
     {
-        S_CardReBreak.data packetData = _msg.GetPacketData<S_CardReBreak.data>();
-        if (packetData.res != ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_CardReBreak.data packetData = _msg.GetPacketData<ixvetec.S_CardReBreak.data>();
+        if (packetData.res != core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowSystemNoticeEx(packetData.res.ToString(), MessageWindowType.SystemPrompt);
         }
@@ -360,8 +360,8 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
     private void S0339_CardReBreakComplete(NetworkPacket _msg)
     {
-        S_CardReBreakComplete.data packetData = _msg.GetPacketData<S_CardReBreakComplete.data>();
-        if (packetData.res != ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_CardReBreakComplete.data packetData = _msg.GetPacketData<ixvetec.S_CardReBreakComplete.data>();
+        if (packetData.res != core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowSystemNoticeEx(packetData.res.ToString(), MessageWindowType.SystemPrompt);
         }
@@ -381,8 +381,8 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
     private void S033a_CardReBreakEx(NetworkPacket _msg)
     {
-        S_CardReBreakEx.data packetData = _msg.GetPacketData<S_CardReBreakEx.data>();
-        if (packetData.res != ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_CardReBreakEx.data packetData = _msg.GetPacketData<ixvetec.S_CardReBreakEx.data>();
+        if (packetData.res != core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             GameMessage.ShowSystemNoticeEx(packetData.res.ToString(), MessageWindowType.SystemPrompt);
         }
@@ -390,8 +390,8 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
     private void S0325_InheritFreeTimes(NetworkPacket _msg)
     {
-        S_CardInheritFreeTimes.data packetData = _msg.GetPacketData<S_CardInheritFreeTimes.data>();
-        if (packetData.res == ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
+        ixvetec.S_CardInheritFreeTimes.data packetData = _msg.GetPacketData<ixvetec.S_CardInheritFreeTimes.data>();
+        if (packetData.res == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
             inheritFreeTimes = packetData.freeTimes;
         }
@@ -399,8 +399,8 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
     private void S180a_StarLangLighten(NetworkPacket _msg)
     {
-        S_StarLangLighten.data packetData = _msg.GetPacketData<S_StarLangLighten.data>();
-        if (packetData.result != ProtoEnum.StarLengResult.SLR_SUCC)
+        ixvetec.S_StarLangLighten.data packetData = _msg.GetPacketData<ixvetec.S_StarLangLighten.data>();
+        if (packetData.result != core.ProtoEnum.StarLengResult.StarLeng_Success)
         {
             GameMessage.ShowSystemNoticeEx(packetData.result.ToString(), MessageWindowType.SystemPrompt);
         }
@@ -408,8 +408,8 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
     private void S180b_StarLangUpgrade(NetworkPacket _msg)
     {
-        S_StarLangUpgrade.data packetData = _msg.GetPacketData<S_StarLangUpgrade.data>();
-        if (packetData.result != ProtoEnum.StarLengResult.SLR_SUCC)
+        ixvetec.S_StarLangUpgrade.data packetData = _msg.GetPacketData<ixvetec.S_StarLangUpgrade.data>();
+        if (packetData.result != core.ProtoEnum.StarLengResult.StarLeng_Success)
         {
             GameMessage.ShowSystemNoticeEx(packetData.result.ToString(), MessageWindowType.SystemPrompt);
         }
@@ -417,7 +417,7 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 
     private void S2202_RedUpgrade_UpdateLevel(NetworkPacket _msg)
     {
-        S_RedUpgrade_UpdateLevel.data data = _msg.GetPacketData<S_RedUpgrade_UpdateLevel.data>();
+        ixvetec.S_RedUpgrade_UpdateLevel.data data = _msg.GetPacketData<ixvetec.S_RedUpgrade_UpdateLevel.data>();
         CardInfo cardInfo = GetPlayerCardInfo(data.cardSid);
         if (cardInfo == null)
         {

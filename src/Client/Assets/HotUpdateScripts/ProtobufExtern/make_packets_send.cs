@@ -28,8 +28,8 @@ public class make_C0a39_GuildWar_SaveTeam : NetworkPacket
     data.order = order;
     data.reservePos.AddRange((IEnumerable<core.CheerCard.data>)reservePos);
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a39_GuildWar_SaveTeam();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 57;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 57;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildWar_SaveTeam.data");
     
     try
@@ -58,8 +58,8 @@ public class make_C0a3a_GuildWar_SortTeam : NetworkPacket
     data.id = id;
     data.teamSids.AddRange((IEnumerable<long>)teamSids);
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a3a_GuildWar_SortTeam();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 58;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 58;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildWar_SortTeam.data");
     
     try
@@ -88,8 +88,8 @@ public class make_C0a3b_GuildWar_KickOut : NetworkPacket
     data.id = id;
     data.cid = cid;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a3b_GuildWar_KickOut();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 59;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 59;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildWar_KickOut.data");
     
     try
@@ -121,8 +121,8 @@ public class make_C0a3e_GuildWar_CommitFightRecord : NetworkPacket
     data.checks.AddRange((IEnumerable<core.FightCheck.data>)checks);
     data.cardHpList.AddRange((IEnumerable<core.TDMineInfo.tdCardInfo>)cardHpList);
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a3e_GuildWar_CommitFightRecord();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 62;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 62;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildWar_CommitFightRecord.data");
     
     try
@@ -150,8 +150,8 @@ public class make_C0a3f_GuildWar_QueryRecordDetail : NetworkPacket
     ixvetec.C_GuildWar_QueryRecordDetail.data data = new ixvetec.C_GuildWar_QueryRecordDetail.data();
     data.fightId = fightId;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a3f_GuildWar_QueryRecordDetail();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 63;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 63;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildWar_QueryRecordDetail.data");
     
     try
@@ -178,8 +178,8 @@ public class make_C0a41_GuildWar_QueryGuildWarRankList : NetworkPacket
   {
     ixvetec.C_GuildWar_QueryGuildWarRankList.data data = new ixvetec.C_GuildWar_QueryGuildWarRankList.data();
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a41_GuildWar_QueryGuildWarRankList();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 65;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 65;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildWar_QueryGuildWarRankList.data");
     
     try
@@ -206,8 +206,8 @@ public class make_C0a42_GuildWar_BuyChallengeTimes : NetworkPacket
   {
     ixvetec.C_GuildWar_BuyChallengeTimes.data data = new ixvetec.C_GuildWar_BuyChallengeTimes.data();
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a42_GuildWar_BuyChallengeTimes();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 66;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 66;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildWar_BuyChallengeTimes.data");
     
     try
@@ -234,8 +234,8 @@ public class make_C0a43_GuildPower_GuildRankList : NetworkPacket
   {
     ixvetec.C_GuildPower_GuildRankList.data data = new ixvetec.C_GuildPower_GuildRankList.data();
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a43_GuildPower_GuildRankList();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 67;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 67;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildPower_GuildRankList.data");
     
     try
@@ -262,8 +262,8 @@ public class make_C0a50_GuildFinals_QueryMatchInfo : NetworkPacket
   {
     ixvetec.C_GuildFinals_QueryMatchInfo.data data = new ixvetec.C_GuildFinals_QueryMatchInfo.data();
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a50_GuildFinals_QueryMatchInfo();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 80;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 80;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildFinals_QueryMatchInfo.data");
     
     try
@@ -291,8 +291,8 @@ public class make_C0a51_GuildFinals_BattlefieldInfo : NetworkPacket
     ixvetec.C_GuildFinals_BattlefieldInfo.data data = new ixvetec.C_GuildFinals_BattlefieldInfo.data();
     data.matchType = matchType;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a51_GuildFinals_BattlefieldInfo();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 81;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 81;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildFinals_BattlefieldInfo.data");
     
     try
@@ -319,8 +319,8 @@ public class make_C0a52_GuildFinals_ChallengeInfo : NetworkPacket
   {
     ixvetec.C_GuildFinals_ChallengeInfo.data data = new ixvetec.C_GuildFinals_ChallengeInfo.data();
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a52_GuildFinals_ChallengeInfo();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 82;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 82;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildFinals_ChallengeInfo.data");
     
     try
@@ -347,8 +347,8 @@ public class make_C0a53_GuildFinals_ResetLoseCD : NetworkPacket
   {
     ixvetec.C_GuildFinals_ResetLoseCD.data data = new ixvetec.C_GuildFinals_ResetLoseCD.data();
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a53_GuildFinals_ResetLoseCD();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 83;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 83;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildFinals_ResetLoseCD.data");
     
     try
@@ -378,8 +378,8 @@ public class make_C0a55_GuildFinals_BeginPVPFight : NetworkPacket
     data.serverId = serverId;
     data.playerId = playerId;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a55_GuildFinals_BeginPVPFight();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 85;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 85;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildFinals_BeginPVPFight.data");
     
     try
@@ -411,8 +411,8 @@ public class make_C0a56_GuildFinals_CommitPVPFight : NetworkPacket
     data.fightReview = fightReview;
     data.checks.AddRange((IEnumerable<core.FightCheck.data>)checks);
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a56_GuildFinals_CommitPVPFight();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 86;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 86;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildFinals_CommitPVPFight.data");
     
     try
@@ -440,8 +440,8 @@ public class make_C0a57_GuildFinals_BeginPVEFight : NetworkPacket
     ixvetec.C_GuildFinals_BeginPVEFight.data data = new ixvetec.C_GuildFinals_BeginPVEFight.data();
     data.type = type;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a57_GuildFinals_BeginPVEFight();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 87;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 87;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildFinals_BeginPVEFight.data");
     
     try
@@ -471,8 +471,8 @@ public class make_C0a58_GuildFinals_CommitPVEFight : NetworkPacket
     data.killCount = killCount;
     data.score = score;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a58_GuildFinals_CommitPVEFight();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 88;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 88;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildFinals_CommitPVEFight.data");
     
     try
@@ -501,8 +501,8 @@ public class make_C0a5a_GuildFinals_PointFightRecords : NetworkPacket
     data.matchType = matchType;
     data.guildId = guildId;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a5a_GuildFinals_PointFightRecords();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 90;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 90;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildFinals_PointFightRecords.data");
     
     try
@@ -531,8 +531,8 @@ public class make_C0a5b_GuildFinals_PointFightDetail : NetworkPacket
     data.matchType = matchType;
     data.fightId = fightId;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0a5b_GuildFinals_PointFightDetail();
-    networkPacket.Opcode = (ushort) 10;
-    networkPacket.Subcode = (ushort) 91;
+    networkPacket.Opcode = 10;
+    networkPacket.Subcode = 91;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GuildFinals_PointFightDetail.data");
     
     try
@@ -560,8 +560,8 @@ public class make_C0b01_GiftExchange : NetworkPacket
     ixvetec.C_GiftExchange.data data = new ixvetec.C_GiftExchange.data();
     data.serialNum = serialNum;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0b01_GiftExchange();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 1;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 1;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_GiftExchange.data");
     
     try
@@ -589,8 +589,8 @@ public class make_C0b02_ChangePlayerIcon : NetworkPacket
     ixvetec.C_ChangePlayerIcon.data data = new ixvetec.C_ChangePlayerIcon.data();
     data.refCardID = refCardID;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0b02_ChangePlayerIcon();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 2;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 2;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_ChangePlayerIcon.data");
     
     try
@@ -618,8 +618,8 @@ public class make_C0b03_RenamePlayer : NetworkPacket
     ixvetec.C_RenamePlayer.data data = new ixvetec.C_RenamePlayer.data();
     data.newName = newName;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0b03_RenamePlayer();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 3;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 3;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_RenamePlayer.data");
     
     try
@@ -647,8 +647,8 @@ public class make_C0b06_BuyGridLimit : NetworkPacket
     ixvetec.C_BuyGridLimit.data data = new ixvetec.C_BuyGridLimit.data();
     data.type = type;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0b06_BuyGridLimit();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 6;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 6;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_BuyGridLimit.data");
     
     try
@@ -676,8 +676,8 @@ public class make_C0b07_ChangePlayerIconBorder : NetworkPacket
     ixvetec.C_ChangePlayerIconBorder.data data = new ixvetec.C_ChangePlayerIconBorder.data();
     data.borderId = borderId;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0b07_ChangePlayerIconBorder();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 7;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 7;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_ChangePlayerIconBorder.data");
     
     try
@@ -704,8 +704,8 @@ public class make_C0b08_PlayerBorderIconList : NetworkPacket
   {
     ixvetec.C_PlayerBorderIconList.data data = new ixvetec.C_PlayerBorderIconList.data();
     NetworkPacket networkPacket = (NetworkPacket) new make_C0b08_PlayerBorderIconList();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 8;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 8;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_PlayerBorderIconList.data");
     
     try
@@ -732,8 +732,8 @@ public class make_C0b0f_SettingList : NetworkPacket
   {
     ixvetec.C_SettingList.data data = new ixvetec.C_SettingList.data();
     NetworkPacket networkPacket = (NetworkPacket) new make_C0b0f_SettingList();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 15;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 15;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_SettingList.data");
     
     try
@@ -760,8 +760,8 @@ public class make_C0ba0_LadderArena_QueryInfo : NetworkPacket
   {
     ixvetec.C_LadderArena_QueryInfo.data data = new ixvetec.C_LadderArena_QueryInfo.data();
     NetworkPacket networkPacket = (NetworkPacket) new make_C0ba0_LadderArena_QueryInfo();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 160;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 160;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_LadderArena_QueryInfo.data");
     
     try
@@ -789,8 +789,8 @@ public class make_C0ba6_LadderArena_SelectFreeCard : NetworkPacket
     ixvetec.C_LadderArena_SelectFreeCard.data data = new ixvetec.C_LadderArena_SelectFreeCard.data();
     data.freeId = freeId;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0ba6_LadderArena_SelectFreeCard();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 166;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 166;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_LadderArena_SelectFreeCard.data");
     
     try
@@ -817,8 +817,8 @@ public class make_C0bb0_LadderArena_TeamList : NetworkPacket
   {
     ixvetec.C_LadderArena_TeamList.data data = new ixvetec.C_LadderArena_TeamList.data();
     NetworkPacket networkPacket = (NetworkPacket) new make_C0bb0_LadderArena_TeamList();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 176;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 176;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_LadderArena_TeamList.data");
     
     try
@@ -846,8 +846,8 @@ public class make_C0bb1_LadderArena_SaveTeamList : NetworkPacket
     ixvetec.C_LadderArena_SaveTeamList.data data = new ixvetec.C_LadderArena_SaveTeamList.data();
     data.teamList.AddRange((IEnumerable<core.LadderArenaTeam.data>)teamList);
     NetworkPacket networkPacket = (NetworkPacket) new make_C0bb1_LadderArena_SaveTeamList();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 177;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 177;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_LadderArena_SaveTeamList.data");
     
     try
@@ -875,8 +875,8 @@ public class make_C0bb5_LadderArena_BeginSearch : NetworkPacket
     ixvetec.C_LadderArena_BeginSearch.data data = new ixvetec.C_LadderArena_BeginSearch.data();
     data.type = type;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0bb5_LadderArena_BeginSearch();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 181;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 181;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_LadderArena_BeginSearch.data");
     
     try
@@ -904,8 +904,8 @@ public class make_C0bb6_LadderArena_BeginFight : NetworkPacket
     ixvetec.C_LadderArena_BeginFight.data data = new ixvetec.C_LadderArena_BeginFight.data();
     data.fightID = fightID;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0bb6_LadderArena_BeginFight();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 182;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 182;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_LadderArena_BeginFight.data");
     
     try
@@ -937,8 +937,8 @@ public class make_C0bb7_LadderArena_CommitRoundResult : NetworkPacket
     data.fightReview = fightReview;
     data.checks.AddRange((IEnumerable<core.FightCheck.data>)checks);
     NetworkPacket networkPacket = (NetworkPacket) new make_C0bb7_LadderArena_CommitRoundResult();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 183;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 183;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_LadderArena_CommitRoundResult.data");
     
     try
@@ -965,8 +965,8 @@ public class make_C0bba_LadderArena_FightRecordList : NetworkPacket
   {
     ixvetec.C_LadderArena_FightRecordList.data data = new ixvetec.C_LadderArena_FightRecordList.data();
     NetworkPacket networkPacket = (NetworkPacket) new make_C0bba_LadderArena_FightRecordList();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 186;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 186;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_LadderArena_FightRecordList.data");
     
     try
@@ -995,8 +995,8 @@ public class make_C0bbb_LadderArena_FightRecordDetail : NetworkPacket
     data.fightId = fightId;
     data.round = round;
     NetworkPacket networkPacket = (NetworkPacket) new make_C0bbb_LadderArena_FightRecordDetail();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 187;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 187;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_LadderArena_FightRecordDetail.data");
     
     try
@@ -1023,8 +1023,8 @@ public class make_C0bc0_LadderArena_PlayerRank : NetworkPacket
   {
     ixvetec.C_LadderArena_PlayerRank.data data = new ixvetec.C_LadderArena_PlayerRank.data();
     NetworkPacket networkPacket = (NetworkPacket) new make_C0bc0_LadderArena_PlayerRank();
-    networkPacket.Opcode = (ushort) 11;
-    networkPacket.Subcode = (ushort) 192;
+    networkPacket.Opcode = 11;
+    networkPacket.Subcode = 192;
     networkPacket.SetDebugStr(CommonUtility.GetInfoPropertys((object) data, null), "ixvetec.C_LadderArena_PlayerRank.data");
     
     try

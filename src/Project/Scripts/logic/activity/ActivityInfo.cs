@@ -10,7 +10,7 @@ public class ActivityInfo
     public DateTime beginTime = DateTime.Now;
     public DateTime endTime = DateTime.Now;
 
-    public void SetData(GuildRewardActivityInfo.data _data)
+    public void SetData(core.GuildRewardActivityInfo.data _data)
     {
         aId = _data.aid;
         title = _data.title;

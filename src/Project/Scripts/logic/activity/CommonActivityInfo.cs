@@ -14,7 +14,7 @@ public class ActivityRankInfo
     public int teamLevel;
     public int vipLvl;
 
-    public void SetData(FGActivityRankInfo.data _t, bool ts)
+    public void SetData(core.FGActivityRankInfo.data _t, bool ts)
     {
         cid = _t.cid;
         score = _t.score;
@@ -34,7 +34,7 @@ public class RankRewardInfo
     public List<RewardStruct> rewardList = new List<RewardStruct>();
 
     //军团奖励中每个rank都有自己的奖励
-    public void SetData(List<UniformItem.data> _prize, int _rank)
+    public void SetData(List<core.UniformItem.data> _prize, int _rank)
     {
         rewardList = RefReward.GetRewardList(_prize);
         rank = _rank;
@@ -61,7 +61,7 @@ public class RankRewardInfo
     }
 
     //竞技场的区间排名奖励
-    public void SetData(List<UniformItem.data> _prize, int _begin, int _end)
+    public void SetData(List<core.UniformItem.data> _prize, int _begin, int _end)
     {
         rewardList = RefReward.GetRewardList(_prize);
         rank = _begin;
@@ -76,7 +76,7 @@ public class PlayerReturnRwdInfo
     public eLoginBtnType btnStatus = eLoginBtnType.eLBT_TomorrowDay;//显示按钮状态
     public List<RewardStruct> rwdItemList = new List<RewardStruct>();//奖励物品
 
-    public PlayerReturnRwdInfo(PrizeGroup.data _data)
+    public PlayerReturnRwdInfo(core.PrizeGroup.data _data)
     {
         dayIdx = _data.days;
         status = (FetchStatus)_data.status;

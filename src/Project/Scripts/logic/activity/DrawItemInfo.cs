@@ -6,19 +6,19 @@ public class DrawItemInfo
     public int grid;
     public RewardStruct reward;
     
-    public void SetData(RLActivityLottery.data _data)
+    public void SetData(core.RLActivityLottery.data _data)
     {
         grid = _data.grid;
         reward = new RewardStruct(RefUniformItem.GetRef(_data.itemID), _data.itemCount);
     }
 
-    public void SetData(CLActivityLottery.data _data)
+    public void SetData(core.CLActivityLottery.data _data)
     {
         grid = _data.grid;
         reward = new RewardStruct(RefUniformItem.GetRef(_data.itemID), _data.itemCount);
     }
 
-    public void SetData(UniformItem.data _data, int _grid)
+    public void SetData(core.UniformItem.data _data, int _grid)
     {
         grid = _grid;
         reward = new RewardStruct(RefUniformItem.GetRef(_data.itemID), _data.count);

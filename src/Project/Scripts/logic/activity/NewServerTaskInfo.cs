@@ -14,7 +14,7 @@ public class NewServerTaskInfo
     public FetchStatus status = FetchStatus.Cannot;
     public List<RewardStruct> rwdItemList = new List<RewardStruct>();
 
-    public void SetData(NS7ActivityAward.data _data)
+    public void SetData(core.NS7ActivityAward.data _data)
     {
         awardID = _data.awardID;
         status = (FetchStatus)_data.status;

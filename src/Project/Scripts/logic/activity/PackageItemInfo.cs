@@ -8,7 +8,7 @@ public class FCStatusInfo
     public List<RewardStruct> itemList = new List<RewardStruct>();
     public int remainTimes;
 
-    public FCStatusInfo(FestivalCollectStatus.data _data)
+    public FCStatusInfo(core.FestivalCollectStatus.data _data)
     {
         collectId = _data.refid;
         condition.Clear();
@@ -61,7 +61,7 @@ public class ExchangeInfo
         }
     }
 
-    public void SetData(ExchangeRewardInfo.data _data)
+    public void SetData(core.ExchangeRewardInfo.data _data)
     {
         groupId = _data.refid;
         recieved = _data.recieved;

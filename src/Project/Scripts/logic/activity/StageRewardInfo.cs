@@ -12,14 +12,14 @@ public class StageRewardInfo
     public List<RewardStruct> rwdItemList = new List<RewardStruct>();
     public FetchStatus status;
 
-    public void SetData(TreasureHuntActivity.huntNumAward _data)
+    public void SetData(core.TreasureHuntActivity.huntNumAward _data)
     {
         stage = _data.num;
         rwdItemList = RefReward.GetRewardList(_data.itemList);
         status = (FetchStatus)_data.fetchStatus;
     }
 
-    public void SetData(IPActivityAward.data _data)
+    public void SetData(core.IPActivityAward.data _data)
     {
         rewardID = _data.awardID;
         status = (FetchStatus)_data.status;
@@ -27,7 +27,7 @@ public class StageRewardInfo
         rwdItemList = RefReward.GetRewardList(_data.itemList);
     }
 
-    public void SetData(ARActivityAward.data _data)
+    public void SetData(core.ARActivityAward.data _data)
     {
         rewardID = _data.awardID;
         status = (FetchStatus)_data.status;
@@ -35,14 +35,14 @@ public class StageRewardInfo
         rwdItemList = RefReward.GetRewardList(_data.itemList);
     }
 
-    public void SetData(CUActivityAward.data _data)
+    public void SetData(core.CUActivityAward.data _data)
     {
         rewardID = _data.awardID;
         status = (FetchStatus)_data.status;
         rwdItemList = RefReward.GetRewardList(_data.itemList);
     }
 
-    public void SetData(RichRisk.RewardStatus _data)
+    public void SetData(core.RichRisk.RewardStatus _data)
     {
         rewardID = _data.ID;
         status = (FetchStatus)_data.status;
@@ -80,7 +80,7 @@ public class StageRewardInfo
 public class OnceRechargeRwdInfo : StageRewardInfo
 {
     public int selectedItem;
-    public void SetData(ORActivityAward.data _data)
+    public void SetData(core.ORActivityAward.data _data)
     {
         rewardID = _data.awardID;
         status = (FetchStatus)_data.status;

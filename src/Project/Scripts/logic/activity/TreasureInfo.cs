@@ -31,7 +31,7 @@ public class CollectGiftInfo
     public List<RewardStruct> condition = new List<RewardStruct>();
     public List<RewardStruct> itemList = new List<RewardStruct>();
 
-    public CollectGiftInfo(CollectRewardInfo.data _data)
+    public CollectGiftInfo(core.CollectRewardInfo.data _data)
     {
         aId = _data.aid;
         describe = _data.describe;
@@ -83,7 +83,7 @@ public class TreasureInfo : ActivityInfo
     public List<StageRewardInfo> numAwards = new List<StageRewardInfo>();
     public List<RankRewardInfo> rankAwards = new List<RankRewardInfo>();
 
-    public void SetData(TreasureHuntActivity.info _data, List<UniformItem.data> _otherPrize)
+    public void SetData(core.TreasureHuntActivity.info _data, List<core.UniformItem.data> _otherPrize)
     {
         aId = _data.aid;
         title = _data.title;
@@ -104,7 +104,7 @@ public class TreasureInfo : ActivityInfo
         rankAwards.Clear();
         for (int i = 0; i < _data.rankAwards.Count; i++)
         {
-            TreasureHuntActivity.huntRankAward _info = _data.rankAwards[i];
+            core.TreasureHuntActivity.huntRankAward _info = _data.rankAwards[i];
             int maxRank = Mathf.Min(_info.maxRank, PluginSingleton<GeneralDefine>.Instance.ActivityMaxReward);
             for (int stage = _info.minRank; stage <= maxRank; stage++)
             {
@@ -132,10 +132,10 @@ public class CrystalDrawInfo:ActivityInfo
     public int tenCrystalConsume;
     public string lastWinner;
     public List<DrawItemInfo> drawItemList = new List<DrawItemInfo>();
-    public List<CrystalDrawAwarded.data> awardedList = new List<CrystalDrawAwarded.data>();
+    public List<core.CrystalDrawAwarded.data> awardedList = new List<core.CrystalDrawAwarded.data>();
     public int pond;
 
-    public void SetData(CrystalDrawLottery.data _data)
+    public void SetData(core.CrystalDrawLottery.data _data)
     {
         aId = _data.aid;
         title = _data.title;
@@ -177,7 +177,7 @@ public class VipGiftInfo
     public int price;
     public int rebatePrice;
 
-    public void SetData(VipActivityAward.data _data)
+    public void SetData(core.VipActivityAward.data _data)
     {
         rewardID = _data.awardID;
         rwdItemList = RefReward.GetRewardList(_data.itemList);
@@ -200,7 +200,7 @@ public class SignRwdInfo
     public int month;
     public List<RewardStruct> itemList = new List<RewardStruct>();
 
-    public void SetData(SignInPrize.data _data)
+    public void SetData(core.SignInPrize.data _data)
     {
         month = _data.aid;
         itemList = RefReward.GetNoStackRewardList(_data.itemList);
@@ -235,7 +235,7 @@ public class RankActivityInfo: ActivityInfo
         rewardList.Clear();
         for (int i = 0; i < data.prizeList.Count; i++)
         {
-            RankPrizeInfo.data _data = data.prizeList[i];
+            core.RankPrizeInfo.data _data = data.prizeList[i];
             int maxStage = Mathf.Min(_data.toRank, PluginSingleton<GeneralDefine>.Instance.ActivityMaxReward);
             for (int stage = _data.fromRank; stage <= maxStage; stage++)
             {
@@ -266,7 +266,7 @@ public class RankActivityInfo: ActivityInfo
         rewardList.Clear();
         for (int i = 0; i < data.prizeList.Count; i++)
         {
-            RankPrizeInfo.data _data = data.prizeList[i];
+            core.RankPrizeInfo.data _data = data.prizeList[i];
             int maxStage = Mathf.Min(_data.toRank, PluginSingleton<GeneralDefine>.Instance.ActivityMaxReward);
             for (int stage = _data.fromRank; stage <= maxStage; stage++)
             {
@@ -300,8 +300,8 @@ public class RebateStoreInfo : ActivityInfo
     public StoreType storeType;
     public List<int> goodTypes = new List<int>();
     public int discount;
-    public RSActivityInfo.data data;
-    public void SetData(RSActivityInfo.data _data)
+    public core.RSActivityInfo.data data;
+    public void SetData(core.RSActivityInfo.data _data)
     {
         data = _data;
         aId = _data.aid;
@@ -408,7 +408,7 @@ public class GuildReward : StageRewardInfo
     public int vip;
     public string name;
     public List<RewardStruct> shareRewards = new List<RewardStruct>();
-    public void SetData(GuildRewardActivityAward.data _data)
+    public void SetData(core.GuildRewardActivityAward.data _data)
     {
         rewardID = stage = _data.awardID;
         rwdItemList = RefReward.GetRewardList(_data.awardList);
@@ -449,9 +449,9 @@ public class DailyRechargeInfo
     public System.DateTime dtBegin;
     public System.DateTime dtEnd;
     public int openDay;
-    public DRActivityInfo.data data;
+    public core.DRActivityInfo.data data;
 
-    public void SetData(DRActivityInfo.data _info)
+    public void SetData(core.DRActivityInfo.data _info)
     {
         data = _info;
         begin = _info.beginTime * 1000L;
@@ -470,7 +470,7 @@ public class SuperSpecialDrawInfo
     public string title;
     public int probability;
 
-    public void SetData(KrTimeLimitInfo.data _data)
+    public void SetData(core.KrTimeLimitInfo.data _data)
     {
         beginTime = TimeUtil.FromUTCByTimeZone(_data.beginTime * 1000L);
         endTime = TimeUtil.FromUTCByTimeZone(_data.endTime * 1000L);
@@ -488,7 +488,7 @@ public class DailyRechargeReward
     public FetchStatus status;
     public List<RewardStruct> itemList = new List<RewardStruct>();
 
-    public void SetData(DailyRechargeAward.data _data)
+    public void SetData(core.DailyRechargeAward.data _data)
     {
         day = _data.openDay;
         recharge = _data.recharge;
@@ -507,8 +507,8 @@ public class DreamGiftInfo : System.IComparable<DreamGiftInfo>
 {
     public RechargeInfo rechargeData;
     public int aId;
-    public DGActivityInfo.GiftLabel giftLable;
-    public DGActivityInfo.GiftType giftType;
+    public core.DGActivityInfo.GiftLabel giftLable;
+    public core.DGActivityInfo.GiftType giftType;
     public System.DateTime onSaleTime;
     public System.DateTime offSaleTime;
     public System.DateTime serverTime;
@@ -516,7 +516,7 @@ public class DreamGiftInfo : System.IComparable<DreamGiftInfo>
     public int remainTime;
     public int onSaleRemain;
     public int offSaleRemain;
-    public void SetData(DGActivityInfo.data _data, int _serverTime)
+    public void SetData(core.DGActivityInfo.data _data, int _serverTime)
     {
         aId = _data.aid;
         remainTime = _data.remainTime;

@@ -402,6 +402,8 @@ public enum eActivityType {
   eAT_DreamGift = 38,
   eAT_Unfixed = 39,
   eAT_Cnt = 40,
+  eAT_LoginPrize = 41,
+  eAT_RegularPrize = 42,
 }
 
 public enum eLoginBtnType {
@@ -437,60 +439,4 @@ public enum YvNet
     YvNetConnect, 
     
 };
-}
-
-namespace ProtoBuf
-{
-    public enum DataFormat
-    {
-        Default,
-        ZigZag,
-        TwosComplement,
-        FixedSize,
-        Group
-    }
-} //end namespace ProtoBuf
-
-namespace ProtoBuf.Serializers
-{
-    interface IProtoTypeSerializer : IProtoSerializer
-    {
-        bool HasCallbacks(ProtoBuf.Meta.TypeModel.CallbackType callbackType);
-        bool CanCreateInstance();
-        object CreateInstance(ProtoReader source);
-        void Callback(object value, ProtoBuf.Meta.TypeModel.CallbackType callbackType, SerializationContext context);
-    }
-    interface ISerializerProxy
-    {
-        IProtoSerializer Serializer { get; }
-    }
-}
-
-namespace ProtoBuf
-{
-    /// <summary>
-    /// Applies common rules that are usually applied to serialized data (such as
-    /// the appending/removing of prefixes)
-    /// </summary>
-    public enum PrefixStyle
-    {
-        /// <summary>
-        /// No length prefix is present; each serializer will need to identify the length of data it
-        /// consumes. This may require the use of "virtual" sub-streams.
-        /// </summary>
-        None,
-        /// <summary>
-        /// A base-128 length prefix is present before each chunk. Base-128 is a little-endian variable-length
-        /// integer format, where the most significant bit indicates continuation.
-        /// </summary>
-        Base128,
-        /// <summary>
-        /// A fixed-length (little-endian) 32-bit prefix is present before each chunk.
-        /// </summary>
-        Fixed32,
-        /// <summary>
-        /// A fixed-length (big-endian) 32-bit prefix is present before each chunk.
-        /// </summary>
-        Fixed32BigEndian
-    }
 }

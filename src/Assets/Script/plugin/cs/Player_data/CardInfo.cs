@@ -1250,7 +1250,7 @@ public class CardInfo {
 
             int limitLevel = GetSkillLimitLevel(i);
             if (limitLevel < level
-                && ItemMgr.CheckItemCount(PrizeType.Gold, skillInfo.GetUpgradeCost(limitLevel))
+                && ItemMgr.CheckItemCount(PrizeType.Gold, skillInfo.GetUpgradeCost(limitLevel), 0)
                 && PluginSingleton<PlayerInforMgr>.Instance.CheckCurrency(PrizeType.SkillPoint, PluginSingleton<GeneralDefine>.Instance.UpgradeSkillSPCost)) {
                 return i;
             }

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using WXB;
 
 public class RefTreasureHunt : RefBase
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using WXB;
 
 /// <summary>
 /// 试炼积分奖励配置

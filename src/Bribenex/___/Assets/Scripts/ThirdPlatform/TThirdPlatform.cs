@@ -156,7 +156,7 @@ public class TThirdPlatform : MonoBehaviour, IThirdPlatform {
         string orderID = orderResult[0];
         string signStr  = orderResult[1];
         string sandBoxStr = orderResult[2];
-        CrystalNetClient.Session.session.Send(CrystalNetClient.make_C0974_NotifyBuyCrystal.Make(orderID, signStr, sandBoxStr));
+        Session.session.Send(make_C0974_NotifyBuyCrystal.Make(orderID, signStr, sandBoxStr));
     }
 
 
@@ -171,7 +171,7 @@ public class TThirdPlatform : MonoBehaviour, IThirdPlatform {
         }
         string orderID = orderResult[0];
         string signStr = orderResult[1];
-        CrystalNetClient.Session.session.Send(CrystalNetClient.make_C097A_NaverNotifyBuyCrystal.Make(orderID, signStr));
+        Session.session.Send(make_C097A_NaverNotifyBuyCrystal.Make(orderID, signStr));
     }
 
 
@@ -198,7 +198,7 @@ public class TThirdPlatform : MonoBehaviour, IThirdPlatform {
             return;
         }
 
-        CrystalNetClient.Session.session.Send(CrystalNetClient.make_C1103_PlayerCheat.Make(appName));
+        Session.session.Send(make_C1103_PlayerCheat.Make(appName));
     }
 
     /// <summary>
@@ -352,12 +352,12 @@ public class TThirdPlatform : MonoBehaviour, IThirdPlatform {
         string orderID = orderResult[0];
         string signStr = orderResult[1];
         string sandBoxStr = orderResult[2];
-        CrystalNetClient.Session.session.Send(CrystalNetClient.make_C097B_TStoreNotifyBuyCrystal.Make(orderID, signStr, sandBoxStr));
+        Session.session.Send(make_C097B_TStoreNotifyBuyCrystal.Make(orderID, signStr, sandBoxStr));
     }
 
     public void onAppStorePayOrderIDCallBack(string _orderIDCallBack)
     {
-        CrystalNetClient.Session.session.Send(CrystalNetClient.make_C0979_IosNotifyBuyCrystal.Make(_orderIDCallBack, PluginSingleton<ThirdPlatformMgr>.Instance.thirdPlatformAccessType.ToString()));
+        Session.session.Send(make_C0979_IosNotifyBuyCrystal.Make(_orderIDCallBack, PluginSingleton<ThirdPlatformMgr>.Instance.thirdPlatformAccessType.ToString()));
     }
 
     public void OnGetIOSIDFA(string iosIDFA)
@@ -538,18 +538,18 @@ public class TThirdPlatform : MonoBehaviour, IThirdPlatform {
 
     public void OnRUShareCallBack(string platformType)
     {
-		CrystalNetClient.Session.session.Send(CrystalNetClient.make_C1300_FacebookShareDaily.Make());
+		Session.session.Send(make_C1300_FacebookShareDaily.Make());
     }
 
     public void Send_AccountBind(string _platform, List<string> _params, long _uid, long _cid, int _pid, int _sid)
     {
         string _deviceID = PluginSingleton<ThirdPlatformMgr>.Instance.loginedDeviceID;
-        CrystalNetClient.Session.MJSession.Send(CrystalNetClient.make_Af158_AccountBind.Make(_deviceID, _platform, _params, _uid, _cid, _pid, _sid));
+        Session.MJSession.Send(make_Af158_AccountBind.Make(_deviceID, _platform, _params, _uid, _cid, _pid, _sid));
     }
 
     public void Send_SwitchAccount(string _platform, List<string> _params)
     {
-        CrystalNetClient.Session.MJSession.Send(CrystalNetClient.make_Af15a_SwitchBindAccount.Make(_platform, _params));
+        Session.MJSession.Send(make_Af15a_SwitchBindAccount.Make(_platform, _params));
     }
     #endregion
 

@@ -626,7 +626,7 @@ public class PlayerInforMgr : PluginSingleton<PlayerInforMgr>
 	private void OnPlayerMoneyChange(NetworkPacket _packet)
 	{
 		ixvetec.S_PlayerMoneyChange.data packetData = _packet.GetPacketData<ixvetec.S_PlayerMoneyChange.data>();
-		this.playerInfo.money = (long)packetData.gold;
+		this.playerInfo.money = (int)packetData.gold;
 		this.playerInfo.crystal = packetData.crystal;
 		this.playerInfo.token = packetData.tokens;
 		WinMsg.SendMsg(WinMsgType.UpdateUniformItem, new object[]
@@ -638,7 +638,7 @@ public class PlayerInforMgr : PluginSingleton<PlayerInforMgr>
 	private void OnPlayerExpChange(NetworkPacket _packet)
 	{
 		ixvetec.S_PlayerExpChange.data packetData = _packet.GetPacketData<ixvetec.S_PlayerExpChange.data>();
-		this.playerInfo.exp = (long)packetData.exp;
+		this.playerInfo.exp = (int)packetData.exp;
 		this.playerInfo.teamLevel = packetData.teamLvl;
 		WinMsg.SendMsg(WinMsgType.UpdateUniformItem, new object[]
 		{
@@ -682,7 +682,7 @@ public class PlayerInforMgr : PluginSingleton<PlayerInforMgr>
 		ixvetec.S_PlayerFriendshipChange.data packetData = _msg.GetPacketData<ixvetec.S_PlayerFriendshipChange.data>();
 		if (this.playerInfo != null)
 		{
-			this.playerInfo.friendPoint = (long)packetData.friendship;
+			this.playerInfo.friendPoint = (int)packetData.friendship;
 		}
 		WinMsg.SendMsg(WinMsgType.UpdateUniformItem, new object[]
 		{
@@ -708,7 +708,7 @@ public class PlayerInforMgr : PluginSingleton<PlayerInforMgr>
 		ixvetec.S_PlayerSoulStoneChange.data packetData = _msg.GetPacketData<ixvetec.S_PlayerSoulStoneChange.data>();
 		if (this.playerInfo != null)
 		{
-			this.playerInfo.soulStone = (long)packetData.soulStone;
+			this.playerInfo.soulStone = (int)packetData.soulStone;
 		}
 		WinMsg.SendMsg(WinMsgType.UpdateUniformItem, new object[]
 		{
@@ -734,7 +734,7 @@ public class PlayerInforMgr : PluginSingleton<PlayerInforMgr>
 		ixvetec.S_PlayerFameChange.data packetData = _msg.GetPacketData<ixvetec.S_PlayerFameChange.data>();
 		if (this.playerInfo != null)
 		{
-			this.playerInfo.fame = (long)packetData.fame;
+			this.playerInfo.fame = (int)packetData.fame;
 		}
 		WinMsg.SendMsg(WinMsgType.UpdateUniformItem, new object[]
 		{
@@ -906,7 +906,7 @@ public class PlayerInforMgr : PluginSingleton<PlayerInforMgr>
 	private void ChangePlayerIconBorder(NetworkPacket _msg)
 	{
 		ixvetec.S_ChangePlayerIconBorder.data packetData = _msg.GetPacketData<ixvetec.S_ChangePlayerIconBorder.data>();
-		if (packetData.ret == ixvetec.S_ChangePlayerIconBorder.ret_code.SUCCESS)
+		if (packetData.ret == core.ProtoEnum.SettingResult.ERR_SUCCESS_SETTING)
 		{
 			PluginSingleton<PlayerInforMgr>.Instance.playerInfo.borderId = packetData.borderId;
 		}

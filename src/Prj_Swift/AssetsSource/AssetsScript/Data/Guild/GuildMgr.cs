@@ -159,7 +159,7 @@ public class GuildMgr : PluginSingleton<GuildMgr>
     void OnCreateGuild(NetworkPacket _msg)
     {
         ixvetec.S_CreateGuild.data data = _msg.GetPacketData<ixvetec.S_CreateGuild.data>();
-        if(data.reason == core.ProtoEnum.GuildCeateReason.OK)
+        if(data.reason == core.ProtoEnum.GuildCreateResult.Success)
         {
             Send_RequireGuildInfo();
         }
@@ -169,9 +169,9 @@ public class GuildMgr : PluginSingleton<GuildMgr>
         ixvetec.S_RequestJoinGuild.data data = _msg.GetPacketData<ixvetec.S_RequestJoinGuild.data>();
         switch (data.result)
         { 
-            case core.ProtoEnum.GuildJoinResult.MEMBER_IS_FULL:
+            case core.ProtoEnum.GuildJoinResult.GuildJoin_GuildMemberFull:
                 break;
-            case core.ProtoEnum.GuildJoinResult.SUCC:
+            case core.ProtoEnum.GuildJoinResult.GuildJoin_Success:
                 if(queryGuildInfo != null && queryGuildInfo.sid == data.guildID)
                 {
                     queryGuildInfo.hasRequest = true;
@@ -469,7 +469,7 @@ public class GuildMgr : PluginSingleton<GuildMgr>
         BuildingDonateTimes times = PluginSingleton<GuildDonateMgr>.Instance.GetDonateTimes(_type);
         int donateCount = PluginSingleton<GeneralDefine>.Instance.DailyGoldDonateTimes - times.donateGoldCount;
         return donateCount > 0
-            && PluginSingleton<PlayerInforMgr>.Instance.CheckCurrency(core.ProtoEnum.PrizeType.Gold, PluginSingleton<GeneralDefine>.Instance.DonateGoldNum, false);
+            && PluginSingleton<PlayerInforMgr>.Instance.CheckCurrency(PrizeType.Gold, PluginSingleton<GeneralDefine>.Instance.DonateGoldNum, false);
     }
     /// <summary>
     /// 显示副本按钮红点
@@ -481,14 +481,14 @@ public class GuildMgr : PluginSingleton<GuildMgr>
     }
     public bool ShowGuildWarTip()
     {
-        TimeSpan timespan = PluginSingleton<net.VersionMgr>.Instance.Now - PluginSingleton<GuildMgr>.Instance.memberInfo.joinTime;
-        if (PluginSingleton<GuildWarMgr>.Instance.guildWarInfo.state == core.ProtoEnum.GuildWarState.Plunder&&
+        TimeSpan timespan = PluginSingleton<VersionMgr>.Instance.Now - PluginSingleton<GuildMgr>.Instance.memberInfo.joinTime;
+        if (PluginSingleton<GuildWarMgr>.Instance.guildWarInfo.state == GuildWarState.Plunder&&
             timespan.TotalSeconds >= PluginSingleton<GeneralDefine>.Instance.JoinTimeForGuildWar &&
             PluginSingleton<GeneralDefine>.Instance.GuildWarDailyChallengeCount > PluginSingleton<DailyRefreshValueMgr>.Instance.GetDailyRefreshValue(DailyRefresh_ValueType.GuildWarChallenge))
         {
             return true;
         }
-        else if(PluginSingleton<GuildWarMgr>.Instance.guildWarInfo.state == core.ProtoEnum.GuildWarState.GuildBattle &&
+        else if(PluginSingleton<GuildWarMgr>.Instance.guildWarInfo.state == GuildWarState.GuildBattle &&
             PluginSingleton<GuildFinalMgr>.Instance.CheckHasSlefMatch())
         {
             return true;

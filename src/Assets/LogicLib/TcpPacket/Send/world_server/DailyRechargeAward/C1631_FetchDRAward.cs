@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1631_FetchDRAward : NetworkPacket
 {
@@ -13,8 +12,8 @@ public class make_C1631_FetchDRAward : NetworkPacket
 
         var packet = new make_C1631_FetchDRAward();
 
-        packet.Opcode = (ushort)22;
-        packet.Subcode = (ushort)49;
+        packet.Opcode = 22;
+        packet.Subcode = 49;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_FetchDRAward.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1630_DailyRechargeAwardPanel : NetworkPacket
 {
@@ -10,8 +9,8 @@ public class make_C1630_DailyRechargeAwardPanel : NetworkPacket
         var send_data = new ixvetec.C_DailyRechargeAwardPanel.data();
         var packet = new make_C1630_DailyRechargeAwardPanel();
 
-        packet.Opcode = (ushort)22;
-        packet.Subcode = (ushort)48;
+        packet.Opcode = 22;
+        packet.Subcode = 48;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_DailyRechargeAwardPanel.data");
 
         try

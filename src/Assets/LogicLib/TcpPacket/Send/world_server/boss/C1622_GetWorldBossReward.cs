@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1622_GetWorldBossReward : NetworkPacket
 {
@@ -11,8 +10,8 @@ public class make_C1622_GetWorldBossReward : NetworkPacket
 
         var packet = new make_C1622_GetWorldBossReward();
 
-        packet.Opcode = (ushort)22;
-        packet.Subcode = (ushort)34;
+        packet.Opcode = 22;
+        packet.Subcode = 34;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_GetWorldBossReward.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1623_GetRewardByOneKey : NetworkPacket
 {
@@ -12,8 +11,8 @@ public class make_C1623_GetRewardByOneKey : NetworkPacket
 
         var packet = new make_C1623_GetRewardByOneKey();
 
-        packet.Opcode = (ushort)22;
-        packet.Subcode = (ushort)35;
+        packet.Opcode = 22;
+        packet.Subcode = 35;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_GetRewardByOneKey.data");
 
         try

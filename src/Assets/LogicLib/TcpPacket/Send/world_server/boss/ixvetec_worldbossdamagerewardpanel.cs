@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1621_WorldBossDamageRewardPanel : NetworkPacket
 {
@@ -10,8 +9,8 @@ public class make_C1621_WorldBossDamageRewardPanel : NetworkPacket
         var send_data = new ixvetec.C_WorldBossDamageRewardPanel.data();
         var packet = new make_C1621_WorldBossDamageRewardPanel();
 
-        packet.Opcode = (ushort)22;
-        packet.Subcode = (ushort)33;
+        packet.Opcode = 22;
+        packet.Subcode = 33;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_WorldBossDamageRewardPanel.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1605_ActiveSignet : NetworkPacket
 {
@@ -12,8 +11,8 @@ public class make_C1605_ActiveSignet : NetworkPacket
         send_data.signetRefid = signetRefid;
         var packet = new make_C1605_ActiveSignet();
 
-        packet.Opcode = (ushort)22;
-        packet.Subcode = (ushort)5;
+        packet.Opcode = 22;
+        packet.Subcode = 5;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_ActiveSignet.data");
 
         try

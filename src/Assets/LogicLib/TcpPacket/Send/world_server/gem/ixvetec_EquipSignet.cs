@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1607_EquipSignet : NetworkPacket
 {
@@ -12,8 +11,8 @@ public class make_C1607_EquipSignet : NetworkPacket
         send_data.cardSid = cardSid;
         var packet = new make_C1607_EquipSignet();
 
-        packet.Opcode = (ushort)22;
-        packet.Subcode = (ushort)7;
+        packet.Opcode = 22;
+        packet.Subcode = 7;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_EquipSignet.data");
 
         try

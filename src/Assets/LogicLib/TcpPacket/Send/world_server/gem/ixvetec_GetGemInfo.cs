@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1602_GetGemInfo : NetworkPacket
 {
@@ -10,8 +9,8 @@ public class make_C1602_GetGemInfo : NetworkPacket
         var send_data = new ixvetec.C_GetGemInfo.data();
         var packet = new make_C1602_GetGemInfo();
 
-        packet.Opcode = (ushort)22;
-        packet.Subcode = (ushort)2;
+        packet.Opcode = 22;
+        packet.Subcode = 2;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_GetGemInfo.data");
 
         try

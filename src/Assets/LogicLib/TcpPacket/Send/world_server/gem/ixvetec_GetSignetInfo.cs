@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1601_GetSignetInfo : NetworkPacket
 {
@@ -11,8 +10,8 @@ public class make_C1601_GetSignetInfo : NetworkPacket
         var send_data = new ixvetec.C_GetSignetInfo.data();
         var packet = new make_C1601_GetSignetInfo();
 
-        packet.Opcode = (ushort)22;
-        packet.Subcode = (ushort)1;
+        packet.Opcode = 22;
+        packet.Subcode = 1;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_GetSignetInfo.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1604_RemoveGemBySignet : NetworkPacket
 {
@@ -12,8 +11,8 @@ public class make_C1604_RemoveGemBySignet : NetworkPacket
         send_data.index = index;
         var packet = new make_C1604_RemoveGemBySignet();
 
-        packet.Opcode = (ushort)22;
-        packet.Subcode = (ushort)4;
+        packet.Opcode = 22;
+        packet.Subcode = 4;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_RemoveGemBySignet.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1603_SettingGemToSignet : NetworkPacket
 {
@@ -13,8 +12,8 @@ public class make_C1603_SettingGemToSignet : NetworkPacket
         send_data.cardSid = cardSid;
         var packet = new make_C1603_SettingGemToSignet();
 
-        packet.Opcode = (ushort)22;
-        packet.Subcode = (ushort)3;
+        packet.Opcode = 22;
+        packet.Subcode = 3;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_SettingGemToSignet.data");
 
         try

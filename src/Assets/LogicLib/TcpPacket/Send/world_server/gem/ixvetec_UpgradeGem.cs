@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1606_UpgradeGem : NetworkPacket
 {
@@ -12,8 +11,8 @@ public class make_C1606_UpgradeGem : NetworkPacket
         send_data.goadJewelSid = goadJewelSid;
         var packet = new make_C1606_UpgradeGem();
 
-        packet.Opcode = (ushort)22;
-        packet.Subcode = (ushort)6;
+        packet.Opcode = 22;
+        packet.Subcode = 6;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_UpgradeGem.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C170b_BeginGloryArenaFight : NetworkPacket
 {
@@ -13,8 +12,8 @@ public class make_C170b_BeginGloryArenaFight : NetworkPacket
         send_data.defenderRank = defenderRank;
         var packet = new make_C170b_BeginGloryArenaFight();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)11;
+        packet.Opcode = 23;
+        packet.Subcode = 11;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_BeginGloryArenaFight.data");
 
         try

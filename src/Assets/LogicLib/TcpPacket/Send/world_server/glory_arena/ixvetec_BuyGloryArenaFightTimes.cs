@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C170a_BuyGloryArenaFightTimes : NetworkPacket
 {
@@ -11,8 +10,8 @@ public class make_C170a_BuyGloryArenaFightTimes : NetworkPacket
         var send_data = new ixvetec.C_BuyGloryArenaFightTimes.data();
         var packet = new make_C170a_BuyGloryArenaFightTimes();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)10;
+        packet.Opcode = 23;
+        packet.Subcode = 10;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_BuyGloryArenaFightTimes.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1701_GetGloryArenaInfo : NetworkPacket
 {
@@ -11,8 +10,8 @@ public class make_C1701_GetGloryArenaInfo : NetworkPacket
         var send_data = new ixvetec.C_GetGloryArenaInfo.data();
         var packet = new make_C1701_GetGloryArenaInfo();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)1;
+        packet.Opcode = 23;
+        packet.Subcode = 1;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_GetGloryArenaInfo.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1706_GetGloryArenaPlayerInfo : NetworkPacket
 {
@@ -11,8 +10,8 @@ public class make_C1706_GetGloryArenaPlayerInfo : NetworkPacket
         var send_data = new ixvetec.C_GetGloryArenaPlayerInfo.data();
         var packet = new make_C1706_GetGloryArenaPlayerInfo();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)6;
+        packet.Opcode = 23;
+        packet.Subcode = 6;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_GetGloryArenaPlayerInfo.data");
 
         try

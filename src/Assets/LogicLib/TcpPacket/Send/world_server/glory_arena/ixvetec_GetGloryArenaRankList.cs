@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1702_GetGloryArenaRankList : NetworkPacket
 {
@@ -11,8 +10,8 @@ public class make_C1702_GetGloryArenaRankList : NetworkPacket
         var send_data = new ixvetec.C_GetGloryArenaRankList.data();
         var packet = new make_C1702_GetGloryArenaRankList();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)2;
+        packet.Opcode = 23;
+        packet.Subcode = 2;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_GetGloryArenaRankList.data");
 
         try

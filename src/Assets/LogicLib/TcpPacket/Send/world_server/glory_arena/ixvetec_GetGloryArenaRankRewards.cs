@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1707_GetGloryArenaRankRewards : NetworkPacket
 {
@@ -11,8 +10,8 @@ public class make_C1707_GetGloryArenaRankRewards : NetworkPacket
         var send_data = new ixvetec.C_GetGloryArenaRankRewards.data();
         var packet = new make_C1707_GetGloryArenaRankRewards();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)7;
+        packet.Opcode = 23;
+        packet.Subcode = 7;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_GetGloryArenaRankRewards.data");
 
         try

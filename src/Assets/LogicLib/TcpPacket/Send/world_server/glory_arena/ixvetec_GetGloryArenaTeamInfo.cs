@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1703_GetGloryArenaTeamInfo : NetworkPacket
 {
@@ -13,8 +12,8 @@ public class make_C1703_GetGloryArenaTeamInfo : NetworkPacket
         send_data.teamIndex = teamIndex;
         var packet = new make_C1703_GetGloryArenaTeamInfo();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)3;
+        packet.Opcode = 23;
+        packet.Subcode = 3;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_GetGloryArenaTeamInfo.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1705_GloryArenaInvest : NetworkPacket
 {
@@ -14,8 +13,8 @@ public class make_C1705_GloryArenaInvest : NetworkPacket
         send_data.amount = amount;
         var packet = new make_C1705_GloryArenaInvest();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)5;
+        packet.Opcode = 23;
+        packet.Subcode = 5;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_GloryArenaInvest.data");
 
         try

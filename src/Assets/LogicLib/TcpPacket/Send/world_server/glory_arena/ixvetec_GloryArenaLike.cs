@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1704_GloryArenaLike : NetworkPacket
 {
@@ -12,8 +11,8 @@ public class make_C1704_GloryArenaLike : NetworkPacket
         send_data.cid = cid;
         var packet = new make_C1704_GloryArenaLike();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)4;
+        packet.Opcode = 23;
+        packet.Subcode = 4;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_GloryArenaLike.data");
 
         try

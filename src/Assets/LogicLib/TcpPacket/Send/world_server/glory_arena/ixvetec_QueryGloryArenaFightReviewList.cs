@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1708_QueryGloryArenaFightReviewList : NetworkPacket
 {
@@ -10,8 +9,8 @@ public class make_C1708_QueryGloryArenaFightReviewList : NetworkPacket
         var send_data = new ixvetec.C_QueryGloryArenaFightReviewList.data();
         var packet = new make_C1708_QueryGloryArenaFightReviewList();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)8;
+        packet.Opcode = 23;
+        packet.Subcode = 8;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_QueryGloryArenaFightReviewList.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1709_ReadGloryArenaFightReview : NetworkPacket
 {
@@ -13,8 +12,8 @@ public class make_C1709_ReadGloryArenaFightReview : NetworkPacket
         send_data.fightId = fightId;
         var packet = new make_C1709_ReadGloryArenaFightReview();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)9;
+        packet.Opcode = 23;
+        packet.Subcode = 9;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_ReadGloryArenaFightReview.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C170e_ResetGloryArenaFightCDs : NetworkPacket
 {
@@ -10,8 +9,8 @@ public class make_C170e_ResetGloryArenaFightCDs : NetworkPacket
         var send_data = new ixvetec.C_ResetGloryArenaFightCDs.data();
         var packet = new make_C170e_ResetGloryArenaFightCDs();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)14;
+        packet.Opcode = 23;
+        packet.Subcode = 14;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_ResetGloryArenaFightCDs.data");
 
         try

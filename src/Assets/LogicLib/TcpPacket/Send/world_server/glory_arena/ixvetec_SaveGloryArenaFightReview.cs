@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C170c_SaveGloryArenaFightReview : NetworkPacket
 {
@@ -13,8 +12,8 @@ public class make_C170c_SaveGloryArenaFightReview : NetworkPacket
         send_data.checks.AddRange(checks);
         var packet = new make_C170c_SaveGloryArenaFightReview();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)12;
+        packet.Opcode = 23;
+        packet.Subcode = 12;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_SaveGloryArenaFightReview.data");
 
         try

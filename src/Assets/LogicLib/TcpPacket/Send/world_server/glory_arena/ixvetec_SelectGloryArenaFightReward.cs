@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C170d_SelectGloryArenaFightReward : NetworkPacket
 {
@@ -10,8 +9,8 @@ public class make_C170d_SelectGloryArenaFightReward : NetworkPacket
         var send_data = new ixvetec.C_SelectGloryArenaFightReward.data();
         var packet = new make_C170d_SelectGloryArenaFightReward();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)13;
+        packet.Opcode = 23;
+        packet.Subcode = 13;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_SelectGloryArenaFightReward.data");
 
         try

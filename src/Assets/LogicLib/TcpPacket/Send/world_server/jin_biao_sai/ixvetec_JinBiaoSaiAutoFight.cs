@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1521_JinBiaoSaiAutoFight : NetworkPacket
 {
@@ -13,8 +12,8 @@ public class make_C1521_JinBiaoSaiAutoFight : NetworkPacket
         send_data.isFight = isFight;
         var packet = new make_C1521_JinBiaoSaiAutoFight();
 
-        packet.Opcode = (ushort)21;
-        packet.Subcode = (ushort)33;
+        packet.Opcode = 21;
+        packet.Subcode = 33;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_JinBiaoSaiAutoFight.data");
 
         try

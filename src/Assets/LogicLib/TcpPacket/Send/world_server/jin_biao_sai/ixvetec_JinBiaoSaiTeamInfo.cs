@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1522_JinBiaoSaiTeamInfo : NetworkPacket
 {
@@ -13,8 +12,8 @@ public class make_C1522_JinBiaoSaiTeamInfo : NetworkPacket
         send_data.teamIndex = teamIndex;
         var packet = new make_C1522_JinBiaoSaiTeamInfo();
 
-        packet.Opcode = (ushort)21;
-        packet.Subcode = (ushort)34;
+        packet.Opcode = 21;
+        packet.Subcode = 34;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_JinBiaoSaiTeamInfo.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1524_JinBiaoSaiAutoFightDetail : NetworkPacket
 {
@@ -9,8 +8,8 @@ public class make_C1524_JinBiaoSaiAutoFightDetail : NetworkPacket
         var send_data = new ixvetec.C_JinBiaoSaiAutoFightDetail.data();
         var packet = new make_C1524_JinBiaoSaiAutoFightDetail();
 
-        packet.Opcode = (ushort)21;
-        packet.Subcode = (ushort)36;
+        packet.Opcode = 21;
+        packet.Subcode = 36;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_JinBiaoSaiAutoFightDetail.data");
 
         try

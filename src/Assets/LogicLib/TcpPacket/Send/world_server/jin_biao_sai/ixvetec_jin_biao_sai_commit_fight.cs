@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1508_JinBiaoSaiCommitFight : NetworkPacket
 {
@@ -14,8 +13,8 @@ public class make_C1508_JinBiaoSaiCommitFight : NetworkPacket
         send_data.fightDetail = fightDetail;
         var packet = new make_C1508_JinBiaoSaiCommitFight();
 
-        packet.Opcode = (ushort)21;
-        packet.Subcode = (ushort)8;
+        packet.Opcode = 21;
+        packet.Subcode = 8;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_JinBiaoSaiCommitFight.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1514_JinBiaoSaiFetchReward : NetworkPacket
 {
@@ -11,8 +10,8 @@ public class make_C1514_JinBiaoSaiFetchReward : NetworkPacket
         var send_data = new ixvetec.C_JinBiaoSaiFetchReward.data();
         var packet = new make_C1514_JinBiaoSaiFetchReward();
 
-        packet.Opcode = (ushort)21;
-        packet.Subcode = (ushort)20;
+        packet.Opcode = 21;
+        packet.Subcode = 20;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_JinBiaoSaiFetchReward.data");
 
         try

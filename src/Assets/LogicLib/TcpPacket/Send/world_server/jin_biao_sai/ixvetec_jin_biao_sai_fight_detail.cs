@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1517_JinBiaoSaiFightDetail : NetworkPacket
 {
@@ -12,8 +11,8 @@ public class make_C1517_JinBiaoSaiFightDetail : NetworkPacket
         send_data.groupNo = groupNo;
         var packet = new make_C1517_JinBiaoSaiFightDetail();
 
-        packet.Opcode = (ushort)21;
-        packet.Subcode = (ushort)23;
+        packet.Opcode = 21;
+        packet.Subcode = 23;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_JinBiaoSaiFightDetail.data");
 
         try

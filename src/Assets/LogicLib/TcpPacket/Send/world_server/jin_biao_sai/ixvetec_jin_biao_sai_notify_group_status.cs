@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1509_JinBiaoSaiNotifyGroupStatus : NetworkPacket
 {
@@ -11,8 +10,8 @@ public class make_C1509_JinBiaoSaiNotifyGroupStatus : NetworkPacket
         var send_data = new ixvetec.C_JinBiaoSaiNotifyGroupStatus.data();
         var packet = new make_C1509_JinBiaoSaiNotifyGroupStatus();
 
-        packet.Opcode = (ushort)21;
-        packet.Subcode = (ushort)9;
+        packet.Opcode = 21;
+        packet.Subcode = 9;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_JinBiaoSaiNotifyGroupStatus.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 public class make_C1516_JinBiaoSaiQuitRoom : NetworkPacket
 {
@@ -11,8 +10,8 @@ public class make_C1516_JinBiaoSaiQuitRoom : NetworkPacket
         var send_data = new ixvetec.C_JinBiaoSaiQuitRoom.data();
         var packet = new make_C1516_JinBiaoSaiQuitRoom();
 
-        packet.Opcode = (ushort)21;
-        packet.Subcode = (ushort)22;
+        packet.Opcode = 21;
+        packet.Subcode = 22;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_JinBiaoSaiQuitRoom.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 
 public class make_C1716_QueryStatueList : NetworkPacket
@@ -12,8 +11,8 @@ public class make_C1716_QueryStatueList : NetworkPacket
 
         var packet = new make_C1716_QueryStatueList();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)22;
+        packet.Opcode = 23;
+        packet.Subcode = 22;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_QueryStatueList.data");
 
         try

@@ -1,6 +1,5 @@
 using ixvetec;
 using CrystalNetClient;
-using MarsTask;
 
 
 //投票
@@ -17,8 +16,8 @@ public class make_C1717_VoteStatue : NetworkPacket
 
         var packet = new make_C1717_VoteStatue();
 
-        packet.Opcode = (ushort)23;
-        packet.Subcode = (ushort)23;
+        packet.Opcode = 23;
+        packet.Subcode = 23;
         packet.SetDebugStr(CommonUtility.GetInfoPropertys(send_data), "ixvetec.C_VoteStatue.data");
 
         try

@@ -1,4 +1,3 @@
-using PCustom;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -69,7 +68,7 @@ public class CardManualMgr : PluginSingleton<CardManualMgr>
 
     private void OnUnlockCard(CrystalNetClient.NetworkPacket _msg)
     {
-        S_UnlockCard.data _data = _msg.GetPacketData<S_UnlockCard.data>();
+        ixvetec.S_UnlockCard.data _data = _msg.GetPacketData<ixvetec.S_UnlockCard.data>();
         if (_data.success == false)
         {
             return;
@@ -92,7 +91,7 @@ public class CardManualMgr : PluginSingleton<CardManualMgr>
     }
     private void OnLoadCardManual(CrystalNetClient.NetworkPacket _msg)
     {
-        S_LoadCardManual.data _data = _msg.GetPacketData<S_LoadCardManual.data>();
+        ixvetec.S_LoadCardManual.data _data = _msg.GetPacketData<ixvetec.S_LoadCardManual.data>();
         unlockCardsList.Clear();
         unlockCardsList.AddRange(_data.cardIdList);
 
@@ -108,7 +107,7 @@ public class CardManualMgr : PluginSingleton<CardManualMgr>
     }
     private void C023c_UnlockEquip(CrystalNetClient.NetworkPacket _msg)
     {
-        S_UnlockEquipe.data _data = _msg.GetPacketData<S_UnlockEquipe.data>();
+        ixvetec.S_UnlockEquipe.data _data = _msg.GetPacketData<ixvetec.S_UnlockEquipe.data>();
         if (_data.success == false)
         {
             return;
@@ -127,7 +126,7 @@ public class CardManualMgr : PluginSingleton<CardManualMgr>
 
     private void S023d_LoadEquipManual(CrystalNetClient.NetworkPacket _msg)
     {
-        S_LoadEquipeManual.data _data = _msg.GetPacketData<S_LoadEquipeManual.data>();
+        ixvetec.S_LoadEquipeManual.data _data = _msg.GetPacketData<ixvetec.S_LoadEquipeManual.data>();
         unlockEquipsList.Clear();
         unlockEquipsList.AddRange(_data.equipeIDList);
 
@@ -148,12 +147,12 @@ public class CardManualMgr : PluginSingleton<CardManualMgr>
 
     public void Send_LoadCardManual()
     {
-        Session.session.Send(ixvetec.make_C023b_LoadCardManual.Make());
+        Session.session.Send(make_C023b_LoadCardManual.Make());
     }
 
     public void Send_C023d_LoadEquipeManual()
     {
-        Session.session.Send(ixvetec.make_C023d_LoadEquipeManual.Make());
+        Session.session.Send(make_C023d_LoadEquipeManual.Make());
     }
 
     public List<RefLevel> GetSourceLevels(List<int> levels)

@@ -13,7 +13,7 @@ namespace CrystalNetClient
         #region clear queue
         public void clear()
         {
-            this._msgQueue.Clear();
+            lock (this._msgQueue) this._msgQueue.Clear();
         }
         #endregion
 
@@ -24,11 +24,11 @@ namespace CrystalNetClient
         /// <param name="msg">消息内容</param>
         public void put(NetMsgItem msg)
         {
-            this._msgQueue.Enqueue(msg);
+            lock (this._msgQueue) this._msgQueue.Enqueue(msg);
         }
         public bool empty()
         {
-            return this._msgQueue.Count == 0;
+            lock (this._msgQueue) return this._msgQueue.Count == 0;
         }
         /// <summary>
         /// 获得最久存入SocketMessageQueue的消息
@@ -36,7 +36,8 @@ namespace CrystalNetClient
         /// <returns></returns>
         public NetMsgItem get()
         {
-            NetMsgItem res = this._msgQueue.Dequeue();
+            NetMsgItem res;
+            lock (this._msgQueue) res = this._msgQueue.Dequeue();
             return res;
         }
 

@@ -14,6 +14,16 @@ namespace CrystalNetClient
 		///1个字节的opcode，1个字节的subcode
 		/// </summary>
 		public const int HeaderSize = 2;
+
+		/// <summary>
+		/// 按功能分组的opcode
+		/// </summary>
+		public static class OpcodeType
+		{
+			public const byte EventMessage = 0x17;
+			public const byte StarLangMessage = 0x18;
+			public const byte SearchLevelMessage = 0x19;
+		}
 		
 		#region private member
 		object res = null;
@@ -174,7 +184,7 @@ namespace CrystalNetClient
             MemoryStream ms = new MemoryStream((int)(this._dataStream.Length + 6));
 
             //计算长度，整个数据包的长度，包括自己本身2位的长度
-            ms.Write(BigEndianUIntHelper.ToBytes((int)(this._dataStream.Length + 6)), 0, 2);
+            ms.Write(BigEndianUIntHelper.ToBytes((short)(this._dataStream.Length + 6)), 0, 2);
             ms.WriteByte(this.opcode);
             ms.WriteByte(this.subcode);
             ms.Write(BigEndianUIntHelper.ToBytes(seqnum), 0, 2);

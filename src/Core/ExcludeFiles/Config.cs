@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// 客户端配置: Resources下的文本, 每行 key=value
+/// </summary>
+public class Config
+{
+    private static Dictionary<string, Config> configs = new Dictionary<string, Config>();
+
+    public string version = string.Empty;   //客户端版本号
+    public string server = string.Empty;    //服务器地址
+    public string port = string.Empty;      //服务器端口
+
+    public static Config GetConfig(string _name)
+    {
+        Config config;
+        if (configs.TryGetValue(_name, out config))
+        {
+            return config;
+        }
+        config = new Config();
+        TextAsset text = Resources.Load<TextAsset>(_name);
+        if (text == null)
+        {
+            Debug.LogError("Config not found : " + _name);
+        }
+        else
+        {
+            foreach (string line in text.text.Split('\n'))
+            {
+                string[] pair = line.Trim().Split(new char[] { '=' }, 2);
+                if (pair.Length < 2)
+                {
+                    continue;
+                }
+                switch (pair[0].Trim())
+                {
+                    case "version": config.version = pair[1].Trim(); break;
+                    case "server": config.server = pair[1].Trim(); break;
+                    case "port": config.port = pair[1].Trim(); break;
+                }
+            }
+        }
+        configs.Add(_name, config);
+        return config;
+    }
+}

@@ -1,0 +1,21 @@
+/// <summary>
+/// 协议号（服务器消息的opcode/subcode）
+/// </summary>
+public enum GuildNetMsg
+{
+    S2C_QUERY_ALL_GUILD_SHORT_INFO = 0x01,
+    S2C_QUERY_GUILD_SHORT_INFO = 0x02,
+    S2C_CREATE_GUILD = 0x11,
+    S2C_REQUEST_JOIN_GUILD = 0x12,
+    S2C_QUERY_GUILD_INFO = 0x13,
+    S2C_QUERY_REQUEST_INFO = 0x16,
+    S2C_QUERY_GUILD_MEMBER_LIST = 0x18,
+    S2C_QUERY_GUILD_LOG_LIST = 0x19,
+    S2C_LEAVE_GUILD = 0x23,
+    S2C_DISSOVE_GUILD = 0x24,
+    S2C_QUERY_GUILD_RANK_LIST = 0x3b,
+    S2C_ADD_GUILD_LOG = 0xe0,
+    S2C_REFRESH_MEMBER = 0xe1,
+    S2C_DEL_REQUEST = 0xe2,
+    S2C_DEL_MEMBER = 0xe3,
+}

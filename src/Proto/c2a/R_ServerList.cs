@@ -1,0 +1,20 @@
+namespace c2a.R_ServerList
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public partial class data : global::ProtoBuf.IExtensible
+  {
+    public data() {}
+    
+    private readonly global::System.Collections.Generic.List<global::core.ServerInfo.data> _servers = new global::System.Collections.Generic.List<global::core.ServerInfo.data>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"servers", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::core.ServerInfo.data> servers
+    {
+      get { return _servers; }
+    }
+  
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

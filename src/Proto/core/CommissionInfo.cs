@@ -1,0 +1,21 @@
+namespace core.CommissionInfo
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public partial class data : global::ProtoBuf.IExtensible
+  {
+    public data() {}
+    
+    private int _id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(0)]
+    public int id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

@@ -1,0 +1,36 @@
+namespace core.SEActivityAward
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public partial class data : global::ProtoBuf.IExtensible
+  {
+    public data() {}
+    
+    private int _awardID;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"awardID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(0)]
+    public int awardID
+    {
+      get { return _awardID; }
+      set { _awardID = value; }
+    }
+    private readonly global::System.Collections.Generic.List<global::core.UniformItem.data> _itemList = new global::System.Collections.Generic.List<global::core.UniformItem.data>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"itemList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::core.UniformItem.data> itemList
+    {
+      get { return _itemList; }
+    }
+  
+    private int _status;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(0)]
+    public int status
+    {
+      get { return _status; }
+      set { _status = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

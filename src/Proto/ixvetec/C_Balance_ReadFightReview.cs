@@ -1,0 +1,16 @@
+namespace ixvetec.C_Balance_ReadFightReview {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public partial class data : global::ProtoBuf.IExtensible {
+    private long _fightId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"fightId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long fightId {
+      get { return _fightId; }
+      set { _fightId = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,32 @@
+namespace ixvetec.C_GuildTD_BeginFight {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public partial class data : global::ProtoBuf.IExtensible {
+    private long _mineOwnerCid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"mineOwnerCid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long mineOwnerCid {
+      get { return _mineOwnerCid; }
+      set { _mineOwnerCid = value; }
+    }
+
+    private int _mineId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"mineId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int mineId {
+      get { return _mineId; }
+      set { _mineId = value; }
+    }
+
+    private long _mercenarySID;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"mercenarySID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long mercenarySID {
+      get { return _mercenarySID; }
+      set { _mercenarySID = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,24 @@
+namespace ixvetec.C_RenameGuardian {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public partial class data : global::ProtoBuf.IExtensible {
+    private long _petID;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"petID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long petID {
+      get { return _petID; }
+      set { _petID = value; }
+    }
+
+    private string _newName = "";
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"newName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string newName {
+      get { return _newName; }
+      set { _newName = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

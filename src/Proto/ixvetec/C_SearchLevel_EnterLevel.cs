@@ -1,0 +1,24 @@
+namespace ixvetec.C_SearchLevel_EnterLevel {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public partial class data : global::ProtoBuf.IExtensible {
+    private int _palaceID;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"palaceID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int palaceID {
+      get { return _palaceID; }
+      set { _palaceID = value; }
+    }
+
+    private int _levelID;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"levelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int levelID {
+      get { return _levelID; }
+      set { _levelID = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,24 @@
+namespace ixvetec.C_UpgradeCardPassiveSkillLvl {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public partial class data : global::ProtoBuf.IExtensible {
+    private long _sId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"sId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long sId {
+      get { return _sId; }
+      set { _sId = value; }
+    }
+
+    private int _passiveIdx;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"passiveIdx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int passiveIdx {
+      get { return _passiveIdx; }
+      set { _passiveIdx = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,21 @@
+namespace ixvetec.S_AddPlayerIcon
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public partial class data : global::ProtoBuf.IExtensible
+  {
+    public data() {}
+    
+    private global::core.PlayerIcon.data _picon = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"picon", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public global::core.PlayerIcon.data picon
+    {
+      get { return _picon; }
+      set { _picon = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

@@ -1,0 +1,20 @@
+namespace ixvetec.S_Balance_FightReviews
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public partial class data : global::ProtoBuf.IExtensible
+  {
+    public data() {}
+    
+    private readonly global::System.Collections.Generic.List<global::core.FightReviewInfo.summary> _fightReview = new global::System.Collections.Generic.List<global::core.FightReviewInfo.summary>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"fightReview", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::core.FightReviewInfo.summary> fightReview
+    {
+      get { return _fightReview; }
+    }
+  
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

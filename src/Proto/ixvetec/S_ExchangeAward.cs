@@ -1,0 +1,37 @@
+namespace ixvetec.S_ExchangeAward
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public partial class data : global::ProtoBuf.IExtensible
+  {
+    public data() {}
+    
+    private int _exchangeTimes;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"exchangeTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(0)]
+    public int exchangeTimes
+    {
+      get { return _exchangeTimes; }
+      set { _exchangeTimes = value; }
+    }
+    private int _refid;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"refid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(0)]
+    public int refid
+    {
+      get { return _refid; }
+      set { _refid = value; }
+    }
+    private global::core.ProtoEnum.GeneralErrorResult _ret = global::core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(global::core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)]
+    public global::core.ProtoEnum.GeneralErrorResult ret
+    {
+      get { return _ret; }
+      set { _ret = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

@@ -1,0 +1,57 @@
+namespace ixvetec.S_SetCardTeam
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public partial class data : global::ProtoBuf.IExtensible
+  {
+    public data() {}
+    
+    private readonly global::System.Collections.Generic.List<long> _battleCards = new global::System.Collections.Generic.List<long>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"battleCards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<long> battleCards
+    {
+      get { return _battleCards; }
+    }
+  
+    private readonly global::System.Collections.Generic.List<global::core.CheerCard.data> _cheerCards = new global::System.Collections.Generic.List<global::core.CheerCard.data>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"cheerCards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::core.CheerCard.data> cheerCards
+    {
+      get { return _cheerCards; }
+    }
+  
+    private readonly global::System.Collections.Generic.List<long> _reserveCards = new global::System.Collections.Generic.List<long>();
+    [global::ProtoBuf.ProtoMember(3, Name=@"reserveCards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<long> reserveCards
+    {
+      get { return _reserveCards; }
+    }
+  
+    private readonly global::System.Collections.Generic.List<global::core.CheerCard.data> _reservePos = new global::System.Collections.Generic.List<global::core.CheerCard.data>();
+    [global::ProtoBuf.ProtoMember(4, Name=@"reservePos", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::core.CheerCard.data> reservePos
+    {
+      get { return _reservePos; }
+    }
+  
+    private global::core.ProtoEnum.GeneralErrorResult _ret = global::core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(global::core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)]
+    public global::core.ProtoEnum.GeneralErrorResult ret
+    {
+      get { return _ret; }
+      set { _ret = value; }
+    }
+    private int _teamType;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"teamType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(0)]
+    public int teamType
+    {
+      get { return _teamType; }
+      set { _teamType = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

@@ -1,0 +1,50 @@
+namespace ixvetec.S_TreasureActivityPanel
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public partial class data : global::ProtoBuf.IExtensible
+  {
+    public data() {}
+    
+    private readonly global::System.Collections.Generic.List<global::core.UniformItem.data> _award = new global::System.Collections.Generic.List<global::core.UniformItem.data>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"award", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::core.UniformItem.data> award
+    {
+      get { return _award; }
+    }
+  
+    private int _currGroup;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"currGroup", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(0)]
+    public int currGroup
+    {
+      get { return _currGroup; }
+      set { _currGroup = value; }
+    }
+    private readonly global::System.Collections.Generic.List<global::core.TreasureCardInfo.data> _goadCards = new global::System.Collections.Generic.List<global::core.TreasureCardInfo.data>();
+    [global::ProtoBuf.ProtoMember(3, Name=@"goadCards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::core.TreasureCardInfo.data> goadCards
+    {
+      get { return _goadCards; }
+    }
+  
+    private int _progressValue;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"progressValue", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(0)]
+    public int progressValue
+    {
+      get { return _progressValue; }
+      set { _progressValue = value; }
+    }
+    private readonly global::System.Collections.Generic.List<int> _selectCards = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(5, Name=@"selectCards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> selectCards
+    {
+      get { return _selectCards; }
+    }
+  
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

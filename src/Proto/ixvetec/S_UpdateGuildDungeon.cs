@@ -1,0 +1,21 @@
+namespace ixvetec.S_UpdateGuildDungeon
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
+  public partial class data : global::ProtoBuf.IExtensible
+  {
+    public data() {}
+    
+    private global::core.GuildDungeon.data _guildDungeon = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"guildDungeon", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public global::core.GuildDungeon.data guildDungeon
+    {
+      get { return _guildDungeon; }
+      set { _guildDungeon = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

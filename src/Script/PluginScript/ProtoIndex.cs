@@ -1,0 +1,17 @@
+/// <summary>
+/// 协议号（服务器消息的opcode/subcode）
+/// </summary>
+public enum ProtoIndex
+{
+    S_LEVELPROGRESSLIST = 0x01,
+    S_TRIPLESTARAWARD = 0x11,
+    S_CLEAN_SWEEPING = 0x12,
+    S_TRIPLE_STAR_AWARD_LIST = 0x13,
+    S_BUY_SWEEPTIMES = 0x15,
+    S_QUERY_LEVELNOTE_LIST = 0x21,
+    S_WRITE_LEVELNOTE = 0x22,
+    S_AGREE_LEVELNOTE = 0x23,
+    S_DISAGREE_LEVELNOTE = 0x24,
+    S_LEVELPROGRESS_UPDATE = 0xe0,
+    S_TRIPLESTARAWARD_UPDATE = 0xe1,
+}

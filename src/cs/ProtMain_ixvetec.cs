@@ -1,0 +1,15 @@
+/// <summary>
+/// 协议号（服务器消息的opcode/subcode）
+/// </summary>
+public enum ProtMain_ixvetec
+{
+    S_GUILD_MERCENARY_LIST = 0x30,
+    S_GUILD_MERCENARY_CARD_ADDORUPDATE = 0x33,
+    S_GUILD_MERCENARY_CARD_REMOVE = 0x34,
+    S_QUERY_GUILD_MERCENARY_CARD_EQUIP_INFO = 0x35,
+    S_GW_FINALS_MATCH_RES = 0x50,
+    S_GW_FINALS_BATTLEFIELD_RES = 0x51,
+    S_GW_FINALS_CHALLENGE_RES = 0x52,
+    S_GW_FINALS_ResetCD = 0x53,
+    S_GW_FINALS_POINTFIGHTRECORD_RES = 0x5a,
+}

@@ -1,0 +1,5 @@
+// Stand-in for NGUI's UISpriteData: one sprite entry of a UIAtlas, known by name.
+public class UISpriteData
+{
+    public string name;
+}
