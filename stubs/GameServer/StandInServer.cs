@@ -78,9 +78,9 @@ namespace GameServer
 
         void Serve(TcpClient client)
         {
-            NetworkStream stream = client.GetStream();
             try
             {
+                NetworkStream stream = client.GetStream();
                 foreach (var r in replies.Where(r => r.on == null)) Reply(stream, r, 0);
                 byte[] head = new byte[2];
                 while (ReadAll(stream, head))
@@ -93,6 +93,7 @@ namespace GameServer
             }
             catch (IOException) { }
             catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { }
         }
 
         static bool ReadAll(Stream stream, byte[] buf)
