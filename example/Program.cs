@@ -81,6 +81,7 @@ static class Program
         Thread.Sleep(30);
         PlayerLoop.Frame();
         Call(main, "Update");
+        Call(CoDelegator.Instance, "LateUpdate");
     }
 
     static void Call(object target, string method)

@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine;
 
 /// <summary>
@@ -17,9 +20,62 @@ public class GameMain : MonoBehaviour
         Session.ShowTooltip1 = ShowTooltip1;
         Session.ShowTooltip2 = ShowTooltip2;
 
-        D2TableMgr.LoadTable<string, RefLanguage>("language", RefLanguage.language);
+        LoadTables();
+        PluginSingleton<GeneralDefine>.Instance.Init();
 
+        PluginSingleton<ThirdPlatformMgr>.Instance.Init();
         PluginSingleton<GameMessage>.Instance.Init();
+        PluginSingleton<PlayerInforMgr>.Instance.Init();
+        PluginSingleton<GameSettingMgr>.Instance.Init();
+        PluginSingleton<QualitySetting>.Instance.Init();
+        PluginSingleton<DailyRefreshValueMgr>.Instance.Init();
+        PluginSingleton<ItemMgr>.Instance.Init();
+        PluginSingleton<ShopMarketMgr>.Instance.Init();
+        PluginSingleton<CardListMgr>.Instance.Init();
+        PluginSingleton<CardTeamMgr>.Instance.Init();
+        PluginSingleton<CardManualMgr>.Instance.Init();
+        PluginSingleton<FriendMercenaryMgr>.Instance.Init();
+        PluginSingleton<GuardianMgr>.Instance.Init();
+        PluginSingleton<GuildMgr>.Instance.Init();
+        PluginSingleton<GuildDonateMgr>.Instance.Init();
+        PluginSingleton<GuildDungeonMgr>.Instance.Init();
+        PluginSingleton<GuildWarMgr>.Instance.Init();
+        PluginSingleton<HallowMgr>.Instance.Init();
+        PluginSingleton<GuildTDMgr>.Instance.Init();
+        PluginSingleton<GuildFinalMgr>.Instance.Init();
+        PluginSingleton<GuildMercenaryMgr>.Instance.Init();
+        PluginSingleton<BalanceArenaMgr>.Instance.Init();
+        PluginSingleton<LadderArenaMgr>.Instance.Init();
+        PluginSingleton<ChallengeMgr>.Instance.Init();
+        PluginSingleton<LevelMgr>.Instance.Init();
+        PluginSingleton<MazeMgr>.Instance.Init();
+        PluginSingleton<AdventureMineMgr>.Instance.Init();
+        PluginSingleton<RichRiskMgr>.Instance.Init();
+        PluginSingleton<TreasureKingMgr>.Instance.Init();
+        PluginSingleton<ActivityMgr>.Instance.Init();
+        PluginSingleton<FriendMgr>.Instance.Init();
+        PluginSingleton<CallFriendMgr>.Instance.Init();
+    }
+
+    //读取全部配置表: RefX 的静态表 <- Resources/Table/x.txt
+    private static void LoadTables()
+    {
+        MethodInfo load = typeof(D2TableMgr).GetMethod("LoadTable");
+        foreach (Type type in typeof(RefBase).Assembly.GetTypes())
+        {
+            if (!type.IsSubclassOf(typeof(RefBase)))
+            {
+                continue;
+            }
+            foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                Type dict = field.FieldType;
+                if (dict.IsGenericType && dict.GetGenericTypeDefinition() == typeof(Dictionary<,>) && dict.GetGenericArguments()[1] == type)
+                {
+                    load.MakeGenericMethod(dict.GetGenericArguments()[0], type).Invoke(null, new object[] { type.Name.Substring(3).ToLower(), field.GetValue(null) });
+                }
+            }
+        }
     }
 
     void Start()
@@ -35,6 +91,8 @@ public class GameMain : MonoBehaviour
     {
         Session.DiapatchAllMessage();
         PluginSingleton<ReConnectTimer>.Instance.Update();
+        EventDelegate.Execute(PluginSingleton<PlayerInforMgr>.Instance.onUpdate);
+        GuiCurve.UpdateCurveInfo();
         TimerCallBack.TickAll();
         if (Time.time >= nextSecond)
         {

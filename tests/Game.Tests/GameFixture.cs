@@ -40,6 +40,7 @@ namespace Game.Tests
             {
                 PlayerLoop.Frame();
                 Call("Update");
+                typeof(CoDelegator).GetMethod("LateUpdate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(CoDelegator.Instance, null);
                 if (condition()) return true;
                 Thread.Sleep(5);
             }
