@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
@@ -24,6 +25,7 @@ public class GameMain : MonoBehaviour
         PluginSingleton<GeneralDefine>.Instance.Init();
 
         PluginSingleton<ThirdPlatformMgr>.Instance.Init();
+        PluginSingleton<VersionMgr>.Instance.Init();
         PluginSingleton<GameMessage>.Instance.Init();
         PluginSingleton<PlayerInforMgr>.Instance.Init();
         PluginSingleton<GameSettingMgr>.Instance.Init();
@@ -81,10 +83,144 @@ public class GameMain : MonoBehaviour
     void Start()
     {
         Config config = Config.GetConfig("Config");
+        Session.encryptCopde = 0;
         Session.MJSession = new Session(false, "MJSession");
         Session.session = new Session(true, "GameSession");
+        EventDelegate.Add(Session.MJSession.onConnectCallback, OnAccountConnect);
+        EventDelegate.Add(Session.session.onConnectCallback, OnGameConnect);
+        foreach (int code in new int[] { 0xf103, 0x0102, 0x1401, 0x0200, 0x0201, 0x0202, 0x0106 })
+        {
+            PluginSingleton<ProtolHandler>.Instance.RegisterHandler(code >> 8, code & 0xff, OnLoginReply);
+        }
+        PluginSingleton<ThirdPlatformMgr>.Instance.userLoginCallBack -= OnSDKLogin;
+        PluginSingleton<ThirdPlatformMgr>.Instance.userLoginCallBack += OnSDKLogin;
+        WinMsg.RegisterMsg(WinMsgType.GetSeverListFromThirdPlatForm, OnServerList);
         Session.MJSession.Connect(config.server, config.port);
         Session.session.Connect(config.server, config.port);
+    }
+
+    //登录: 每步发出请求, 等到对应的回包 (op << 8 | sub) 再走下一步
+    public static int loginWait;
+    public static string account = string.Empty;
+
+    //账号服: 版本验证
+    private static void OnAccountConnect()
+    {
+        loginWait = 0xf103;
+        PluginSingleton<VersionMgr>.Instance.Send_CheckClientVersion();
+    }
+
+    //平台登录成功: 取服务器列表
+    private static void OnSDKLogin(string _token)
+    {
+        account = _token;
+        ThirdServerListMgr.CallTheThirdServerList();
+    }
+
+    //选服, 游戏服连到所选的服务器
+    private static void OnServerList(object[] _objs)
+    {
+        foreach (ServerInfo info in PluginSingleton<ThirdServerListMgr>.Instance.crystalServerList.Values)
+        {
+            PluginSingleton<PlayerInforMgr>.Instance.selectServer = info.id;
+            loginWait = 0x0102;
+            Session.session.Connect(info.ip, info.port);
+            return;
+        }
+    }
+
+    //资源版本检查与下载, 然后平台登录
+    private static IEnumerator LoadAssetsAndSignIn()
+    {
+        yield return CoDelegator.Coroutine(PluginSingleton<RefAssetVersionMgr>.Instance.WaitInit());
+        yield return CoDelegator.Coroutine(PluginSingleton<DownloadMgr>.Instance.LaunchWait());
+        PluginSingleton<ThirdPlatformMgr>.Instance.processSDKLogin();
+    }
+
+    private static void OnGameConnect()
+    {
+        if (loginWait == 0x0102)
+        {
+            Session.session.Send(make_C0102_ServerVersion.Make());
+        }
+    }
+
+    private static void OnLoginReply(CrystalNetClient.NetworkPacket _msg)
+    {
+        int code = _msg.Opcode << 8 | _msg.Subcode;
+        if (code != loginWait)
+        {
+            return;
+        }
+        PlayerInforMgr player = PluginSingleton<PlayerInforMgr>.Instance;
+        ThirdPlatformMgr platform = PluginSingleton<ThirdPlatformMgr>.Instance;
+        switch (code)
+        {
+            case 0xf103:
+                loginWait = 0;
+                //按版本开关注册协议的管理器, 开关下发后再初始化一次
+                PluginSingleton<PlayerInforMgr>.Instance.Init();
+                PluginSingleton<FriendMercenaryMgr>.Instance.Init();
+                PluginSingleton<FriendMgr>.Instance.Init();
+                PluginSingleton<CallFriendMgr>.Instance.Init();
+                CoDelegator.Coroutine(LoadAssetsAndSignIn());
+                break;
+            case 0x0102:
+                PluginSingleton<VersionMgr>.Instance.InitServerTime(_msg.GetPacketData<ixvetec.S_ServerVersion.data>());
+                loginWait = 0x1401;
+                Session.session.Send(make_C1401_GetDynamicKey.Make());
+                break;
+            case 0x1401:
+                Session.encryptCopde = int.Parse(_msg.GetPacketData<ixvetec.S_GetDynamicKey.data>().dynamicKey);
+                loginWait = 0x0200;
+                Session.session.Send(make_C0200_EnterGame.Make(account, platform.userId, account, platform.GetDeviceUniqueIdentifier(), Application.platform.ToString(),
+                    platform.GetCurThirdPlatformName(), PluginSingleton<VersionMgr>.Instance.localVersion, platform.GetDeviceName(), player.selectServer));
+                break;
+            case 0x0200:
+                core.ProtoEnum.LoginResult result = _msg.GetPacketData<ixvetec.S_EnterGame.data>().result;
+                if (result != core.ProtoEnum.LoginResult.SUCCESS)
+                {
+                    GameMessage.ShowSystemNotice(GameMessage.GetLang(result.ToString()), MessageWindowType.SystemPrompt);
+                    break;
+                }
+                loginWait = 0x0201;
+                player.Send_RequireRoleList();
+                break;
+            case 0x0201:
+                ixvetec.S_RoleList.data roles = _msg.GetPacketData<ixvetec.S_RoleList.data>();
+                if (roles.roles.Count == 0)
+                {
+                    //没有角色: 创建角色界面 (PlayerInforMgr.Send_CreateNickName)
+                    loginWait = 0x0202;
+                    WinMsg.SendMsg(WinMsgType.LoadStage, GameStage.CharacterCreation);
+                    break;
+                }
+                player.playerInfo.SetData(roles.roles[0]);
+                PluginSingleton<UnlockFunctionMgr>.Instance.Init(player.playerInfo.teamLevel);
+                loginWait = 0x0106;
+                Session.session.Send(make_C0106_SendLoginMessage.Make());
+                break;
+            case 0x0202:
+                if (_msg.GetPacketData<ixvetec.S_CreateRole.data>().result == core.ProtoEnum.CreateRoleResult.CREATE_SUCCESS)
+                {
+                    loginWait = 0x0201;
+                    player.Send_RequireRoleList();
+                }
+                break;
+            case 0x0106:
+                PluginSingleton<VersionMgr>.Instance.LoginMessage(_msg.GetPacketData<ixvetec.S_SendLoginMessage.data>());
+                loginWait = 0;
+                WinMsg.SendMsg(WinMsgType.LoadStage, GameStage.City);
+                //进入游戏后的数据请求 (守护在卡牌列表之后回包, 才能关联卡牌)
+                PluginSingleton<CardListMgr>.Instance.Send_RequireCardList();
+                PluginSingleton<GuardianMgr>.Instance.Send_QueryGuardianInfo();
+                PluginSingleton<CardManualMgr>.Instance.Send_LoadManualData();
+                PluginSingleton<ItemMgr>.Instance.Send_C11b0_PetChipList();
+                PluginSingleton<GuildMgr>.Instance.Send_RequireGuildInfo();
+                PluginSingleton<GuildTDMgr>.Instance.Send_C1210_GuildTDInfo();
+                PluginSingleton<HallowMgr>.Instance.Send_C2001_HallowProgressList();
+                break;
+        }
     }
 
     void Update()
@@ -107,6 +243,10 @@ public class GameMain : MonoBehaviour
 
     void OnApplicationQuit()
     {
+        foreach (Session session in Session.sessionList)
+        {
+            session.ClearSendPackage();
+        }
         Session.LogoutAll();
     }
 

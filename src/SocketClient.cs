@@ -411,7 +411,16 @@ namespace CrystalNetClient
             SocketEventArgs evt1 = new SocketEventArgs();
             evt1.Error = new SocketException(0);
             fireConnectEvent(evt1);
-            sadress = clientSocket.LocalEndPoint.Serialize();
+            try
+            {
+                sadress = clientSocket.LocalEndPoint.Serialize();
+            }
+            catch (ObjectDisposedException)
+            {
+                //连接刚建立就被关闭
+                autoConnectEvent.Set();
+                return;
+            }
 
             autoConnectEvent.Set();
             PostReceive();
@@ -475,10 +484,18 @@ namespace CrystalNetClient
             //循环接收数据
             lock (this)
             {
-                Boolean completed = clientSocket.ReceiveAsync(readEventArgs);
-                if (!completed)
+                try
                 {
-                    IO_Completed(this.clientSocket, readEventArgs);
+                    Boolean completed = clientSocket.ReceiveAsync(readEventArgs);
+                    if (!completed)
+                    {
+                        IO_Completed(this.clientSocket, readEventArgs);
+                    }
+                }
+                catch (ObjectDisposedException)
+                {
+                    //连接已断开, 不再接收
+                    bufferMgr.FreeBuffer(readEventArgs);
                 }
             }
         }

@@ -77,7 +77,7 @@ public class ArenaInfo
 		this.name = _info.name;
 		this.icon = _info.icon;
 		this.teamLevel = _info.teamLv;
-		this.vipLevel = _info.teamLv;
+		this.vipLevel = _info.vipLv;
 		this.fightPower = _info.fightpower;
 		this.borderId = _info.borderId;
 		this.guildName = string.Empty;

@@ -10,7 +10,7 @@ public class LevelProgressInfo
 	{
 		this.refData = RefLevel.GetRefLevel(_progress.refId);
 		this.evaluate = Mathf.Max(_progress.evaluate, this.evaluate);
-		this.useTime = Mathf.Min(_progress.useTime, this.useTime);
+		this.useTime = (this.useTime == 0) ? _progress.useTime : Mathf.Min(_progress.useTime, this.useTime);
 		this.attempts = _progress.attempts;
 		this.resetCount = _progress.resetCount;
 		this.sweepAttempts = _progress.sweepAttempts;

@@ -29,12 +29,12 @@ public class SceneRewardInfo
 		for (int i = 0; i < this.scene.NormalLevelList.Count; i++)
 		{
 			LevelProgressInfo levelProgress = PluginSingleton<LevelMgr>.Instance.GetLevelProgress(this.scene.NormalLevelList[i]);
-			this.starAmount += ((levelProgress == null || levelProgress.refData.LevelType == LevelType.NORMAL) ? 0 : levelProgress.evaluate);
+			this.starAmount += ((levelProgress == null || levelProgress.refData.LevelType != LevelType.NORMAL) ? 0 : levelProgress.evaluate);
 		}
 		for (int j = 0; j < this.scene.DifficultLevelList.Count; j++)
 		{
 			LevelProgressInfo levelProgress2 = PluginSingleton<LevelMgr>.Instance.GetLevelProgress(this.scene.DifficultLevelList[j]);
-			this.starAmount += ((levelProgress2 == null || levelProgress2.refData.LevelType == LevelType.NORMAL) ? 0 : levelProgress2.evaluate);
+			this.starAmount += ((levelProgress2 == null || levelProgress2.refData.LevelType != LevelType.NORMAL) ? 0 : levelProgress2.evaluate);
 		}
 		for (int k = 0; k < this.starReward.Count; k++)
 		{

@@ -367,6 +367,7 @@ public class GuardianMgr : PluginSingleton<GuardianMgr>
     private void S11b0_PetChipList(NetworkPacket _msg)
     {
         ixvetec.S_PetChipList.data packetData = _msg.GetPacketData<ixvetec.S_PetChipList.data>();
+        guardianChipList.Clear();
         foreach (RefGuardianchip refGuardianchip in RefGuardianchip.guardianchip.Values)
         {
             GuardianChip item = new GuardianChip();

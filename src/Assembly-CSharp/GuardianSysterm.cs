@@ -9,6 +9,7 @@ public class GuardianSysterm
 
     public void SetData(List<core.GuardianInfo.data> _dataList, int _teamLevel)
     {
+        guardianList.Clear();
         for (int i = 0; i < _dataList.Count; i++)
         {
             GuardianInfo item = new GuardianInfo();

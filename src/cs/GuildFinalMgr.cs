@@ -122,7 +122,9 @@ public  class GuildFinalMgr : PluginSingleton<GuildFinalMgr>
             case GuildMatchType.ThirdMatch:
                 return matchInfo.thirdMatch;
         }
-        return null;
+        MatchTeamInfo round = null;
+        matchInfo.roundMatch.TryGetValue(_matchType, out round);
+        return round;
     }
 
     private void UpdateStageTime()
@@ -265,6 +267,7 @@ public class FinalMatchInfo
     public MatchTeamInfo semifinal23 = new MatchTeamInfo();
     public MatchTeamInfo finalMatch = new MatchTeamInfo();
     public MatchTeamInfo thirdMatch = new MatchTeamInfo();
+    public Dictionary<GuildMatchType, MatchTeamInfo> roundMatch = new Dictionary<GuildMatchType, MatchTeamInfo>(); //八强/四强赛
 
     public void SetData(core.GWFinalMatchInfo.data _data)
     {
@@ -282,6 +285,14 @@ public class FinalMatchInfo
         semifinal23.SetData(_data.semifinal23, GuildMatchType.Semifinals23);
         finalMatch.SetData(_data.finalMatch, GuildMatchType.FinalsMatch);
         thirdMatch.SetData(_data.thirdMatch, GuildMatchType.ThirdMatch);
+        core.GWFinalMatchInfo.matchTeam[] rounds = { _data.eighthFinal1, _data.eighthFinal2, _data.eighthFinal3, _data.eighthFinal4, _data.eighthFinal5, _data.eighthFinal6, _data.eighthFinal7, _data.eighthFinal8,
+            _data.quarterFinal1, _data.quarterFinal2, _data.quarterFinal3, _data.quarterFinal4 };
+        for (int i = 0; i < rounds.Length; i++)
+        {
+            MatchTeamInfo round = new MatchTeamInfo();
+            round.SetData(rounds[i], GuildMatchType.EighthFinal1 + i);
+            roundMatch[GuildMatchType.EighthFinal1 + i] = round;
+        }
     }
     //返回赛事对阵图，会场排名中的公会信息
     public GuildWarRankInfo GetMatchGuild(long _guildId)

@@ -456,7 +456,7 @@ public class LadderArenaMgr : PluginSingleton<LadderArenaMgr>
 
 	public void Send_QueryFightRecordDetail(long _fightId, int _round)
 	{
-		Session.session.Send(make_C0bbb_LadderArena_FightRecordDetail.Make((int)_fightId, _round));
+		Session.session.Send(make_C0bbb_LadderArena_FightRecordDetail.Make(_fightId, _round));
 	}
 
 	public void Send_QueryRankList()

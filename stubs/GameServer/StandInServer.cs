@@ -32,7 +32,7 @@ namespace GameServer
                 (m.Groups[1].Value == "C" ? "ixvetec.C_" : "c2a.A_") + m.Groups[4].Value + ".data")).FirstOrDefault(t => t != null));
 
         readonly TcpListener listener;
-        readonly List<(string on, string code, Type type, string json)> replies = new List<(string, string, Type, string)>();
+        readonly List<(string on, string code, Type type, object message)> replies = new List<(string, string, Type, object)>();
         readonly List<TcpClient> clients = new List<TcpClient>();
         public readonly List<string> Log = new List<string>();
         public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
@@ -48,7 +48,7 @@ namespace GameServer
                 bool isOn = w[0] == "on";
                 int i = isOn ? 2 : 1;
                 Type type = Game.GetType(w[i + 1]) ?? throw new ArgumentException("unknown type " + w[i + 1]);
-                replies.Add((isOn ? w[1].ToLower() : null, w[i].ToLower(), type, w.Length > i + 2 ? w[i + 2] : "{}"));
+                replies.Add((isOn ? w[1].ToLower() : null, w[i].ToLower(), type, JsonSerializer.Deserialize(w.Length > i + 2 ? w[i + 2] : "{}", type, Json)));
             }
             listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
@@ -94,6 +94,10 @@ namespace GameServer
             catch (IOException) { }
             catch (ObjectDisposedException) { }
             catch (InvalidOperationException) { }
+            catch (Exception e)
+            {
+                Print("error " + e.Message);
+            }
         }
 
         static bool ReadAll(Stream stream, byte[] buf)
@@ -116,6 +120,7 @@ namespace GameServer
             byte[] body = frame.Skip(4).ToArray();
             if (code == "10;99")
             {
+                Print(string.Format("C->S 10;99 {0} encrypted", seq));
                 byte[] inner = Decrypt(((ixvetec.C_EncryptedData.data)Deserialize(typeof(ixvetec.C_EncryptedData.data), body)).content.content);
                 Handle(stream, inner.Skip(2).ToArray());
                 return;
@@ -146,9 +151,9 @@ namespace GameServer
             return plain.Take(length).ToArray();
         }
 
-        void Reply(Stream stream, (string on, string code, Type type, string json) r, int seq)
+        void Reply(Stream stream, (string on, string code, Type type, object message) r, int seq)
         {
-            object message = JsonSerializer.Deserialize(r.json, r.type, Json);
+            object message = r.message;
             if (r.type == typeof(ixvetec.S_GetDynamicKey.data)) int.TryParse(((ixvetec.S_GetDynamicKey.data)message).dynamicKey, out dynamicKey);
             MemoryStream body = new MemoryStream();
             ProtoBuf.Meta.RuntimeTypeModel.Default.Serialize(body, message);

@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's AndroidJavaClass / AndroidJavaObject (the JNI bridge to the native SDK):
-// there is no Java side, so each call is logged and answers the default value (0 / null).
+// there is no Java side, so each call is logged; calls on the activity go to the native SDK stand-in (NativeSDK),
+// the others answer the default value (0 / null).
 using System;
 
 namespace UnityEngine
@@ -20,12 +21,14 @@ namespace UnityEngine
         public void Call(string methodName, params object[] args)
         {
             Debug.Log("[JNI] " + className + "." + methodName + "(" + string.Join(", ", args) + ")");
+            if (className.EndsWith(".currentActivity")) NativeSDK.Call(methodName, args);
         }
 
         public T Call<T>(string methodName, params object[] args)
         {
-            Call(methodName, args);
-            return default(T);
+            Debug.Log("[JNI] " + className + "." + methodName + "(" + string.Join(", ", args) + ")");
+            object got = className.EndsWith(".currentActivity") ? NativeSDK.Call(methodName, args) : null;
+            return got is T ? (T)got : default(T);
         }
 
         public void Dispose() { }

@@ -27,8 +27,8 @@ namespace UnityEngine
 
         public static void DontDestroyOnLoad(Object target) { }
 
-        // a GameObject copy is a new GameObject of the same name and active flag (components are not copied);
-        // anything else is a shallow copy
+        // a GameObject copy is a new GameObject of the same name and active flag with shallow copies of its
+        // components (children are not copied); anything else is a shallow copy
         public static Object Instantiate(Object original)
         {
             GameObject go = original as GameObject;
@@ -36,6 +36,13 @@ namespace UnityEngine
             {
                 GameObject copy = new GameObject(go.name + "(Clone)");
                 copy.SetActive(go.activeSelf);
+                foreach (Component c in go.components)
+                {
+                    if (c is Transform) continue;
+                    Component part = (Component)c.MemberwiseClone();
+                    part.gameObject = copy;
+                    copy.components.Add(part);
+                }
                 return copy;
             }
             Object clone = (Object)original.MemberwiseClone();

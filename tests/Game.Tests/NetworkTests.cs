@@ -54,6 +54,7 @@ namespace Game.Tests
                 game.Assert(() => Session.session.WaitCount == 0, "the reply clears the wait");
                 Assert.True(game.Got("C->S 01;02"));
 
+                Session.MJSession.ClearSendPackage();   // the login's version check gets no reply here
                 Session.MJSession.Send(make_AFFFD_HeartBeat.Make());
                 Assert.Equal(0, Session.MJSession.WaitCount);
                 game.Assert(() => game.Got("C->S ff;fd"), "heartbeat sent");
@@ -65,6 +66,7 @@ namespace Game.Tests
         {
             GameFixture game = new GameFixture();
             int port = game.Server.Port;
+            Session.MJSession.ClearSendPackage();   // the login's version check gets no reply here
             Session.session.Send(make_C0102_ServerVersion.Make());
             game.Server.Dispose();
             game.Assert(() => GameMain.tooltipRight != null, "retry offered", 8000);

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-public class RefHallowNode : RefBase
+public class RefHallowNode : RefBase, System.IComparable<RefHallowNode>
 {
     public static Dictionary<int, RefHallowNode> hallowNodeMap = new Dictionary<int, RefHallowNode>();
 
@@ -51,6 +51,12 @@ public class RefHallowNode : RefBase
             return null;
         }
         return GetRef(_node.PreNodeID);
+    }
+
+    //节点按 ID 排列 (HallowMgr.GetHallowNodes)
+    public int CompareTo(RefHallowNode _other)
+    {
+        return ID.CompareTo(_other.ID);
     }
 
     //等级 _level 时已获得的额外技能, 没有为 0

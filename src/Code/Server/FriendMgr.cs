@@ -45,7 +45,7 @@ public class FriendMgr : PluginSingleton<FriendMgr>
     public List<core.FriendInfo.data> blackList = new List<core.FriendInfo.data>();
 
     public core.FriendInfo.data delFriendInfo;
-    public KaKaoInviteInfo kakaoInviteInfo;
+    public KaKaoInviteInfo kakaoInviteInfo = new KaKaoInviteInfo();
 
     /// <summary>
     /// 注册好友相关的消息处理函数
@@ -290,8 +290,8 @@ public class FriendMgr : PluginSingleton<FriendMgr>
 
     public bool HasCanSend()
     {
-        int activity = FriendMgr.Instance.todayActivity;
-        int max = PlayerInforMgr.Instance.GetVipInfo().DailyReceiveActivityLimit;
+        int activity = FriendMgr.Instance.todayTotalSend;
+        int max = PlayerInforMgr.Instance.GetVipInfo().DailyGiveGiftTimesLimit;
         if (activity >= max)
         {
             return false;

@@ -11,6 +11,8 @@ public class Config
     public string version = string.Empty;   //客户端版本号
     public string server = string.Empty;    //服务器地址
     public string port = string.Empty;      //服务器端口
+    public string account = string.Empty;   //平台账号(SDK登录)
+    public string assetUrl = string.Empty;  //资源cdn地址, 多个用 "||" 分隔
 
     public static Config GetConfig(string _name)
     {
@@ -39,6 +41,8 @@ public class Config
                     case "version": config.version = pair[1].Trim(); break;
                     case "server": config.server = pair[1].Trim(); break;
                     case "port": config.port = pair[1].Trim(); break;
+                    case "account": config.account = pair[1].Trim(); break;
+                    case "assetUrl": config.assetUrl = pair[1].Trim(); break;
                 }
             }
         }

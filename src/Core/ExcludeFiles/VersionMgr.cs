@@ -49,7 +49,7 @@ public class VersionMgr : PluginSingleton<VersionMgr>
     {
         get
         {
-           return TimeUtil.FromUTCByTimeZone(this.serverTime + (long)((DateTime.Now.ToFileTimeUtc() - this.syncServerTime) * 0.0001f));
+           return TimeUtil.FromUTCByTimeZone(this.serverTime + (long)((DateTime.Now.ToFileTimeUtc() - this.syncServerTime) * 0.0001));
         }
     }
 
@@ -57,7 +57,7 @@ public class VersionMgr : PluginSingleton<VersionMgr>
     {
         get
         {
-            return TimeUtil.FromUTCByTimeZone(this.serverTime + (long)((DateTime.Now.ToFileTimeUtc() - this.syncServerTime) * 0.0001f));
+            return TimeUtil.FromUTCByTimeZone(this.serverTime + (long)((DateTime.Now.ToFileTimeUtc() - this.syncServerTime) * 0.0001));
         }
     }
 
@@ -513,6 +513,23 @@ public class VersionMgr : PluginSingleton<VersionMgr>
     }
 
     //------------------------公告清单---end------------------
+
+    public void Init()
+    {
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler(0xf1, 3, OnClientVersion, true);
+    }
+
+    //版本验证返回: 版本常量, 公告, 开关
+    private void OnClientVersion(CrystalNetClient.NetworkPacket _msg)
+    {
+        c2a.R_ClientVersion.data data = _msg.GetPacketData<c2a.R_ClientVersion.data>();
+        localVersion = Config.GetConfig("Config").version;
+        serverAssetVersion = data.assetversion;
+        versionSuccess = true;
+        InitVersionConstant(data.versionconstant);
+        InitAnnouncements(data.announcement);
+        SetAllValue();
+    }
 
     public void Send_CheckClientVersion()
     {

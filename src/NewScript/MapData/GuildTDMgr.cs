@@ -132,7 +132,7 @@ public class GuildTDMgr : PluginSingleton<GuildTDMgr>
                                                                      S1229_GuildTD_MineInfo);
         EventDelegate.Remove(PluginSingleton<PlayerInforMgr>.Instance.onUpdate, this.OnRefreshTime);
 
-        WinMsg.RegisterMsg(WinMsgType.OnGetPlayerInfo, LoadLocalSaveData);
+        WinMsg.UnregisterMsg(WinMsgType.OnGetPlayerInfo, LoadLocalSaveData);
     }
 
     void RefreshMineInfo(core.TDMineInfo.data _data)
@@ -231,6 +231,7 @@ public class GuildTDMgr : PluginSingleton<GuildTDMgr>
 		{
 			return ;
 		}
+		invitedMines.Clear();
 		string[] ids = invitedMinesValue.Split(':');
 		for (int i = 0; i < ids.Length; i++)
 		{
@@ -298,7 +299,7 @@ public class GuildTDMgr : PluginSingleton<GuildTDMgr>
 	private void S1211_GuildTD_UpdateFightTimes(CrystalNetClient.NetworkPacket _msg)
 	{
         ixvetec.S_GuildTD_UpdateFightTimes.data data = _msg.GetPacketData<ixvetec.S_GuildTD_UpdateFightTimes.data>();
-        useTdActivityTimes = data.usedTimes;
+        useTdActivityTimes = data.times;
 	}
 
     private void S1216_GuildTD_SearchAtkMine(CrystalNetClient.NetworkPacket _msg)

@@ -1,10 +1,10 @@
 namespace ixvetec.C_LadderArena_FightRecordDetail {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"data")]
   public partial class data : global::ProtoBuf.IExtensible {
-    private int _fightId;
+    private long _fightId;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"fightId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(int))]
-    public int fightId {
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long fightId {
       get { return _fightId; }
       set { _fightId = value; }
     }

@@ -13,14 +13,6 @@ namespace ixvetec.S_GuildTD_UpdateFightTimes
       get { return _times; }
       set { _times = value; }
     }
-    private int _usedTimes;
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"usedTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(0)]
-    public int usedTimes
-    {
-      get { return _usedTimes; }
-      set { _usedTimes = value; }
-    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

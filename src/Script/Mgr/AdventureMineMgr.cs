@@ -178,7 +178,7 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
         ixvetec.S_MineCave_DigMine.data data = _msg.GetPacketData<ixvetec.S_MineCave_DigMine.data>();
         if (data.result == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
-            mineSlots[data.slot.slotId].SetData(data.slot);
+            mineSlots.Find(s => s.slotId == data.slot.slotId).SetData(data.slot);
         }
         else
         {
@@ -315,7 +315,7 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
         ixvetec.S_MineCave_OpenRewardSlot.data data = _msg.GetPacketData<ixvetec.S_MineCave_OpenRewardSlot.data>();
         if (data.result == core.ProtoEnum.GeneralErrorResult.GENERAL_SUCCESS)
         {
-            secretSlots[data.slot.slotId].SetData(data.slot);
+            secretSlots.Find(s => s.slotId == data.slot.slotId).SetData(data.slot);
         }
         else
         {
@@ -329,7 +329,7 @@ public class AdventureMineMgr : PluginSingleton<AdventureMineMgr>
     private void S201b_MineCave_TreasureBoxUpdate(NetworkPacket _msg)
     {
         ixvetec.S_MineCave_TreasureBoxUpdate.data data = _msg.GetPacketData<ixvetec.S_MineCave_TreasureBoxUpdate.data>();
-        secretRewards[data.box.boxId/3-1].SetData(data.box);
+        secretRewards.Find(b => b.boxId == data.box.boxId).SetData(data.box);
     }
 
     //S201c_MineCave_OpenFriendRewardSlotNumUpdate----------------------------

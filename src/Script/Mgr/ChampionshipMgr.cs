@@ -44,11 +44,11 @@ namespace Championship
         {
             int show = RefGeneral.GetIntValue("JinBiaoSaiShowAhead", 0);
 
-            begin = TimeUtil.FromUTCByTimeZone(_info.beginTime * 1000);
+            begin = TimeUtil.FromUTCByTimeZone(_info.beginTime * 1000L);
             showTime = begin.AddMinutes(-show);
-            end = TimeUtil.FromUTCByTimeZone(_info.endTime * 1000);
-            refreshTime = TimeUtil.FromUTCByTimeZone(_info.refreshTime * 1000);
-            serverTime = TimeUtil.FromUTCByTimeZone(_info.serverTime * 1000);
+            end = TimeUtil.FromUTCByTimeZone(_info.endTime * 1000L);
+            refreshTime = TimeUtil.FromUTCByTimeZone(_info.refreshTime * 1000L);
+            serverTime = TimeUtil.FromUTCByTimeZone(_info.serverTime * 1000L);
             timeDelta = (int)(serverTime - PluginSingleton<VersionMgr>.Instance.serverNow).TotalSeconds;
 
             rewards.Clear();

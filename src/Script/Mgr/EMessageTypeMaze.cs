@@ -7,4 +7,5 @@ public enum EMessageTypeMaze
     S_SearchLevel_FetchSmallTreasure = 0x04,
     S_SearchLevel_PlayerInfo = 0x05,
     S_SearchLevel_LevelInfo = 0x06,
+    S_SearchLevel_EnterLevel = 0x07,
 }

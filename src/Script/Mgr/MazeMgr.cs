@@ -24,6 +24,7 @@ public class MazeMgr : PluginSingleton<MazeMgr>
         PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)EMessageType.Maze, (int)EMessageTypeMaze.S_SearchLevel_FetchSmallTreasure, S1904_SearchLevel_FetchSmallTreasure, true);
         PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)EMessageType.Maze, (int)EMessageTypeMaze.S_SearchLevel_PlayerInfo, S1905_SearchLevel_PlayerInfo, true);
         PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)EMessageType.Maze, (int)EMessageTypeMaze.S_SearchLevel_LevelInfo, S1906_SearchLevel_LevelInfo, true);
+        PluginSingleton<ProtolHandler>.Instance.RegisterHandler((int)EMessageType.Maze, (int)EMessageTypeMaze.S_SearchLevel_EnterLevel, S1907_SearchLevel_EnterLevel, true);
     }
 
     public void Clear()
@@ -32,6 +33,7 @@ public class MazeMgr : PluginSingleton<MazeMgr>
         PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)EMessageType.Maze, (int)EMessageTypeMaze.S_SearchLevel_FetchSmallTreasure, S1904_SearchLevel_FetchSmallTreasure);
         PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)EMessageType.Maze, (int)EMessageTypeMaze.S_SearchLevel_PlayerInfo, S1905_SearchLevel_PlayerInfo);
         PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)EMessageType.Maze, (int)EMessageTypeMaze.S_SearchLevel_LevelInfo, S1906_SearchLevel_LevelInfo);
+        PluginSingleton<ProtolHandler>.Instance.UnregisterHandler((int)EMessageType.Maze, (int)EMessageTypeMaze.S_SearchLevel_EnterLevel, S1907_SearchLevel_EnterLevel);
     }
 
     //
@@ -183,7 +185,7 @@ public class MazeLevelInfo
 
         mobList.Clear();
         allMoblist = new List<GuildLevelMobInfo>();
-        int bossIdx = 0;
+        int bossIdx = -1;
         for (int i = 0; i < _data.mobList.Count; i++)
         {
             GuildLevelMobInfo mobData = new GuildLevelMobInfo();
@@ -201,9 +203,12 @@ public class MazeLevelInfo
             }
         }
 
-        GuildLevelMobInfo lastMobData = new GuildLevelMobInfo();
-        lastMobData.SetData(_data.mobList[bossIdx]);
-        allMoblist.Add(lastMobData);
+        if (bossIdx >= 0)
+        {
+            GuildLevelMobInfo lastMobData = new GuildLevelMobInfo();
+            lastMobData.SetData(_data.mobList[bossIdx]);
+            allMoblist.Add(lastMobData);
+        }
 
         for (int i = 0; i < allMoblist.Count; i++)
         {

@@ -1259,10 +1259,15 @@ public class ItemMgr : PluginSingleton<ItemMgr>
     {
         ixvetec.S_EquipList.data data = new ixvetec.S_EquipList.data();
         data = _msg.GetPacketData<ixvetec.S_EquipList.data>();
-        equipList.Clear();
+        List<long> oldSids = new List<long>(equipList.Keys);
         for (int i = 0; i < data.lst.Count; ++i)
         {
+            oldSids.Remove(data.lst[i].sId);
             RefreshEquip(data.lst[i]);
+        }
+        foreach (long sid in oldSids)
+        {
+            equipList.Remove(sid);
         }
     }
 
@@ -1349,6 +1354,12 @@ public class ItemMgr : PluginSingleton<ItemMgr>
             EquipInfo info = PluginSingleton<ItemMgr>.Instance.GetEquipInfo(tempEquipSid);
             if (info != null)
             {
+                CardInfo card = PluginSingleton<CardListMgr>.Instance.GetPlayerCardInfo(info.equipCardId);
+                if (card != null && info.refEquip.SuitID != 0)
+                {
+                    card.RemoveCardSuitEquip(info.refEquip.SuitID, info.refEquip.EquipId);
+                    card.RefreshSuitAttrs();
+                }
                 info.equipCardId = 0;
             }
         }

@@ -368,6 +368,7 @@ public class ActivityMgr : PluginSingleton<ActivityMgr>
 
     PluginSingleton<ProtolHandler>.Instance.RegisterHandler(13, 5, S0d05_EN_SaltEquipPanel, true);
     PluginSingleton<ProtolHandler>.Instance.RegisterHandler(13, 6, S0d06_EN_SaltEquipBuy, true);
+    PluginSingleton<ProtolHandler>.Instance.RegisterHandler(20, 33, S1421_krSuperSpecialDrawInfo, true);
 
     PluginSingleton<ProtolHandler>.Instance.RegisterHandler(12, 251, S0cfb_DreamGiftPanel, true);
     PluginSingleton<ProtolHandler>.Instance.RegisterHandler(12, 252, S0cfc_DGRequestBuyCrystal, true);
@@ -528,6 +529,7 @@ public class ActivityMgr : PluginSingleton<ActivityMgr>
 
     PluginSingleton<ProtolHandler>.Instance.UnregisterHandler(13, 5, S0d05_EN_SaltEquipPanel);
     PluginSingleton<ProtolHandler>.Instance.UnregisterHandler(13, 6, S0d06_EN_SaltEquipBuy);
+    PluginSingleton<ProtolHandler>.Instance.UnregisterHandler(20, 33, S1421_krSuperSpecialDrawInfo);
 
     PluginSingleton<ProtolHandler>.Instance.UnregisterHandler(12, 251, S0cfb_DreamGiftPanel);
     PluginSingleton<ProtolHandler>.Instance.UnregisterHandler(12, 252, S0cfc_DGRequestBuyCrystal);
@@ -779,6 +781,7 @@ public void PickUpLoginPrize(int _id, int _idx)
         for (int i = 0; i < num0; i++)
         {
           core.LevelGift.data lg = data.lst[i];
+          if (levelRewardList.ContainsKey(lg.level))
           levelRewardList[lg.level].status = (FetchStatus)lg.status;
         }
         break;
@@ -797,6 +800,7 @@ public void PickUpLoginPrize(int _id, int _idx)
     switch (data.ret)
     {
       case LevelGiftResult.ERR_SUCCESS:
+        if (levelRewardList.ContainsKey(data.level))
         levelRewardList[data.level].status = (FetchStatus)data.newStatus;
         break;
       default:
@@ -829,6 +833,7 @@ public void PickUpLoginPrize(int _id, int _idx)
   private void OnUpdateLevelReward(NetworkPacket _msg)
   {
     ixvetec.S_LeveGift_Update.data data = _msg.GetPacketData<ixvetec.S_LeveGift_Update.data>();
+    if (levelRewardList.ContainsKey(data.lg.level))
     levelRewardList[data.lg.level].status = (FetchStatus)data.lg.status;
   }
 
@@ -1672,7 +1677,7 @@ public void PickUpLoginPrize(int _id, int _idx)
       if (PluginSingleton<VersionMgr>.Instance.jpShowFlameGoldDpsRank)
       {
 
-          flameGoldRewards.Clear();
+          FlameGoldDpsRewards.Clear();
           for (int i = 0; i < _data.rankAwards.Count; ++i)
           {
               if (_data.rankAwards[i].awardID > 2000)
@@ -1751,6 +1756,7 @@ public void PickUpLoginPrize(int _id, int _idx)
 
     public void Send_QueryFlameGoldDamageRank()
     {
+        Session.session.Send(make_C0c46_QueryFlameGoldDamageRank.Make());
     }
     #endregion
 
@@ -1970,9 +1976,10 @@ public void PickUpLoginPrize(int _id, int _idx)
     ixvetec.S_GroupBuyingCurrentSold.data _data = _msg.GetPacketData<ixvetec.S_GroupBuyingCurrentSold.data>();
     for (int i = 0; i < limitGroupBuyInfo.giftPackageItemList.Count;i++)
     {
-      if (limitGroupBuyInfo.giftPackageItemList[i].gid == _data.gid[i])
+      for (int j = 0; j < _data.gid.Count; j++)
+      if (limitGroupBuyInfo.giftPackageItemList[i].gid == _data.gid[j])
       {
-        limitGroupBuyInfo.giftPackageItemList[i].sold = _data.count[i];
+        limitGroupBuyInfo.giftPackageItemList[i].sold = _data.count[j];
       }
     }
   }

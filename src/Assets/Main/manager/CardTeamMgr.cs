@@ -69,6 +69,10 @@ public class CardTeamMgr : PluginSingleton<CardTeamMgr>
                 return towerTeam;
             case TeamType.BalanceArena:
                 return balacneArenaTeam;
+            case TeamType.TDTower_1: case TeamType.TDTower_2: case TeamType.TDTower_3:
+                return GuildTDMgr.Instance.teamDatas_Temp[_type - TeamType.TDTower_1];
+            case TeamType.Ladder_1: case TeamType.Ladder_2: case TeamType.Ladder_3:
+                return LadderArenaMgr.Instance.ladderTeamList[_type - TeamType.Ladder_1];
         }
         return normalTeam;
     }

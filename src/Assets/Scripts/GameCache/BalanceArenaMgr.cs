@@ -467,7 +467,7 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
         }
         if (needShowRevengeFlag)
         {
-            LocalSave.SetString(flag, maxTimer.ToString());
+            LocalSave.SetString(flag, packet.infos[packet.infos.Count - 1].createTime.ToString());
         }
     }
     void S2113_Balance_UpdateRevenge(NetworkPacket _msg)
@@ -488,7 +488,7 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
             }
             if (needShowRevengeFlag)
             {
-                LocalSave.SetString(flag, maxTimer.ToString());
+                LocalSave.SetString(flag, packet.info.createTime.ToString());
             }
         }
         else
@@ -567,7 +567,7 @@ public class BalanceArenaMgr : PluginSingleton<BalanceArenaMgr>
     void S2119_Balance_FunctionStatus(NetworkPacket _msg)
     {
         var packet = _msg.GetPacketData<ixvetec.S_Balance_FunctionStatus.data>();
-        statue = new BalanceArenaStatue(packet.functionStatus, packet.model, packet.notifyType, TimeUtil.FromUTC(packet.openTime * 1000), TimeUtil.FromUTC(packet.closeTime * 1000));
+        statue = new BalanceArenaStatue(packet.functionStatus, packet.model, packet.notifyType, TimeUtil.FromUTC(packet.openTime * 1000L), TimeUtil.FromUTC(packet.closeTime * 1000L));
     }
     //协议发送
     public void OnC2101_Balance_OpponentInfo()

@@ -415,8 +415,9 @@ public class RefUniformItem : RefBase
 
 					return gem.Level;
 				}
-			case PrizeType.Guardian:
 			case PrizeType.GuardianChip:
+				return RefGuardianchip.GetRefGuardianchip(_id).Quality;
+			case PrizeType.Guardian:
 			{
 				RefGuardian refData = RefGuardian.GetGuardian(_id);	
 				return (int)refData.Rating;

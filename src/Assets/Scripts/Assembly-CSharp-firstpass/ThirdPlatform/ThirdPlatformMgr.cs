@@ -35,7 +35,7 @@ public class ThirdPlatformMgr : PluginSingleton<ThirdPlatformMgr>
 
     public void Init()
     {
-        thirdPlatformAccessType = ThirdPlatformAccessType.RUGoogleForAndroid;
+        thirdPlatformAccessType = ThirdPlatformAccessType.WesternForIOS;
         if(thirdPlatformAccessType == ThirdPlatformAccessType.None) return;
 
         thridPlatform = CreatePlatformInstance();

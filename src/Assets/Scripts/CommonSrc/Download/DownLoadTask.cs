@@ -7,6 +7,7 @@ public class DownLoadTask
 {
 	public static bool IsFirstLoad;
 
+	Action<int> OnAllComplete;
 	Action<int> OnProrityComplete;
 
 	bool isQuiting;
@@ -21,6 +22,7 @@ public class DownLoadTask
 	public DownLoadTask(int _prority, Action<int> _OnAllComplete, Action<int> _OnProrityComplete)
 	{
 		prority = _prority;
+		OnAllComplete = _OnAllComplete;
 		OnProrityComplete = _OnProrityComplete;
         downLoadPro.Clear();
 	}
@@ -104,6 +106,10 @@ public class DownLoadTask
 		if (result != EResult.Success)
 		{
 			OnFailed(result, failedPath);
+		}
+		else
+		{
+			OnAllComplete(prority);
 		}
 	}
 

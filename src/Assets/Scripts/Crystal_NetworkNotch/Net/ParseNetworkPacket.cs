@@ -10,8 +10,12 @@ public class ParseNetworkPacket
     {
         switch (op << 8 | subop)
         {
+            case 0x0102: msg.PacketData<ixvetec.S_ServerVersion.data>(op, subop); break;
             case 0x0105: msg.PacketData<ixvetec.S_SendUniverse.data>(op, subop); break;
+            case 0x0106: msg.PacketData<ixvetec.S_SendLoginMessage.data>(op, subop); break;
             case 0x01cc: msg.PacketData<ixvetec.S_PlayerAdditionBuffList.data>(op, subop); break;
+            case 0x0200: msg.PacketData<ixvetec.S_EnterGame.data>(op, subop); break;
+            case 0x0201: msg.PacketData<ixvetec.S_RoleList.data>(op, subop); break;
             case 0x0202: msg.PacketData<ixvetec.S_CreateRole.data>(op, subop); break;
             case 0x0203: msg.PacketData<ixvetec.S_PlayerMoneyChange.data>(op, subop); break;
             case 0x0204: msg.PacketData<ixvetec.S_PlayerExpChange.data>(op, subop); break;
@@ -363,6 +367,7 @@ public class ParseNetworkPacket
             case 0x1320: msg.PacketData<ixvetec.S_KaKaoDelFriend.data>(op, subop); break;
             case 0x1321: msg.PacketData<ixvetec.S_UpLoadingKaKaoInviteList.data>(op, subop); break;
             case 0x1322: msg.PacketData<ixvetec.S_RefreshButtonStatus.data>(op, subop); break;
+            case 0x1401: msg.PacketData<ixvetec.S_GetDynamicKey.data>(op, subop); break;
             case 0x1421: msg.PacketData<ixvetec.S_KrTimeLimitDrawCardPanel.data>(op, subop); break;
             case 0x1601: msg.PacketData<ixvetec.S_GetSignetInfo.data>(op, subop); break;
             case 0x1602: msg.PacketData<ixvetec.S_GetGemInfo.data>(op, subop); break;

@@ -268,6 +268,11 @@ public class FaceBookBindInfo
     public void SendSession(int index, int sessionNo = 0)
     {
         sessionType = index;
+        if (sessionNo == 0)
+        {
+            selectTempList = index == 1 ? inviteFriendsList : (index == 2 ? askFriendsList : sentFriendsList);
+            SetCount();
+        }
         switch (index)
         {
             case 1:

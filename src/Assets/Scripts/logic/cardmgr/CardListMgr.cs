@@ -432,7 +432,7 @@ public class CardListMgr : PluginSingleton<CardListMgr>
 		Session.session.Send(make_C0301_CardList.Make());
 	}
 
-	public void Send_DeleteCard(int _sid)
+	public void Send_DeleteCard(long _sid)
 	{
 		Session.session.Send(make_C0303_DelCard.Make(_sid));
 	}

@@ -989,7 +989,7 @@ public class make_C0bbb_LadderArena_FightRecordDetail : NetworkPacket
   {
   }
 
-  public static NetworkPacket Make(int fightId, int round)
+  public static NetworkPacket Make(long fightId, int round)
   {
     ixvetec.C_LadderArena_FightRecordDetail.data data = new ixvetec.C_LadderArena_FightRecordDetail.data();
     data.fightId = fightId;

@@ -3,5 +3,5 @@
 /// </summary>
 public enum HeroQuality
 {
-	HeroQulity_SPECIAL = 6,
+	HeroQulity_SPECIAL = (int)CardQuality_NewType.CardQuality_Red,
 }

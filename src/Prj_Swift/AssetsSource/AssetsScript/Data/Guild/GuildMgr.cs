@@ -467,6 +467,8 @@ public class GuildMgr : PluginSingleton<GuildMgr>
     public bool ShowDonateTip(GuildBuildingType _type)
     {
         BuildingDonateTimes times = PluginSingleton<GuildDonateMgr>.Instance.GetDonateTimes(_type);
+        if (times == null)
+            return false;
         int donateCount = PluginSingleton<GeneralDefine>.Instance.DailyGoldDonateTimes - times.donateGoldCount;
         return donateCount > 0
             && PluginSingleton<PlayerInforMgr>.Instance.CheckCurrency(PrizeType.Gold, PluginSingleton<GeneralDefine>.Instance.DonateGoldNum, false);
