@@ -18,6 +18,7 @@ public class GameMain : MonoBehaviour
     void Awake()
     {
         CoDelegator.Instance = gameObject.AddComponent<CoDelegator>();
+        _ = PluginSingleton<ReConnectTimer>.Instance;   //在第一个请求之前创建, 记录每个等待回包的请求
         Session.ShowTooltip1 = ShowTooltip1;
         Session.ShowTooltip2 = ShowTooltip2;
 
@@ -27,12 +28,12 @@ public class GameMain : MonoBehaviour
         PluginSingleton<ThirdPlatformMgr>.Instance.Init();
         PluginSingleton<VersionMgr>.Instance.Init();
         PluginSingleton<GameMessage>.Instance.Init();
+        PluginSingleton<ShopMarketMgr>.Instance.Init();   //VIP 变化 (02;07): 玩家的处理先注册后执行, 商城才读到新等级
         PluginSingleton<PlayerInforMgr>.Instance.Init();
         PluginSingleton<GameSettingMgr>.Instance.Init();
         PluginSingleton<QualitySetting>.Instance.Init();
         PluginSingleton<DailyRefreshValueMgr>.Instance.Init();
         PluginSingleton<ItemMgr>.Instance.Init();
-        PluginSingleton<ShopMarketMgr>.Instance.Init();
         PluginSingleton<CardListMgr>.Instance.Init();
         PluginSingleton<CardTeamMgr>.Instance.Init();
         PluginSingleton<CardManualMgr>.Instance.Init();
@@ -84,6 +85,7 @@ public class GameMain : MonoBehaviour
     {
         Config config = Config.GetConfig("Config");
         Session.encryptCopde = 0;
+        entered = false;
         Session.MJSession = new Session(false, "MJSession");
         Session.session = new Session(true, "GameSession");
         EventDelegate.Add(Session.MJSession.onConnectCallback, OnAccountConnect);
@@ -102,6 +104,8 @@ public class GameMain : MonoBehaviour
     //登录: 每步发出请求, 等到对应的回包 (op << 8 | sub) 再走下一步
     public static int loginWait;
     public static string account = string.Empty;
+    //已进入游戏: 游戏服断线重连后重新登录, 再补发等待回包的协议
+    public static bool entered;
 
     //账号服: 版本验证
     private static void OnAccountConnect()
@@ -117,11 +121,19 @@ public class GameMain : MonoBehaviour
         ThirdServerListMgr.CallTheThirdServerList();
     }
 
-    //选服, 游戏服连到所选的服务器
+    //选服: 推荐的服务器优先, 否则第一个; 跳过关闭的. 游戏服连到所选的服务器
     private static void OnServerList(object[] _objs)
     {
-        foreach (ServerInfo info in PluginSingleton<ThirdServerListMgr>.Instance.crystalServerList.Values)
+        Dictionary<int, ServerInfo> servers = PluginSingleton<ThirdServerListMgr>.Instance.crystalServerList;
+        List<int> ids = new List<int>(PluginSingleton<ThirdServerListMgr>.Instance.enRecommentLast);
+        ids.AddRange(servers.Keys);
+        foreach (int id in ids)
         {
+            ServerInfo info;
+            if (!servers.TryGetValue(id, out info) || info.status == ServerStatus.ShutDown)
+            {
+                continue;
+            }
             PluginSingleton<PlayerInforMgr>.Instance.selectServer = info.id;
             loginWait = 0x0102;
             Session.session.Connect(info.ip, info.port);
@@ -139,8 +151,9 @@ public class GameMain : MonoBehaviour
 
     private static void OnGameConnect()
     {
-        if (loginWait == 0x0102)
+        if (loginWait == 0x0102 || entered)
         {
+            loginWait = 0x0102;
             Session.session.Send(make_C0102_ServerVersion.Make());
         }
     }
@@ -197,6 +210,12 @@ public class GameMain : MonoBehaviour
                 }
                 player.playerInfo.SetData(roles.roles[0]);
                 PluginSingleton<UnlockFunctionMgr>.Instance.Init(player.playerInfo.teamLevel);
+                if (entered)
+                {
+                    loginWait = 0;
+                    Session.session.EnterGamePackage();
+                    break;
+                }
                 loginWait = 0x0106;
                 Session.session.Send(make_C0106_SendLoginMessage.Make());
                 break;
@@ -210,6 +229,7 @@ public class GameMain : MonoBehaviour
             case 0x0106:
                 PluginSingleton<VersionMgr>.Instance.LoginMessage(_msg.GetPacketData<ixvetec.S_SendLoginMessage.data>());
                 loginWait = 0;
+                entered = true;
                 WinMsg.SendMsg(WinMsgType.LoadStage, GameStage.City);
                 //进入游戏后的数据请求 (守护在卡牌列表之后回包, 才能关联卡牌)
                 PluginSingleton<CardListMgr>.Instance.Send_RequireCardList();

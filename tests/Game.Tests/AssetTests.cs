@@ -190,7 +190,6 @@ namespace Game.Tests
             System.IO.File.Delete(table);
             PluginSingleton<DownloadMgr>.Instance.ClearMemory();
             GameMain.tooltipRight = null;
-            version.assetVersionSuccess = false;
             try
             {
                 using (GameFixture game = new GameFixture(VersionReply("")))

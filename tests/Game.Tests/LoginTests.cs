@@ -68,6 +68,22 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ServerChoicePrefersTheRecommendedAndSkipsShutDownServers()
+        {
+            using (GameFixture game = new GameFixture())
+            {
+                // each server: id, status ("4" shut down), recommended
+                System.Func<string[], string> list = servers => "[" + string.Join(",", System.Array.ConvertAll(servers, s => string.Format(
+                    "{{\"server_id\":\"{0}\",\"socket_domain\":\"127.0.0.1\",\"socket_port\":\"{3}\",\"status\":\"{1}\",\"is_recommend\":\"{2}\"}}",
+                    (s + "," + game.Server.Port).Split(',')))) + "]";
+                UnityEngine.NativeSDK.UnitySendMessage("ThirdPlatformAccess", "OnWesternServerListCallBack", list(new[] { "21,4,1", "22,1,0", "23,2,1" }));
+                game.Assert(() => PluginSingleton<PlayerInforMgr>.Instance.selectServer == 23, "the recommended open server");
+                UnityEngine.NativeSDK.UnitySendMessage("ThirdPlatformAccess", "OnWesternServerListCallBack", list(new[] { "21,4,0", "22,1,0" }));
+                game.Assert(() => PluginSingleton<PlayerInforMgr>.Instance.selectServer == 22, "the first open server");
+            }
+        }
+
+        [Fact]
         public void EnterGameFillsThePlayer()
         {
             using (GameFixture game = new GameFixture(Login))

@@ -83,5 +83,27 @@ namespace Game.Tests
             }
             game.Dispose();
         }
+
+        [Fact]
+        public void ReconnectAfterEnteringLogsInAgainAndResendsTheWaitingRequest()
+        {
+            List<string> replies = new List<string>(LoginTests.Login) { "on 02;22 02;22 ixvetec.S_BuyGold.data {}" };
+            GameFixture game = new GameFixture(replies.ToArray());
+            LoginTests.LoggedIn(game);
+            Session.session.ClearSendPackage();   // the after-login requests get no reply here
+            int port = game.Server.Port;
+            game.Server.Dispose();
+            game.Assert(() => !Session.session.isConnect, "connection lost");
+            PluginSingleton<PlayerInforMgr>.Instance.Send_BuyGold(1);
+            using (GameServer.StandInServer again = new GameServer.StandInServer(port, replies.ToArray()))
+            {
+                game.Assert(() => GameMain.loginWait == 0 && !Session.WaitePackage.Contains("02;22"), "logged in again, request answered", 15000);
+                List<string> sent;
+                lock (again.Log) sent = again.Log.FindAll(l => l.StartsWith("C->S") && !l.StartsWith("C->S 10;99")).ConvertAll(l => l.Substring(5, 5));
+                Assert.Equal(new[] { "01;02", "14;01", "02;00", "02;01", "02;22" }, sent.GetRange(0, 5));
+                Assert.Contains(again.Log, l => l.Contains("C_BuyGold.data {\"action\":1}"));
+            }
+            game.Dispose();
+        }
     }
 }

@@ -40,6 +40,7 @@ namespace Game.Tests
                 Assert.Equal(4, info.skillPoint);
                 Assert.Equal(6001, info.vipLevel.VIPLevel);
                 Assert.Equal(10, info.teamLevel);
+                Assert.Equal(70, info.exp);   // the level-up push leaves the exp of the exp push
                 Assert.Equal(6002, info.iconId);
                 Assert.Equal("Bob", renamed);
                 Assert.Contains(items, i => (PrizeType)i[0] == PrizeType.Gold);

@@ -83,6 +83,21 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void VipPushToALevelWithANewGiftShowsIt()
+        {
+            RefVIP vip = PluginSingleton<PlayerInforMgr>.Instance.playerInfo.vipLevel;
+            using (GameFixture game = new GameFixture("connect 02;07 ixvetec.S_PlayerVipChange.data {\"vipLvl\":0}", "on 09;10 " + MagicBoxGoods,
+                "on 09;10 02;07 ixvetec.S_PlayerVipChange.data {\"vipLvl\":7000}"))
+            {
+                Assert.False(Shop.viewNewGift);
+                Shop.Send_RequireStoreGoodsList(StoreType.MagicBox);
+                game.Assert(() => game.Got("S->C 02;07") && PluginSingleton<PlayerInforMgr>.Instance.GetVipInfo().VIPLevel == 7000, "goods, then the VIP push");
+                Assert.True(Shop.viewNewGift);   // the gift of VIP 7000 is goods 7401
+            }
+            PluginSingleton<PlayerInforMgr>.Instance.playerInfo.vipLevel = vip;
+        }
+
+        [Fact]
         public void RedTagPushAndEnterStore()
         {
             List<object[]> updates = new List<object[]>();

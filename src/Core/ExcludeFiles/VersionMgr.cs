@@ -525,6 +525,7 @@ public class VersionMgr : PluginSingleton<VersionMgr>
         c2a.R_ClientVersion.data data = _msg.GetPacketData<c2a.R_ClientVersion.data>();
         localVersion = Config.GetConfig("Config").version;
         serverAssetVersion = data.assetversion;
+        assetVersionSuccess = !string.IsNullOrEmpty(data.assetversion);   //回包没有资源表时从 CDN 取
         versionSuccess = true;
         InitVersionConstant(data.versionconstant);
         InitAnnouncements(data.announcement);

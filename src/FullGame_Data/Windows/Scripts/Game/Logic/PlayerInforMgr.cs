@@ -859,7 +859,6 @@ public class PlayerInforMgr : PluginSingleton<PlayerInforMgr>
 		this.levelChange = true;
 		this.upgradeData = packetData;
 		this.playerInfo.teamLevel = this.upgradeData.lvl;
-		this.playerInfo.exp = this.upgradeData.lvl;
 		if (this.upgradeData.oldLvl != this.upgradeData.lvl)
 		{
 			WinMsg.SendMsg(WinMsgType.ReachLevel, new object[]
