@@ -1,10 +1,13 @@
 // The host's part: creates GameMain as Unity would, runs a frame about every 30 ms, and between frames runs the
 // commands read from standard input the way a screen would call the scripts.
 using System;
+using System.Collections;
 using System.Collections.Concurrent;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
 using System.Text.Json;
+using System.Text.Json.Serialization.Metadata;
 using System.Threading;
 using UnityEngine;
 
@@ -17,6 +20,19 @@ static class Program
         Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping,
         ReferenceHandler = System.Text.Json.Serialization.ReferenceHandler.IgnoreCycles,
         Converters = { new System.Text.Json.Serialization.JsonStringEnumConverter() },
+    };
+    // words are read as the server stand-in reads its replies (into the lists a message already holds); a value such
+    // as a Rect, Vector2 or Color is written with exactly its fields, so that the word tells overloads apart
+    static readonly JsonSerializerOptions Read = new JsonSerializerOptions(Json)
+    {
+        ReferenceHandler = null,
+        PreferredObjectCreationHandling = System.Text.Json.Serialization.JsonObjectCreationHandling.Populate,
+        TypeInfoResolver = new DefaultJsonTypeInfoResolver { Modifiers = { info =>
+        {
+            if (!info.Type.IsValueType || info.Kind != JsonTypeInfoKind.Object) return;
+            info.UnmappedMemberHandling = System.Text.Json.Serialization.JsonUnmappedMemberHandling.Disallow;
+            foreach (JsonPropertyInfo field in info.Properties) field.IsRequired = field.Set != null;
+        } } },
     };
 
     static int Main(string[] args)
@@ -79,9 +95,13 @@ static class Program
     static void Frame(GameMain main)
     {
         Thread.Sleep(30);
-        PlayerLoop.Frame();
-        Call(main, "Update");
-        Call(CoDelegator.Instance, "LateUpdate");
+        try
+        {
+            PlayerLoop.Frame();
+            Call(main, "Update");
+            Call(CoDelegator.Instance, "LateUpdate");
+        }
+        catch (Exception e) { Print("error: " + (e.InnerException ?? e)); }
     }
 
     static void Call(object target, string method)
@@ -103,7 +123,7 @@ static class Program
             object target;
             Type type = Target(words[1].Substring(0, dot), out target);
             MemberInfo member = type.GetMember(words[1].Substring(dot + 1), BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).First();
-            object value = member is FieldInfo ? ((FieldInfo)member).GetValue(target) : ((PropertyInfo)member).GetValue(target);
+            object value = it = member is FieldInfo ? ((FieldInfo)member).GetValue(target) : ((PropertyInfo)member).GetValue(target);
             Console.WriteLine(words[1] + " = " + JsonSerializer.Serialize(value, Json));
             return;
         }
@@ -111,30 +131,62 @@ static class Program
         object owner;
         Type ownerType = Target(words[0].Substring(0, split), out owner);
         string[] rest = words.Skip(1).ToArray();
+        object[] values = null;
         MethodInfo method = ownerType.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
-            .First(m => m.Name == words[0].Substring(split + 1) && m.GetParameters().Count(p => !p.IsOptional) <= rest.Length && m.GetParameters().Length >= rest.Length);
-        object result = method.Invoke(method.IsStatic ? null : owner, Convert(method.GetParameters(), rest));
-        if (method.ReturnType != typeof(void)) Console.WriteLine(words[0] + " -> " + JsonSerializer.Serialize(result, Json));
+            .FirstOrDefault(m => m.Name == words[0].Substring(split + 1) && (values = Convert(m.GetParameters(), rest)) != null)
+            ?? throw new ArgumentException("no " + words[0] + " takes " + string.Join(" ", rest));
+        object result = method.Invoke(method.IsStatic ? null : owner, values);
+        // a coroutine is started as a screen's StartCoroutine would
+        if (result is IEnumerator) result = CoDelegator.Coroutine((IEnumerator)result);
+        if (method.ReturnType == typeof(void)) return;
+        it = result;
+        Console.WriteLine(words[0] + " -> " + JsonSerializer.Serialize(result, Json));
     }
 
-    // a class of the game: its PluginSingleton instance where it has one
+    // the value the last command returned or showed
+    static object it;
+
+    // a class of the game: its PluginSingleton instance where it has one; `it`: the last value
     static Type Target(string name, out object instance)
     {
+        if (name == "it") { instance = it; return it.GetType(); }
         Type type = Game.GetType(name) ?? throw new ArgumentException("no class " + name);
         PropertyInfo single = type.GetProperty("Instance", BindingFlags.Static | BindingFlags.Public | BindingFlags.FlattenHierarchy);
         instance = single == null ? null : single.GetValue(null);
         return type;
     }
 
+    // the words in the parameters' types, a delegate gets a callback that prints its arguments; null where they don't fit
     static object[] Convert(ParameterInfo[] parameters, string[] words)
     {
-        return parameters.Select((p, i) => i < words.Length ? Value(p.ParameterType, words[i]) : p.DefaultValue).ToArray();
+        int i = 0;
+        try
+        {
+            object[] values = parameters.Select(p => typeof(Delegate).IsAssignableFrom(p.ParameterType) ? Callback(p.ParameterType)
+                : i < words.Length ? Value(p.ParameterType, words[i++]) : p.IsOptional ? p.DefaultValue : throw new ArgumentException()).ToArray();
+            return i == words.Length ? values : null;
+        }
+        catch (Exception) { return null; }
+    }
+
+    static Delegate Callback(Type type)
+    {
+        MethodInfo invoke = type.GetMethod("Invoke");
+        ParameterExpression[] args = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType)).ToArray();
+        Expression print = Expression.Call(typeof(Program).GetMethod("Called", BindingFlags.Static | BindingFlags.NonPublic),
+            Expression.NewArrayInit(typeof(object), args.Select(a => Expression.Convert(a, typeof(object)))));
+        return Expression.Lambda(type, Expression.Block(print, Expression.Default(invoke.ReturnType)), args).Compile();
+    }
+
+    static void Called(object[] args)
+    {
+        Console.WriteLine("callback " + JsonSerializer.Serialize(args, Json));
     }
 
     static object Value(Type type, string word)
     {
         if (type == typeof(string)) return word;
         if (type.IsEnum) return Enum.Parse(type, word);
-        return JsonSerializer.Deserialize(word, type, Json);
+        return JsonSerializer.Deserialize(word, type, Read);
     }
 }
