@@ -141,6 +141,18 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void EveryReplyOfABuilderIsParsed()
+        {
+            // issue 19: the reply of make_C<op><sub>_<Name> is ixvetec.S_<Name>, parsed at the builder's code
+            var table = Table().ToDictionary(e => e.code, e => e.type);
+            var pairs = Game.GetTypes().Select(t => Regex.Match(t.Name, "^make_C([0-9a-f]{2})([0-9a-f]{2})_(.+)$", RegexOptions.IgnoreCase))
+                .Where(m => m.Success).Select(m => (code: (m.Groups[1].Value + ";" + m.Groups[2].Value).ToLower(), type: Game.GetType("ixvetec.S_" + m.Groups[3].Value + ".data")))
+                .Where(p => p.type != null).ToList();
+            Assert.True(pairs.Count > 300);
+            Assert.All(pairs, p => Assert.Equal(p.type, table.GetValueOrDefault(p.code)));
+        }
+
+        [Fact]
         public void BadFramesAreLoggedAndSkipped()
         {
             List<object[]> shown = new List<object[]>();

@@ -150,6 +150,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void FactorRowsTheCallersRead()
+        {
+            using (new GameFixture())
+            {
+                // issue 19: each caller dereferences the factor row it reads by name
+                foreach (CardQuality_Type quality in Enum.GetValues(typeof(CardQuality_Type)))
+                    Assert.Equal(1f, PluginSingleton<GeneralDefine>.Instance.GetEquipUpgradeFactor(quality));
+                Assert.Equal(20, PluginSingleton<DailyRefreshValueMgr>.Instance.Max_Skill_Point);
+                PluginSingleton<GuildTDMgr>.Instance.useTdActivityTimes = 2;
+                Assert.Equal(30, PluginSingleton<GuildTDMgr>.Instance.CalculateSearchCostPrice());
+                CardInfo card = new CardInfo();
+                card.SetRefData(8001);
+                Assert.Equal(0, card.GetLightenCostMythScrolls());
+            }
+        }
+
+        [Fact]
         public void LoaderReadsServerText()
         {
             // as VersionMgr/Announcement read texts from the server: captions, names, data from line 3, CRLF
