@@ -1,7 +1,9 @@
 // Stand-in for the native platform SDK behind UnityPlayer.currentActivity (reached through AndroidJavaObject) and for
 // its UnitySendMessage callbacks: sign-in answers with the account of the game's Config setting, the server list
-// (getSDKConfig "9") names the Config server, payment always stays unpaid (no order, no callback). Callbacks reach
-// the GameObject "ThirdPlatformAccess" on the next frame, as UnitySendMessage does.
+// (getSDKConfig "9") names the Config server; the Facebook friend lists ("15_8" / "15_9") and, when the setting has a
+// KaKao user, the KaKao user with the friends who play ("26_4") and those who don't ("26_5") are those of the setting;
+// a Facebook request dialog (sendFaceBookSelectInfo) answers sent; payment always stays unpaid (no order, no
+// callback). Callbacks reach the GameObject "ThirdPlatformAccess" on the next frame, as UnitySendMessage does.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -32,7 +34,26 @@ namespace UnityEngine
                             "[{{\"server_id\":\"1\",\"name\":\"{0}\",\"socket_domain\":\"{0}\",\"socket_port\":\"{1}\",\"status\":\"2\",\"is_recommend\":\"1\"}}]",
                             Setting("server"), Setting("port")));
                     }
+                    if ((string)args[0] == "15_8" || (string)args[0] == "15_9")
+                    {
+                        string friends = Setting((string)args[0] == "15_8" ? "facebookFriends" : "facebookInvitableFriends");
+                        UnitySendMessage("ThirdPlatformAccess", (string)args[0] == "15_8" ? "OnLoadFriendsListCallBack" : "OnLoadinvitableFriendsListCallBack",
+                            friends == string.Empty ? "-1" : friends);
+                    }
+                    if ((string)args[0] == "26_4" && Setting("kakaoUser") != string.Empty)
+                    {
+                        UnitySendMessage("ThirdPlatformAccess", "OnKaKaoUserInfoCallBack", Setting("kakaoUser"));
+                        UnitySendMessage("ThirdPlatformAccess", "OnKaKaoGamePlayerListCallBack", Setting("kakaoPlayers"));
+                    }
+                    if ((string)args[0] == "26_5" && Setting("kakaoUser") != string.Empty)
+                    {
+                        UnitySendMessage("ThirdPlatformAccess", "OnKaKaoUnPlayerListCallBack", Setting("kakaoUnPlayers"));
+                    }
                     return string.Empty;
+                case "sendFaceBookSelectInfo":
+                    // the dialog of FaceBookSendType 1 (invite), 2 (ask for lives) or 3 (send lives), sent to the chosen friends
+                    UnitySendMessage("ThirdPlatformAccess", new string[] { "OnInvitebleFriendsModeCallBack", "OnRequestForLivesModeCallBack", "OnSendLivesModeCallBack" }[(int)args[1] - 1], "1");
+                    return null;
                 case "processPlatformPay":
                     Debug.Log("[SDK] payment not made: unpaid");
                     return null;

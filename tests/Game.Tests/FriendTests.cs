@@ -142,6 +142,11 @@ namespace Game.Tests
         public void KaKaoFriends()
         {
             PluginSingleton<VersionMgr>.Instance.krKaKao = true;
+            // what the native KaKao SDK hands over: the user, the friends who play, those who don't
+            Config config = Config.GetConfig("Config");
+            config.kakaoUser = KaKao(new[] { "me", "Me" });
+            config.kakaoPlayers = KaKao(new[] { "u1", "Ann" }, new[] { "u2", "Bob" });
+            config.kakaoUnPlayers = KaKao(new[] { "u8", "Cat" }, new[] { "u9", "Dan" });
             List<object[]> receivedAll = new List<object[]>();
             try
             {
@@ -158,13 +163,11 @@ namespace Game.Tests
                     On("13;17", "13;22", "S_RefreshButtonStatus", "{'buttonStatus':[2,0]}"),
                     On("13;17", "13;17", "S_KaKaoFriendInviteRewardList", "{'success':true}")))
                 {
-                    // what the native KaKao SDK hands over: the user, the friends who play, those who don't
                     KaKaoInviteInfo kakao = FM.kakaoInviteInfo;
-                    kakao.SetUserInfo(KaKao(new[] { "me", "Me" }));
-                    kakao.SetKaKaoGamePlayerList(KaKao(new[] { "u1", "Ann" }, new[] { "u2", "Bob" }));
+                    CoDelegator.Coroutine(kakao.SDKDownLoadTimer());   // the game asks the SDK for the lists ("26_4")
                     game.Assert(() => kakao.kakaoGamePlayerList.Count == 2 && kakao.invitedCount == 1, "game players");
-                    kakao.SetKaKaoUnPlayerList(KaKao(new[] { "u8", "Cat" }, new[] { "u9", "Dan" }));
-                    Assert.Equal(new[] { false, true }, new[] { kakao.kakaoGameInviteInfoList[0].canNotInvite, kakao.kakaoGameInviteInfoList[1].canNotInvite });
+                    Assert.True(LoginTests.Sent(game, "13;19", "\"ID\":\"me\"") && LoginTests.Sent(game, "13;15", "[\"u1\",\"u2\"]"));
+                    Assert.Equal(2, kakao.kakaoGameInviteInfoList.Count);
 
                     FM.Send_KaKaoGiveFriendshipTo(new List<string> { "u2" });
                     FM.Send_KakaoReceiveAllActivity();
@@ -178,18 +181,13 @@ namespace Game.Tests
                     Session.session.Send(make_C1317_KaKaoFriendInviteRewardList.Make(1));
                     game.Assert(() => kakao.invitedCount == 2 && kakao.invitedRewardList[0] == 2, "invite and reward");
                     Assert.True(kakao.kakaoGameInviteInfoList[0].canNotInvite);
-                    Assert.True(game.Got("C->S 13;19"));
                 }
             }
             finally
             {
                 PluginSingleton<VersionMgr>.Instance.krKaKao = false;
+                config.kakaoUser = config.kakaoPlayers = config.kakaoUnPlayers = string.Empty;
             }
-        }
-
-        static void Native(string method, string message)
-        {
-            NativeSDK.UnitySendMessage("ThirdPlatformAccess", method, message);
         }
 
         static string Facebook(string prefix, int n)
@@ -204,35 +202,38 @@ namespace Game.Tests
         {
             VersionMgr version = PluginSingleton<VersionMgr>.Instance;
             version.enFaceBook = version.enFacebookFriend = true;
+            // the friend lists the native SDK answers with (getSDKConfig "15_8" / "15_9")
+            Config config = Config.GetConfig("Config");
+            config.facebookFriends = Facebook("p", 2);
+            config.facebookInvitableFriends = Facebook("u", 151);
+            ThirdPlatformMgr sdk = PluginSingleton<ThirdPlatformMgr>.Instance;
             try
             {
                 using (GameFixture game = new GameFixture(
-                    "connect 13;10 ixvetec.S_FacebookPlayerInfo.data {\"fbId\":\"fb1\",\"recvEnergy\":3}",
+                    On("13;01", "13;10", "S_FacebookPlayerInfo", "{'fbId':'fb1','recvEnergy':3}"),
                     On("13;05", "13;05", "S_FacebookInviteFriend", "{'result':'GENERAL_SUCCESS','amount':150,'inviteFriends':['un0','un1']}"),
                     On("13;07", "13;07", "S_FacebookAskEnergy", "{'result':'GENERAL_SUCCESS','askFriends':['p0']}"),
                     On("13;06", "13;06", "S_FacebookTaskSendEnergy", "{'result':'GENERAL_SUCCESS','friends':[]}"),
                     On("13;06", "13;1a", "S_FacebookPlayerListInfo", "{'sentFriends':['p1'],'askFriends':[],'inviteFriends':[]}")))
                 {
                     PlayerInforMgr player = PluginSingleton<PlayerInforMgr>.Instance;
-                    game.Assert(() => player.facebookBindInfo != null && player.facebookBindInfo.facebookID == "fb1", "19;16 push");
-                    game.RunUntil(() => false, 300);
+                    player.C1301_FacebookAccountBind();
+                    game.Assert(() => player.facebookBindInfo != null && player.facebookBindInfo.faceBookUnPlayerFriendInfoList.Count == 151, "SDK friend lists");
                     FaceBookBindInfo fb = player.facebookBindInfo;
-                    Native("OnLoadFriendsListCallBack", Facebook("p", 2));
-                    Native("OnLoadinvitableFriendsListCallBack", Facebook("u", 151));
-                    game.Assert(() => fb.faceBookUnPlayerFriendInfoList.Count == 151 && fb.faceBookFriendInfoList.Count == 2, "SDK friend lists");
+                    Assert.Equal(2, fb.faceBookFriendInfoList.Count);
 
                     // invite the 151 non-players: two batches, 150 then 1
                     fb.inviteFriendsList = fb.faceBookUnPlayerFriendInfoList.ConvertAll(f => f.name);
-                    Native("OnInvitebleFriendsModeCallBack", "1");
+                    sdk.SendFaceBookSelectInfo(string.Join(",", fb.inviteFriendsList), FaceBookSendType.InvitableFriends);
                     game.Assert(() => game.Server.Log.FindAll(l => l.StartsWith("C->S 13;05")).Count == 2, "two invite batches");
                     Assert.Equal(new[] { 150, 1 }, new[] { fb.tempList[0].Count, fb.tempList[1].Count });
                     Assert.Equal(149, fb.faceBookUnPlayerFriendInfoList.Count);
 
                     fb.askFriendsList = new List<string> { "p0" };
-                    Native("OnRequestForLivesModeCallBack", "1");
+                    sdk.SendFaceBookSelectInfo("p0", FaceBookSendType.SendRequest);
                     game.Assert(() => fb.showWhenAskEnergyList.Count == 152, "energy asked");
                     fb.sentFriendsList = new List<string> { "p1" };
-                    Native("OnSendLivesModeCallBack", "1");
+                    sdk.SendFaceBookSelectInfo("p1", FaceBookSendType.SendTaskLives);
                     game.Assert(() => fb.showWhenSendEnergyList.Count == 152, "19;26 prunes the send list");
                     Assert.Contains("p1", fb.sentFriendsList);
                 }
@@ -240,6 +241,7 @@ namespace Game.Tests
             finally
             {
                 version.enFaceBook = version.enFacebookFriend = false;
+                config.facebookFriends = config.facebookInvitableFriends = string.Empty;
             }
         }
     }

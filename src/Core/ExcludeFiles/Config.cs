@@ -13,6 +13,11 @@ public class Config
     public string port = string.Empty;      //服务器端口
     public string account = string.Empty;   //平台账号(SDK登录)
     public string assetUrl = string.Empty;  //资源cdn地址, 多个用 "||" 分隔
+    public string facebookFriends = string.Empty;           //Facebook好友(SDK "15_8"): [{"id":"..","name":"..","url":".."},...]
+    public string facebookInvitableFriends = string.Empty;  //Facebook可邀请好友(SDK "15_9"), 格式同上
+    public string kakaoUser = string.Empty;                 //KaKao用户信息(登录后SDK回调): key@kakao@base64值, 以@kakaovalue@分隔
+    public string kakaoPlayers = string.Empty;              //KaKao玩游戏的好友, 以@kakaofriends@分隔
+    public string kakaoUnPlayers = string.Empty;            //KaKao未玩游戏的好友, 以@kakaofriends@分隔
 
     public static Config GetConfig(string _name)
     {
@@ -43,6 +48,11 @@ public class Config
                     case "port": config.port = pair[1].Trim(); break;
                     case "account": config.account = pair[1].Trim(); break;
                     case "assetUrl": config.assetUrl = pair[1].Trim(); break;
+                    case "facebookFriends": config.facebookFriends = pair[1].Trim(); break;
+                    case "facebookInvitableFriends": config.facebookInvitableFriends = pair[1].Trim(); break;
+                    case "kakaoUser": config.kakaoUser = pair[1].Trim(); break;
+                    case "kakaoPlayers": config.kakaoPlayers = pair[1].Trim(); break;
+                    case "kakaoUnPlayers": config.kakaoUnPlayers = pair[1].Trim(); break;
                 }
             }
         }

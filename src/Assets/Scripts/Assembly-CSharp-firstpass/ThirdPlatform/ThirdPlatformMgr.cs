@@ -282,6 +282,8 @@ public class ThirdPlatformMgr : PluginSingleton<ThirdPlatformMgr>
 
     public void SendFaceBookSelectInfo(string _info, int type)
     {
+        if(!IsHaveThirdPlatformInterface() && !IsThirdPlatform()) return;
+        thridPlatform.sendFaceBookSelectInfo(_info, type);
     }
 
     public void LoginInfoStatistics(int status)

@@ -468,6 +468,30 @@ public class TThirdPlatform : MonoBehaviour, IThirdPlatform {
         }
     }
 
+    /// <summary>
+    /// KaKao用户信息返回值
+    /// </summary>
+    public void OnKaKaoUserInfoCallBack(string userInfo)
+    {
+        PluginSingleton<FriendMgr>.Instance.kakaoInviteInfo.SetUserInfo(userInfo);
+    }
+
+    /// <summary>
+    /// KaKao玩游戏的好友列表返回值
+    /// </summary>
+    public void OnKaKaoGamePlayerListCallBack(string gamePlayerList)
+    {
+        PluginSingleton<FriendMgr>.Instance.kakaoInviteInfo.SetKaKaoGamePlayerList(gamePlayerList);
+    }
+
+    /// <summary>
+    /// KaKao未玩游戏的好友列表返回值
+    /// </summary>
+    public void OnKaKaoUnPlayerListCallBack(string unPlayerList)
+    {
+        PluginSingleton<FriendMgr>.Instance.kakaoInviteInfo.SetKaKaoUnPlayerList(unPlayerList);
+    }
+
 
     public void OnOpenOptionsScreen(string screenOptionsCentent)
     {

@@ -180,6 +180,16 @@ public class CrystalForAndroid : TThirdPlatform
         }
     }
 
+    public override void sendFaceBookSelectInfo(string info, int type)
+    {
+        using (AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+        {
+            using (AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity"))
+            {
+                jo.Call("sendFaceBookSelectInfo", info, type);
+            }
+        }
+    }
 
     public override void pushLocalNotification(string content)
     {
