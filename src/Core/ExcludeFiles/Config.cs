@@ -15,7 +15,7 @@ public class Config
     public string assetUrl = string.Empty;  //资源cdn地址, 多个用 "||" 分隔
     public string facebookFriends = string.Empty;           //Facebook好友(SDK "15_8"): [{"id":"..","name":"..","url":".."},...]
     public string facebookInvitableFriends = string.Empty;  //Facebook可邀请好友(SDK "15_9"), 格式同上
-    public string kakaoUser = string.Empty;                 //KaKao用户信息(登录后SDK回调): key@kakao@base64值, 以@kakaovalue@分隔
+    public string kakaoUser = string.Empty;                 //KaKao用户信息(SDK "26_4"): key@kakao@base64值, 以@kakaovalue@分隔
     public string kakaoPlayers = string.Empty;              //KaKao玩游戏的好友, 以@kakaofriends@分隔
     public string kakaoUnPlayers = string.Empty;            //KaKao未玩游戏的好友, 以@kakaofriends@分隔
 
