@@ -345,6 +345,7 @@ namespace Game.Tests
                 game.RunUntil(() => false, 300);
                 Assert.Equal(4, got.Count);
             }
+            AM.dreamGiftTime = -1;   // else its countdown asks for the panel again in whichever test runs then
         }
 
         [Fact]
