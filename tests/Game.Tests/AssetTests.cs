@@ -187,6 +187,7 @@ namespace Game.Tests
             VersionMgr version = PluginSingleton<VersionMgr>.Instance;
             RefAssetVersionMgr assets = PluginSingleton<RefAssetVersionMgr>.Instance;
             string table = System.IO.Path.Combine(GameFixture.Cdn, "android", "assetversion.txt");
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(table));
             System.IO.File.Delete(table);
             PluginSingleton<DownloadMgr>.Instance.ClearMemory();
             GameMain.tooltipRight = null;

@@ -208,7 +208,7 @@ namespace Game.Tests
                 Assert.Equal(4, War.singleRankList[0].cid);
                 Assert.Equal(6, War.mySingleRank);
                 Assert.Equal(903, War.weekRank[0].sid);
-                Assert.True(game.Got("C->S 0a;37 "));
+                game.Assert(() => game.Got("C->S 0a;37 "), "signup sent");
             }
         }
 
