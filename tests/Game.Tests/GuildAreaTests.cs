@@ -338,6 +338,7 @@ namespace Game.Tests
                 Assert.Equal(3, Final.matchInfoMap[GuildMatchType.Semifinals14].defendGuild.pvpCount);
                 Assert.Equal(1, Final.matchInfoMap[GuildMatchType.Semifinals14].attackGuild.pvpCount);
                 Assert.Equal(2, Final.matchInfoMap[GuildMatchType.EighthFinal3].defendGuild.pvpCount);
+                Final.matchInfo = new FinalMatchInfo();
             }
         }
 
