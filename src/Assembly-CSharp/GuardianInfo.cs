@@ -135,6 +135,7 @@ public class GuardianInfo
         RefUniformItem refUniformItem = RefUniformItem.GetRef(guardiangrowupBylevel.costItemList[0]);
         int itemCount = PluginSingleton<ItemMgr>.Instance.GetItemCount(refUniformItem.ItemID);
         flag = guardiangrowupBylevel.costItemCount[0] <= itemCount;
+        itemCount = 0;
         if (PluginSingleton<GuardianMgr>.Instance.GetGuardianChip(this.guardian.ID) != null)
         {
             itemCount = PluginSingleton<GuardianMgr>.Instance.GetGuardianChip(this.guardian.ID).count;
