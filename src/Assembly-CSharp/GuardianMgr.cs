@@ -100,7 +100,7 @@ public class GuardianMgr : PluginSingleton<GuardianMgr>
             {
                 info = GetOneProtectGuardian();
             }
-            if (info == null)
+            if ((info == null) && (PluginSingleton<GuardianMgr>.Instance.guardianSystem.guardianList.Count > 0))
             {
                 info = PluginSingleton<GuardianMgr>.Instance.guardianSystem.guardianList[0];
             }
