@@ -47,7 +47,7 @@ public class GuardianSysterm
                 for (int j = 0; j < PluginSingleton<CardListMgr>.Instance.cardList.Count; j++)
                 {
                     CardInfo info = PluginSingleton<CardListMgr>.Instance.cardList[j];
-                    if ((info.sId == cardId) && (_data.cardId == 0L))
+                    if ((info.sId == cardId) && (_data.cardId != cardId))
                     {
                         info.eqipGuardian = null;
                     }

@@ -262,6 +262,19 @@ namespace Game.Tests
             }
         }
 
+        [Fact]
+        public void GuardianMovedToAnotherCard()
+        {
+            using (GameFixture game = Guardians(
+                "on 11;a9 11;a9 ixvetec.S_PutOnPet.data {\"result\":\"GENERAL_SUCCESS\"}",
+                "on 11;a9 " + Push("\"sid\":802,\"level\":1,\"growLevel\":1,\"tameLevel\":1,\"status\":2,\"cardId\":82")))
+            {
+                Pets.Send_C11a9_PutOnPet(802, 82);
+                game.Assert(() => Card(82).eqipGuardian == Pet(802), "802 guards card 82");
+                Assert.Null(Card(81).eqipGuardian);
+            }
+        }
+
         const string Chips = "on 11;b0 11;b0 ixvetec.S_PetChipList.data {\"list\":[{\"itemID\":8501,\"count\":12}]}";
 
         [Fact]
