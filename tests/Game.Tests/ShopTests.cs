@@ -142,6 +142,11 @@ namespace Game.Tests
                 Assert.Equal(30, Shop.GetLimitGoods(73).CurrentPrice);
                 Assert.Equal(PrizeType.Gold, Shop.GetLimitGoods(74).moneyType);
                 game.Assert(() => Shop.viewGoods.GetRemainTime() < 100 && Shop.GetLimitGoods(73).GetRemainTime() < 100, "countdowns tick", 3000);
+                Shop.Send_C0953_GetTimeLimitStore();   // the same goods pushed again: still one countdown
+                game.Assert(() => { lock (game.Server.Log) return game.Server.Log.FindAll(l => l.StartsWith("S->C 09;55")).Count == 2 && game.Got("S->C 09;55"); }, "pushed again");
+                int left = Shop.viewGoods.GetRemainTime();
+                game.Assert(() => Shop.viewGoods.GetRemainTime() != left, "a second later", 2000);
+                Assert.Equal(left - 1, Shop.viewGoods.GetRemainTime());
             }
         }
     }

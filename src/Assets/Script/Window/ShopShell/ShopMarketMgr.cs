@@ -793,6 +793,7 @@ public class StoreGoods
             cfg_DiscountPrice = Mathf.FloorToInt(origPrice * discount + 0.5f);
         }
 
+        Session.TimerInSecond -= this.UpdateInSecond;
         Session.TimerInSecond += this.UpdateInSecond;
     }
 
