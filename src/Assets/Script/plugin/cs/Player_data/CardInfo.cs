@@ -427,6 +427,8 @@ public class CardInfo {
         clone.skillLevel[1] = skillLevel[1];
         clone.skillLevel[2] = skillLevel[2];
         clone.skillLevel[3] = skillLevel[3];
+        clone.leaderSkillLv = leaderSkillLv;
+        clone.activeSkillLv = activeSkillLv;
 
         clone.equipRuneId[0] = equipRuneId[0];
         clone.equipRuneId[1] = equipRuneId[1];
@@ -440,7 +442,7 @@ public class CardInfo {
         clone.cardData = cardData;
         clone.RefreshPassive();
         clone.RefreshRune();
-        clone.cardBreakInfos = this.cardBreakInfos;
+        clone.cardBreakInfos = new Dictionary<int, CardBreakInfo>(this.cardBreakInfos);
         clone.breakOrder = this.breakOrder;
         clone.cardSignet = this.cardSignet;
         clone.starLangInfo = this.starLangInfo;
@@ -667,7 +669,7 @@ public class CardInfo {
         }
 
         addition += GetSkillRatioValue(BuffType.Defend);
-        addition += GetTeam(_type).GetCheerBuffRatioValue(BuffType.CritRate);
+        addition += GetTeam(_type).GetCheerBuffRatioValue(BuffType.Defend);
         addition += GetCampSkillRatioValue(BuffType.Defend);
         addition += GetEquipSuitAddition(BuffType.DefendPer);
         addition += GetSignetAddition(BuffType.DefendPer);
@@ -894,7 +896,7 @@ public class CardInfo {
                 GetSignetAddition(BuffType.BreakParry) +
                 GetCardStarLangAddition(BuffType.BreakParry) +
                 GetTeam(_type).GetCheerBuffRatioValue(BuffType.BreakParry) +
-                GetCampSkillFixedValue(BuffType.BreakParry) +
+                GetCampSkillRatioValue(BuffType.BreakParry) +
                 GetHallowRatioValue(_type, BuffType.BreakParry);
     }
     //计算实际破格等级
@@ -933,7 +935,7 @@ public class CardInfo {
         return GetCampSkillRatioValue(BuffType.DefensePer) +
                 GetEquipSuitAddition(BuffType.DefensePer) +
                 GetSignetAddition(BuffType.DefensePer) +
-                GetCardStarLangAddition(BuffType.DefendPer) +
+                GetCardStarLangAddition(BuffType.DefensePer) +
                 GetGuardianSkillRatioValue(BuffType.DefensePer);
     }
 
