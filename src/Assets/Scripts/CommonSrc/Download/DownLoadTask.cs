@@ -193,8 +193,11 @@ public class DownLoadTask
 			Action<WWW, EResult, RefAssetVersion> onLoad = ( (_www, _result, _data) => {
 				if (_result != EResult.Success)
 				{
-					isFailed = true;
-					_onComplete(_result, _data.GetPath());
+					if (!isFailed)
+					{
+						isFailed = true;
+						_onComplete(_result, _data.GetPath());
+					}
 				}
 				else
 				{
