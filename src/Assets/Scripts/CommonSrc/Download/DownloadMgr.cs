@@ -107,7 +107,7 @@ public class DownloadMgr : PluginSingleton<DownloadMgr>
 
     void OnCompleteProrityTask(int prority)
     {
-        g_loadedPriority = prority;
+        g_loadedPriority = Mathf.Max(g_loadedPriority, prority);
         curTask = null;
         ProcessNextTask();
     }
