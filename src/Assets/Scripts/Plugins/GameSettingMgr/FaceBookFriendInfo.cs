@@ -222,7 +222,7 @@ public class FaceBookBindInfo
                         _dic.Add(arr3[2], arr3[3] + ":" + arr3[4].Replace("\\", string.Empty));
                     }
                 }
-                else
+                else if (arr3.Length > 1)
                 {
                     _dic.Add(arr3[0], arr3[1]);
                 }
