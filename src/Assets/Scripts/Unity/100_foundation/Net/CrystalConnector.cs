@@ -75,6 +75,7 @@ namespace CrystalNetClient
 				_client.Disconnect ();
 			}
             this.msgqueue.clear();
+            this._backBuffer.SetLength(0);
 		}
         /// <summary>
         /// 重连接到服务器
@@ -83,6 +84,7 @@ namespace CrystalNetClient
         {
             if (_client != null)
             {
+                this._backBuffer.SetLength(0);
                 _client.ReConnect();
             }
         }
