@@ -49,6 +49,7 @@ public class TDMineInfo
         dueTime = PluginSingleton<VersionMgr>.Instance.Now.AddSeconds(_data.attackTimeRemain);
         useCards.Clear();
         useCards.AddRange(_data.usedCards);
+        Array.Clear(tdDefenceTeams, 0, tdDefenceTeams.Length);
         for (int i = 0; i < _data.teams.Count; i++)
         {
             TDDefenceTeam team = new TDDefenceTeam();
@@ -61,6 +62,8 @@ public class TDMineInfo
 
     private void RefreshMinePointStatus()
     {
+        isAllPointEmpty = true;
+        selfGarrison = false;
         for (int i = 0; i < tdDefenceTeams.Length; ++i )
         {
             TDDefenceTeam team = tdDefenceTeams[i];
