@@ -226,11 +226,11 @@ public class GameMessage : PluginSingleton<GameMessage>
         {
             key = form + "_Ru5";
         }
-        if (num > 1 && num < 5)
+        else if (num > 1 && num < 5)
         {
             key = form + "_Ru2";
         }
-        if (num == 1)
+        else if (num == 1)
         {
             key = form + "_Ru1";
         }
