@@ -20,7 +20,7 @@ namespace ConsoleApplication1
 		
 		public System.IO.MemoryStream encrypt(System.IO.MemoryStream data)
 		{
-			return encrypt(data.GetBuffer());
+			return encrypt(data.ToArray());
 		}
 		
 		public System.IO.MemoryStream encrypt(byte[] data)
