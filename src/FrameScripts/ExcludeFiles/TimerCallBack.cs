@@ -36,6 +36,11 @@ public class TimerCallBack //延迟回调类
         time += ignoreTimeScale ? RealTime.deltaTime : UnityEngine.Time.deltaTime;
         if (time >= duration)
         {
+            TimerCallBack current;
+            if (!loop && TimerList.TryGetValue(timerName, out current) && current == this)
+            {
+                TimerList.Remove(timerName);
+            }
             EventDelegate.Execute(callback);
             if (loop)
             {
@@ -56,7 +61,8 @@ public class TimerCallBack //延迟回调类
         List<TimerCallBack> tmp = new List<TimerCallBack>(TimerList.Values);
         foreach (TimerCallBack time in tmp)
         {
-            if (time.Tick())
+            TimerCallBack current;
+            if (time.Tick() && TimerList.TryGetValue(time.timerName, out current) && current == time)
             {
                 TimerList.Remove(time.timerName);
             }
