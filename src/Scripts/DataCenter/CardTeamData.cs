@@ -121,6 +121,7 @@ public class CardTeamData
         recordBattle = new List<CardInfo>(SaveBattleTeam);
         recordReserve = new List<CardInfo>(SaveReserveTeam);
         recordCheer = new List<CardInfo>(SaveCheerTeam);
+        RefreshCheerBuff();
 
         recordReservePos = new List<core.CheerCard.data>(SaveReservePos);
 
