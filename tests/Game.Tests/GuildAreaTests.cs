@@ -165,6 +165,8 @@ namespace Game.Tests
                 game.Assert(() => shown.Count >= 2, "notices");
                 Assert.Equal("请先通关试炼一", shown[0][0]);
                 Assert.Equal("副本层战斗中", shown[1][0]);
+                Dungeon.dungeonLevelList.Clear();   // the boss floor not yet received
+                Assert.False(Dungeon.CheckDungeonFighting(Dungeon.GetDungeonInfo(9001), false));
                 PluginSingleton<PlayerInforMgr>.Instance.playerInfo.teamLevel = level;
             }
         }

@@ -165,7 +165,7 @@ public class GuildDungeonMgr : PluginSingleton<GuildDungeonMgr>
 	{
 		var fightingLevel = PluginSingleton<GuildDungeonMgr>.Instance.GetDungeonLevelInfo(dungeon.dungeonData.BossLevelID);
 		bool found = false;
-		if (fightingLevel.state == GuildLevelState.Prepare || fightingLevel.state == GuildLevelState.Fighting)
+		if (fightingLevel != null && (fightingLevel.state == GuildLevelState.Prepare || fightingLevel.state == GuildLevelState.Fighting))
 		{
 			found = true;
 		}
