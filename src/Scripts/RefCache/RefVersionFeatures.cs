@@ -70,6 +70,7 @@ public class RefVersionFeatures : RefBase
         }
 
         bRtn = refItem.items[(int)lang];
+        bRet = true;
         return bRet;
     }
 
