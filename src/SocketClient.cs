@@ -37,9 +37,9 @@ namespace CrystalNetClient
 
         #region socket数据等待 事件定义
 
-        static AutoResetEvent autoConnectEvent = new AutoResetEvent(false);
+        AutoResetEvent autoConnectEvent = new AutoResetEvent(false);
 
-        static AutoResetEvent[] autoSendReceiveEvents = new AutoResetEvent[]
+        AutoResetEvent[] autoSendReceiveEvents = new AutoResetEvent[]
             {
                 new AutoResetEvent(false),
                 new AutoResetEvent(false),
@@ -251,8 +251,6 @@ namespace CrystalNetClient
                     //处理IP格式
                     AddressFamily newAddressFamily = AddressFamily.InterNetwork;
                     getIPType(formatHost, out Host, out newAddressFamily);
-                    clientSocket = new Socket(newAddressFamily, SocketType.Stream, ProtocolType.Tcp);
-                    clientSocket.SendTimeout = 10000;
                     Debug.LogWarning(String.Format("转换后的IP {0}:{1}", Host, Port));
                     IPAddress ip = new IPAddress(0);
                     if (IPAddress.TryParse(Host, out ip) == false)
@@ -264,6 +262,8 @@ namespace CrystalNetClient
                     }
 
                     hostEndPoint = new IPEndPoint(ip, Port);
+                    clientSocket = new Socket(hostEndPoint.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
+                    clientSocket.SendTimeout = 10000;
 
                     connectEventArgs = new SocketAsyncEventArgs();
                     connectEventArgs.UserToken = clientSocket;
