@@ -44,7 +44,7 @@ public  class GuildFinalMgr : PluginSingleton<GuildFinalMgr>
     //开始前1分钟开始提示
     public void CheckGuildFinalTip()
     {
-        if (!CheckHasSlefMatch())
+        if (!CheckSelfWaitMatch())
         {
             hasShowTip = false;
             return;
@@ -56,6 +56,15 @@ public  class GuildFinalMgr : PluginSingleton<GuildFinalMgr>
             GameMessage.ShowMessage("GuildWarStartTip");
             hasShowTip = true;
         }
+    }
+
+    private bool CheckSelfWaitMatch()
+    {
+        if (matchInfo.matchState == GuildFinalState.WaitSemifinals)
+            return matchInfo.semifinal14.SelfGuildMatch() || matchInfo.semifinal23.SelfGuildMatch();
+        if (matchInfo.matchState == GuildFinalState.WaitFinals)
+            return matchInfo.finalMatch.SelfGuildMatch() || matchInfo.thirdMatch.SelfGuildMatch();
+        return false;
     }
 
     public bool IsMatchValid(GuildMatchType _matchType)

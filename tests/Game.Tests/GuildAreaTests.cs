@@ -345,6 +345,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void FinalsStartTipBeforeOwnSemifinal()
+        {
+            List<object[]> shown = new List<object[]>();
+            using (new Screen(WinMsgType.ShowMessage, shown))
+            using (GameFixture game = GuildTests.InGuild(Bracket.Replace("\"state\":1,\"remainTime\":0", "\"state\":0,\"remainTime\":30")))
+            {
+                Final.Send_GuildFinalMatchInfo();
+                game.Assert(() => shown.Exists(s => (string)s[0] == "公会战即将开始"), "start tip", 4000);
+                EventDelegate.Remove(Session.onUpdate, (EventDelegate.Callback)System.Delegate.CreateDelegate(typeof(EventDelegate.Callback), Final, "UpdateStageTime"));
+                Final.matchInfo = new FinalMatchInfo();
+            }
+        }
+
+        [Fact]
         public void FinalsChallengeAndResetCD()
         {
             using (GameFixture game = new GameFixture(
