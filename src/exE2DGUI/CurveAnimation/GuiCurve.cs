@@ -30,7 +30,7 @@ public class GuiCurve
             curveNotifyInfo[userName].startfloat = start;
             curveNotifyInfo[userName].endfloat = end;
             curveNotifyInfo[userName].startfloat = start;
-            curveNotifyInfo[userName].Start(false, length);
+            curveNotifyInfo[userName].Start(true, length);
             curveNotifyInfo[userName].GUIStep();
         }
     }
@@ -43,7 +43,7 @@ public class GuiCurve
             curveNotifyInfo[userName].dateType = GUIexTimebasedCurve.DateType.Rect;
             curveNotifyInfo[userName].startRect = start;
             curveNotifyInfo[userName].endRect = end;
-            curveNotifyInfo[userName].Start(false, length);
+            curveNotifyInfo[userName].Start(true, length);
             curveNotifyInfo[userName].GUIStep();
         }
     }
@@ -56,7 +56,7 @@ public class GuiCurve
             curveNotifyInfo[userName].dateType = GUIexTimebasedCurve.DateType.Vector2;
             curveNotifyInfo[userName].startVector = start;
             curveNotifyInfo[userName].endVector = end;
-            curveNotifyInfo[userName].Start(false, length);
+            curveNotifyInfo[userName].Start(true, length);
             curveNotifyInfo[userName].GUIStep();
         }
     }
@@ -69,7 +69,7 @@ public class GuiCurve
             curveNotifyInfo[userName].dateType = GUIexTimebasedCurve.DateType.Color;
             curveNotifyInfo[userName].startColor = start;
             curveNotifyInfo[userName].endColor = end;
-            curveNotifyInfo[userName].Start(false, length);
+            curveNotifyInfo[userName].Start(true, length);
             curveNotifyInfo[userName].GUIStep();
         }
     }
@@ -80,7 +80,7 @@ public class GuiCurve
             RegistrationEndnotify(userName, curvesName, endnotify);
             curveNotifyInfo[userName].floatAnimationDelegate += notify;
             curveNotifyInfo[userName].dateType = GUIexTimebasedCurve.DateType.Original;
-            curveNotifyInfo[userName].Start(false, length);
+            curveNotifyInfo[userName].Start(true, length);
             curveNotifyInfo[userName].GUIStep();
         }
     }
