@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 12: activities (ActivityMgr) against the server stand-in; table rows 12001-12010.</summary>
+    /// <summary>Activities (ActivityMgr) against the server stand-in; table rows 12001-12010.</summary>
     public class ActivityTests
     {
         static ActivityMgr AM { get { return PluginSingleton<ActivityMgr>.Instance; } }

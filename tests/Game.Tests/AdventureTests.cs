@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 11: adventure mine, rich risk, treasure king (rows 11001-11004).</summary>
+    /// <summary>Adventure mine, rich risk, treasure king (rows 11001-11004).</summary>
     public class AdventureTests
     {
         static void Job(Action call, Func<bool> done, params string[] replies)

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 10, the rest: balance arena (op 33 = 0x21), ladder arena (op 11 = 0x0b), arena data, trials (op 5).
+    /// <summary>Balance arena (op 33 = 0x21), ladder arena (op 11 = 0x0b), arena data, trials (op 5).
     /// Rows 10500-10503: balance heroes (10500 the special free quality, 10501/10503 seven stars), ladder free cards, VIP 10500.</summary>
     public class ArenaMoreTests : IDisposable
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 10: balance arena, ladder arena, trials (op 33 = 0x21, 11 = 0x0b, 5).</summary>
+    /// <summary>Balance arena, ladder arena, trials (op 33 = 0x21, 11 = 0x0b, 5).</summary>
     public class ArenaTests
     {
         static BalanceArenaMgr Balance { get { return PluginSingleton<BalanceArenaMgr>.Instance; } }

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 14: curve animation, effect pools and particle control, image notices.</summary>
+    /// <summary>Curve animation, effect pools and particle control, image notices.</summary>
     public class AssetTests
     {
         [Fact]
@@ -109,7 +109,7 @@ namespace Game.Tests
 
 namespace Game.Tests
 {
-    /// <summary>Issue 14: the asset step the start runs after the version check (version table, downloads by priority).</summary>
+    /// <summary>The asset step the start runs after the version check (version table, downloads by priority).</summary>
     public class AssetDownloadTests
     {
         const string Header = "Path\\tVersion\\tPriority\\tSize\\tCrc\\tPreload\\r\\nPath\\tVersion\\tPriority\\tSize\\tCrc\\tPreload\\r\\n";

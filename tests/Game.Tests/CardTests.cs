@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 8: cards, teams, card manual, friend leader (tables: ids 8000-8999).</summary>
+    /// <summary>Cards, teams, card manual, friend leader (tables: ids 8000-8999).</summary>
     public class CardTests
     {
         // the card list a logged-in player gets: 81 (Card8001, level 5) and 82 (Card8002)

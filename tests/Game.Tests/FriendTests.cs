@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 13: friends, call-back friends, KaKao and Facebook friends against the server stand-in.</summary>
+    /// <summary>Friends, call-back friends, KaKao and Facebook friends against the server stand-in.</summary>
     public class FriendTests
     {
         static FriendMgr FM { get { return PluginSingleton<FriendMgr>.Instance; } }

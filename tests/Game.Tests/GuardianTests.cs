@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 8: friend leader (hired friend cards) and guardians (tables: ids 8500-8999).</summary>
+    /// <summary>Friend leader (hired friend cards) and guardians (tables: ids 8500-8999).</summary>
     public class GuardianTests
     {
         static FriendMercenaryMgr Friend { get { return PluginSingleton<FriendMercenaryMgr>.Instance; } }

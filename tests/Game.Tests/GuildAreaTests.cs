@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 9: donations and buildings, guild dungeon, guild war, hallows, tower defence and mines, finals, mercenaries.</summary>
+    /// <summary>Donations and buildings, guild dungeon, guild war, hallows, tower defence and mines, finals, mercenaries.</summary>
     public class GuildAreaTests
     {
         static GuildDonateMgr Donate => PluginSingleton<GuildDonateMgr>.Instance;

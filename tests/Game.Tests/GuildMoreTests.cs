@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 9, the rest: war garrisons and card lock, mercenaries, TD help and invites, war logs and records, timers, hallow order.</summary>
+    /// <summary>War garrisons and card lock, mercenaries, TD help and invites, war logs and records, timers, hallow order.</summary>
     public class GuildMoreTests
     {
         static GuildWarMgr War => PluginSingleton<GuildWarMgr>.Instance;

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 9: the guild itself — browse, create, apply, own guild, members, requests, jobs, leave, logs, ranking, tips.</summary>
+    /// <summary>The guild itself — browse, create, apply, own guild, members, requests, jobs, leave, logs, ranking, tips.</summary>
     public class GuildTests
     {
         internal static GuildMgr Guild => PluginSingleton<GuildMgr>.Instance;

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 7: item bag, chips, equipment, runes, gems and signets (ItemMgr).</summary>
+    /// <summary>Item bag, chips, equipment, runes, gems and signets (ItemMgr).</summary>
     public class ItemTests
     {
         static ItemMgr Items { get { return PluginSingleton<ItemMgr>.Instance; } }

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 11: levels, scene stars, sweeps, level notes, mob refresh, maze, mine, rich risk, treasure king (rows 10001-10012).</summary>
+    /// <summary>Levels, scene stars, sweeps, level notes, mob refresh, maze, mine, rich risk, treasure king (rows 10001-10012).</summary>
     public class LevelTests
     {
         const string Progress = "on 05;01 05;01 ixvetec.S_LevelProgressList.data {\"infos\":[{\"refId\":10001,\"evaluate\":3,\"useTime\":40}]}";

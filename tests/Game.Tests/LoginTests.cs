@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 6: the login the start runs (version check, platform sign-in, server choice, enter game, role), encryption.</summary>
+    /// <summary>The login the start runs (version check, platform sign-in, server choice, enter game, role), encryption.</summary>
     public class LoginTests
     {
         // version constants: a table text (captions, names, rows)

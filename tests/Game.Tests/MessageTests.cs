@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issues 3 and 4: every request builder, every reply type of ParseNetworkPacket, through the stand-in.</summary>
+    /// <summary>Every request builder, every reply type of ParseNetworkPacket, through the stand-in.</summary>
     public class MessageTests
     {
         static readonly Assembly Game = typeof(Session).Assembly;
@@ -143,7 +143,7 @@ namespace Game.Tests
         [Fact]
         public void EveryReplyOfABuilderIsParsed()
         {
-            // issue 19: the reply of make_C<op><sub>_<Name> is ixvetec.S_<Name>, parsed at the builder's code
+            // the reply of make_C<op><sub>_<Name> is ixvetec.S_<Name>, parsed at the builder's code
             var table = Table().ToDictionary(e => e.code, e => e.type);
             var pairs = Game.GetTypes().Select(t => Regex.Match(t.Name, "^make_C([0-9a-f]{2})([0-9a-f]{2})_(.+)$", RegexOptions.IgnoreCase))
                 .Where(m => m.Success).Select(m => (code: (m.Groups[1].Value + ";" + m.Groups[2].Value).ToLower(), type: Game.GetType("ixvetec.S_" + m.Groups[3].Value + ".data")))

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 2: the connection, server broadcasts, waiting for replies, retry and reconnect.</summary>
+    /// <summary>The connection, server broadcasts, waiting for replies, retry and reconnect.</summary>
     public class NetworkTests
     {
         const string Broadcast = "connect 01;05 ixvetec.S_SendUniverse.data ";

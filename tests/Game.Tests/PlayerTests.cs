@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 6: player info pushes, buying, currency checks, settings, daily values and unlocks.</summary>
+    /// <summary>Player info pushes, buying, currency checks, settings, daily values and unlocks.</summary>
     public class PlayerTests
     {
         const string Push = "connect ";

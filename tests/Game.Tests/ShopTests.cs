@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 7: the shop (ShopMarketMgr).</summary>
+    /// <summary>The shop (ShopMarketMgr).</summary>
     public class ShopTests
     {
         static ShopMarketMgr Shop { get { return PluginSingleton<ShopMarketMgr>.Instance; } }

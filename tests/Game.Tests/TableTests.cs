@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Issue 5: config tables loaded by the start, lookups, language, rewards, GeneralDefine.</summary>
+    /// <summary>Config tables loaded by the start, lookups, language, rewards, GeneralDefine.</summary>
     public class TableTests
     {
         /// <summary>What the game logs (the Debug stand-in writes to the console) while the action runs.</summary>
@@ -154,7 +154,7 @@ namespace Game.Tests
         {
             using (new GameFixture())
             {
-                // issue 19: each caller dereferences the factor row it reads by name
+                // each caller dereferences the factor row it reads by name
                 foreach (CardQuality_Type quality in Enum.GetValues(typeof(CardQuality_Type)))
                     Assert.Equal(1f, PluginSingleton<GeneralDefine>.Instance.GetEquipUpgradeFactor(quality));
                 Assert.Equal(20, PluginSingleton<DailyRefreshValueMgr>.Instance.Max_Skill_Point);
