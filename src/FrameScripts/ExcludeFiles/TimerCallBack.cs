@@ -61,11 +61,7 @@ public class TimerCallBack //延迟回调类
         List<TimerCallBack> tmp = new List<TimerCallBack>(TimerList.Values);
         foreach (TimerCallBack time in tmp)
         {
-            TimerCallBack current;
-            if (time.Tick() && TimerList.TryGetValue(time.timerName, out current) && current == time)
-            {
-                TimerList.Remove(time.timerName);
-            }
+            time.Tick();
         }
     }
 
