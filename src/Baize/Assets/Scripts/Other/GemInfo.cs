@@ -11,7 +11,7 @@ public class GemInfo
     public int exp = 0;
     public RefGem refData = null;
     public int equipedIdx = 0;
-    public static ElementType type;
+    public ElementType type;
 
     public int Level
     {
@@ -34,7 +34,7 @@ public class GemInfo
         int nextID = refData.NextID;
         result.refData = RefGem.GetRef(nextID, true);
         
-        type = result.refData.Type[0];
+        result.type = result.refData.Type[0];
         
         return result;
     }
@@ -234,8 +234,8 @@ public class GemInfo
         return flag;
     }
 
-    public static bool CheckElement(GemInfo _gem)
+    public bool CheckElement(GemInfo _gem)
     {
-        return _gem != null && _gem.refData.Type.Count == 1 && _gem.refData.Type[0] != GemInfo.type;
+        return _gem != null && _gem.refData.Type.Count == 1 && _gem.refData.Type[0] != type;
     }
 }
